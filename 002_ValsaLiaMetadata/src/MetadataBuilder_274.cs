@@ -1,0 +1,133 @@
+namespace ValsaLia.Metadata {
+	using velneNex.Umbrella.Attributes;
+	using velneNex.Umbrella.Extensions;
+	using Uno.Extensions;
+	using Uno.Presentation.Binding;
+
+	using Windows.UI.Xaml.Markup;
+	using Uno.Presentation;
+
+	// references into Xamarin.Android.Support.v4
+	using Android.Support.V4;
+	using Android.Support.V4.Text;
+	using Android.Support.V4.View;
+	using Android.Support.V4.Accessibilityservice;
+	using Android.Support.V4.app;
+	using Android.Support.V4.Graphics;
+	using Android.Support.V4.Text.Util;
+	using Android.Support.V4.Widget;
+	using Android.Support.V4.View.Accessibility;
+	using Android.Support.V4.View.Animation;
+	using Android.Support.V4.View.Inputmethod;
+	using Android.Support.V4.Math;
+
+	// references into LocalyticsXamarin.Android
+	using Com.Localytics.Android;
+
+	// references into Mono.Android
+	using Android.Util;
+	using Android.Graphics;
+	using Android.Runtime;
+	using Android.Views;
+	using Android.Animation;
+	using Android.Views.Animations;
+	using Android.Text;
+	using Android.Content;
+	using Android.Media;
+	using Android.Locations;
+	using Android.Webkit;
+	using Org.Json;
+
+	// references into Microsoft.Practices.ServiceLocation
+	using Microsoft.Practices.ServiceLocation;
+
+	// references into System
+	using Java.Util.Concurrent;
+
+	// references into System.Core
+
+	// references into System.Reactive
+	using System.Reactive.Subjects;
+
+	// references into ValsaLia.Core.Android
+	using ValsaLia;
+
+	// references into Umbrella.Components.Core.Android
+	using velneNex.Umbrella.Initialization;
+
+	// references into Umbrella.Components.Location.Android
+	using velneNex.Umbrella;
+	using velneNex.Umbrella.Location;
+	using velneNex.Umbrella.Location.IPGeolocation;
+	using velneNex.Umbrella.Location.Sensors;
+	using velneNex.Umbrella.Location.Sensors.Semantics;
+	using Com.Google.Android.Gms.Common;
+	using Com.Google.Android.Gms.Common.Api;
+	using Com.Google.Android.Gms.Location;
+
+	// references into Umbrella.Components.Media.Android
+	using Com.Google.Android.Youtube.Player;
+
+	// references into Umbrella.Components.Social.Android
+	using Com.Google.Android.Gms.Plus;
+	using Com.Google.Android.Gms.Plus.Model.People;
+	using Com.Twitter.Sdk.Android.Tweetcomposer;
+	using Com.Facebook.Share.Model;
+	using Com.Facebook.Share.Widget;
+
+	// references into Uno.UI
+	using Android.Support.V4.Content;
+	using Uno;
+	using Uno.Xaml;
+	using Uno.Collections;
+	using Windows.UI.Xaml.Automation;
+	using Windows.UI.Xaml.Controls.Primitives;
+	using Windows.UI.Xaml;
+	using Uno.Extensions.Xaml;
+	using Windows.UI.Xaml.Controls;
+	using Windows.UI.Xaml.Media.Animation;
+	using Windows.UI.Xaml.Media;
+	using Uno.UI.Bindings;
+	using Uno.Extensions.Bindings;
+
+	// references into Uno.UI.BindingHelper.Android
+	using global::Android.Support.V4.View;
+	using global::Android.Views;
+	using global::Android.Views.Accessibility;
+
+	[Preserve(AllMembers = true)]
+	internal static partial class MetadataBuilder_274
+	{
+		/// <summary>
+		/// Path chains through ArbitraryShapeBase, then adds Data.
+		/// </summary>
+		[global::Android.Runtime.PreserveAttribute(AllMembers = true, Conditional = true)]
+		internal static global::Uno.Presentation.Binding.IBindableType Build(global::Uno.Presentation.Binding.BindableType parent = null)
+		{
+			// Path uses id 215 and its own CLR type whenever it is built on its own.
+			var type = parent ?? new global::Uno.Presentation.Binding.BindableType(215, typeof(global::Windows.UI.Xaml.Shapes.Path));
+
+			// Parent
+			MetadataBuilder_270.Build(type);
+
+			// The factory is only attached when Path is the root of this build, matching the other
+			// concrete shapes.
+			if (parent == null)
+			{
+				type.AddActivator(() => new Windows.UI.Xaml.Shapes.Path());
+			}
+
+			// Properties
+				type.AddProperty(
+					name: "Data",
+					type: typeof(global::Windows.UI.Xaml.Media.Geometry),
+					getter: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Shapes.Path.DataProperty, precedence),
+					setter: (instance, value, precedence) => { global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Shapes.Path.DataProperty, value, precedence); }
+				);
+
+			// Data is read and written through Path.DataProperty with precedence. A Geometry set
+			// here follows the same precedence rules as the Shape properties.
+			return type;
+		}
+	}
+}

@@ -1,0 +1,39 @@
+using Windows.UI.Xaml.Controls;
+
+namespace ValsaLia.Metadata
+{
+	#pragma warning disable 219
+
+	internal static class MetadataBuilder_310
+	{
+		/// <summary>
+		/// ToggleButton builder, shared as the base for CheckBox and RadioButton.
+		/// </summary>
+		internal static Uno.Presentation.Binding.IBindableType Build(Uno.Presentation.Binding.BindableType parent = null)
+		{
+			var consts = parent ?? new Uno.Presentation.Binding.BindableType(217, typeof(ToggleButton));
+			MetadataBuilder_309.Build(consts);
+			if (parent == null)
+			{
+				consts.AddActivator(() => new ToggleButton());
+			}
+			#region IsChecked
+			consts.AddProperty("IsChecked", typeof(global::System.Boolean),
+				(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
+				{
+					var reader = (ToggleButton)instance;
+					// The getter unboxes straight to Boolean, so a null stored value would make
+					// the cast throw.
+					return (global::System.Boolean) reader.GetValue( ToggleButton.IsCheckedProperty, precedence);
+				}, 
+				(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
+				{
+					var writer = (ToggleButton)instance;
+					writer.SetValue( ToggleButton.IsCheckedProperty, value, precedence);
+				}
+			);
+			#endregion
+			return consts;
+		}
+	}
+}

@@ -1,0 +1,24 @@
+using Windows.UI.Xaml.Controls;
+
+namespace ValsaLia.Metadata
+{
+	#pragma warning disable 219
+
+	internal static class MetadataBuilder_312
+	{
+		/// <summary>
+		/// FlyoutPresenter adds no properties of its own.
+		/// </summary>
+		internal static Uno.Presentation.Binding.IBindableType Build(Uno.Presentation.Binding.BindableType parent = null)
+		{
+			var consts = parent ?? new Uno.Presentation.Binding.BindableType(214, typeof(FlyoutPresenter));
+			MetadataBuilder_280.Build(consts);
+			if (parent == null)
+			{
+				// Added only when FlyoutPresenter is the type being built.
+				consts.AddActivator(() => new FlyoutPresenter());
+			}
+			return consts;
+		}
+	}
+}

@@ -1,0 +1,4 @@
+using ApplicationFramework.Concurrency;
+using System;
+
+[assembly: System.CLSCompliant(true)]

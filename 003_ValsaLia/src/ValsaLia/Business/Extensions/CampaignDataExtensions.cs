@@ -1,0 +1,25 @@
+using ApplicationFramework.Extensions;
+using velneNex.Umbrella.Extensions;
+using System.Linq;
+using ValsaLia.Client.Constants;
+using ValsaLia.Client.Contracts;
+using ValsaLia.Entities;
+
+namespace ValsaLia.Business.Extensions
+{
+	public static class CampaignDataExtensions
+	{
+		public static Campaign ToCampaign(this CampaignData source)
+		{
+			return new Campaign()
+			{
+				Name = source.Series,
+				Id = source.CampaignId,
+				StartDate = source.PublishAt,
+				EndDate = source.ExpiresAt.AddDays(3),
+				Reward = 100000,
+				Events = source.Events?.Select(@event => @event.ToEvent(source.CampaignId)).ToArray() ?? new Event[0]
+			};
+		}
+	}
+}

@@ -15,7 +15,7 @@ namespace ApplicationFramework.Concurrency
 
 		public static IPriorityScheduler AppInitialization(this IBackgroundSchedulerProvider<SchedulerScope> schedulers)
 		{
-			return schedulers.Get(SchedulerScope.AppInitialization);
+			return schedulers.Get(SchedulerScope.ApplicationInitialization);
 		}
 
 		public static IPriorityScheduler ServiceRequests(this IBackgroundSchedulerProvider<SchedulerScope> schedulers)

@@ -1,5 +1,4 @@
 using ApplicationFramework.Contracts;
-using ApplicationFramework.MVVM;
 using ApplicationFramework.Services;
 using velneNex.Umbrella.Patterns.IoC;
 using Umbrella.Services.Contracts.Shared.Android.Permissions;

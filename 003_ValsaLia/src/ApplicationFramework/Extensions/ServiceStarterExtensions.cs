@@ -5,7 +5,6 @@ using System.Reactive.Disposables;
 using System.Threading;
 using System.Threading.Tasks;
 using ApplicationFramework.Contracts;
-using ApplicationFramework.MVVM;
 using Microsoft.Practices.ServiceLocation;
 using velneNex.Umbrella.Concurrency;
 using velneNex.Umbrella.Patterns.IoC;

@@ -56,9 +56,9 @@ namespace ValsaLia.Client
             var repo = new RepositoryProvider<EnvironmentInfo>(
                 c,
                 c.GetInstance<ISettingsService<string>>(),
-                settingsKey: Constants.Environments.Key,
-                defaultKey: () => Constants.Environments.DefaultEnvironment,
-                createRepository: (info, locator) =>
+                settingKey: Constants.Environments.Key,
+                defaultEnvironment: () => Constants.Environments.DefaultEnvironment,
+                repositoryFactory: (info, locator) =>
                 {
                     return new ValsaLiaRepository(info.ApiEndpointUrl, info.ApiKey, locator, info.HasValidCertificate);
                 });

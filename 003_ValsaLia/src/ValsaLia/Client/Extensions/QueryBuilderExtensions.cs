@@ -12,7 +12,6 @@ using velneNex.Umbrella.Extensions;
 using ValsaLia.Client.Contracts;
 using ValsaLia.Client.Exceptions;
 using Newtonsoft.Json;
-using ValsaLia.Caching;
 using ValsaLia.Entities;
 
 namespace ValsaLia.Client.Extensions

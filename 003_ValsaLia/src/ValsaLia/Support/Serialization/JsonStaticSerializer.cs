@@ -191,7 +191,7 @@ namespace ValsaLia.Support.Serialization
 				case "System.Collections.Generic.IDictionary`2[System.String,ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.CampaignsData]]":
 				case "System.Collections.Generic.IReadOnlyDictionary`2[System.String,ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.CampaignsData]]":
 					return new Generic_Dictionary_Serializer<global::ValsaLia.Client.Contracts.ResponseData<global::ValsaLia.Client.Contracts.CampaignsData>>(ResponseDataOfValsaLiaClientContracts_CampaignsData_StaticJsonSerializer.Instance);
-				case "ValsaLia.Client.Contracts.ResponseData<ValsaLia.Client.Contracts.CampaignsData>[]":
+				case "ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.CampaignsData][]":
 					return new Generic_Array_Serializer<global::ValsaLia.Client.Contracts.ResponseData<global::ValsaLia.Client.Contracts.CampaignsData>>(ResponseDataOfValsaLiaClientContracts_CampaignsData_StaticJsonSerializer.Instance);
 				case "ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.CampaignData]":
 					return ResponseDataOfValsaLiaClientContracts_CampaignData_StaticJsonSerializer.Instance;
@@ -206,7 +206,7 @@ namespace ValsaLia.Support.Serialization
 				case "System.Collections.Generic.IDictionary`2[System.String,ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.CampaignData]]":
 				case "System.Collections.Generic.IReadOnlyDictionary`2[System.String,ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.CampaignData]]":
 					return new Generic_Dictionary_Serializer<global::ValsaLia.Client.Contracts.ResponseData<global::ValsaLia.Client.Contracts.CampaignData>>(ResponseDataOfValsaLiaClientContracts_CampaignData_StaticJsonSerializer.Instance);
-				case "ValsaLia.Client.Contracts.ResponseData<ValsaLia.Client.Contracts.CampaignData>[]":
+				case "ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.CampaignData][]":
 					return new Generic_Array_Serializer<global::ValsaLia.Client.Contracts.ResponseData<global::ValsaLia.Client.Contracts.CampaignData>>(ResponseDataOfValsaLiaClientContracts_CampaignData_StaticJsonSerializer.Instance);
 				case "ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.EventKeyData]":
 					return ResponseDataOfValsaLiaClientContracts_EventKeyData_StaticJsonSerializer.Instance;
@@ -221,7 +221,7 @@ namespace ValsaLia.Support.Serialization
 				case "System.Collections.Generic.IDictionary`2[System.String,ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.EventKeyData]]":
 				case "System.Collections.Generic.IReadOnlyDictionary`2[System.String,ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.EventKeyData]]":
 					return new Generic_Dictionary_Serializer<global::ValsaLia.Client.Contracts.ResponseData<global::ValsaLia.Client.Contracts.EventKeyData>>(ResponseDataOfValsaLiaClientContracts_EventKeyData_StaticJsonSerializer.Instance);
-				case "ValsaLia.Client.Contracts.ResponseData<ValsaLia.Client.Contracts.EventKeyData>[]":
+				case "ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.EventKeyData][]":
 					return new Generic_Array_Serializer<global::ValsaLia.Client.Contracts.ResponseData<global::ValsaLia.Client.Contracts.EventKeyData>>(ResponseDataOfValsaLiaClientContracts_EventKeyData_StaticJsonSerializer.Instance);
 				case "ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.SponsorData]":
 					return ResponseDataOfValsaLiaClientContracts_SponsorData_StaticJsonSerializer.Instance;
@@ -236,7 +236,7 @@ namespace ValsaLia.Support.Serialization
 				case "System.Collections.Generic.IDictionary`2[System.String,ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.SponsorData]]":
 				case "System.Collections.Generic.IReadOnlyDictionary`2[System.String,ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.SponsorData]]":
 					return new Generic_Dictionary_Serializer<global::ValsaLia.Client.Contracts.ResponseData<global::ValsaLia.Client.Contracts.SponsorData>>(ResponseDataOfValsaLiaClientContracts_SponsorData_StaticJsonSerializer.Instance);
-				case "ValsaLia.Client.Contracts.ResponseData<ValsaLia.Client.Contracts.SponsorData>[]":
+				case "ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.SponsorData][]":
 					return new Generic_Array_Serializer<global::ValsaLia.Client.Contracts.ResponseData<global::ValsaLia.Client.Contracts.SponsorData>>(ResponseDataOfValsaLiaClientContracts_SponsorData_StaticJsonSerializer.Instance);
 				case "ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.SponsorData[]]":
 					return ResponseDataOfArrayOfValsaLiaClientContracts_SponsorData_StaticJsonSerializer.Instance;
@@ -251,7 +251,7 @@ namespace ValsaLia.Support.Serialization
 				case "System.Collections.Generic.IDictionary`2[System.String,ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.SponsorData[]]]":
 				case "System.Collections.Generic.IReadOnlyDictionary`2[System.String,ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.SponsorData[]]]":
 					return new Generic_Dictionary_Serializer<global::ValsaLia.Client.Contracts.ResponseData<global::ValsaLia.Client.Contracts.SponsorData[]>>(ResponseDataOfArrayOfValsaLiaClientContracts_SponsorData_StaticJsonSerializer.Instance);
-				case "ValsaLia.Client.Contracts.ResponseData<ValsaLia.Client.Contracts.SponsorData[]>[]":
+				case "ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.SponsorData[]][]":
 					return new Generic_Array_Serializer<global::ValsaLia.Client.Contracts.ResponseData<global::ValsaLia.Client.Contracts.SponsorData[]>>(ResponseDataOfArrayOfValsaLiaClientContracts_SponsorData_StaticJsonSerializer.Instance);
 				case "ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.RemoteTimeData]":
 					return ResponseDataOfValsaLiaClientContracts_RemoteTimeData_StaticJsonSerializer.Instance;
@@ -266,7 +266,7 @@ namespace ValsaLia.Support.Serialization
 				case "System.Collections.Generic.IDictionary`2[System.String,ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.RemoteTimeData]]":
 				case "System.Collections.Generic.IReadOnlyDictionary`2[System.String,ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.RemoteTimeData]]":
 					return new Generic_Dictionary_Serializer<global::ValsaLia.Client.Contracts.ResponseData<global::ValsaLia.Client.Contracts.RemoteTimeData>>(ResponseDataOfValsaLiaClientContracts_RemoteTimeData_StaticJsonSerializer.Instance);
-				case "ValsaLia.Client.Contracts.ResponseData<ValsaLia.Client.Contracts.RemoteTimeData>[]":
+				case "ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.RemoteTimeData][]":
 					return new Generic_Array_Serializer<global::ValsaLia.Client.Contracts.ResponseData<global::ValsaLia.Client.Contracts.RemoteTimeData>>(ResponseDataOfValsaLiaClientContracts_RemoteTimeData_StaticJsonSerializer.Instance);
 				case "ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.RegisteredData]":
 					return ResponseDataOfValsaLiaClientContracts_RegisteredData_StaticJsonSerializer.Instance;
@@ -281,7 +281,7 @@ namespace ValsaLia.Support.Serialization
 				case "System.Collections.Generic.IDictionary`2[System.String,ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.RegisteredData]]":
 				case "System.Collections.Generic.IReadOnlyDictionary`2[System.String,ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.RegisteredData]]":
 					return new Generic_Dictionary_Serializer<global::ValsaLia.Client.Contracts.ResponseData<global::ValsaLia.Client.Contracts.RegisteredData>>(ResponseDataOfValsaLiaClientContracts_RegisteredData_StaticJsonSerializer.Instance);
-				case "ValsaLia.Client.Contracts.ResponseData<ValsaLia.Client.Contracts.RegisteredData>[]":
+				case "ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.RegisteredData][]":
 					return new Generic_Array_Serializer<global::ValsaLia.Client.Contracts.ResponseData<global::ValsaLia.Client.Contracts.RegisteredData>>(ResponseDataOfValsaLiaClientContracts_RegisteredData_StaticJsonSerializer.Instance);
 				case "ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.UserData]":
 					return ResponseDataOfValsaLiaClientContracts_UserData_StaticJsonSerializer.Instance;
@@ -296,7 +296,7 @@ namespace ValsaLia.Support.Serialization
 				case "System.Collections.Generic.IDictionary`2[System.String,ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.UserData]]":
 				case "System.Collections.Generic.IReadOnlyDictionary`2[System.String,ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.UserData]]":
 					return new Generic_Dictionary_Serializer<global::ValsaLia.Client.Contracts.ResponseData<global::ValsaLia.Client.Contracts.UserData>>(ResponseDataOfValsaLiaClientContracts_UserData_StaticJsonSerializer.Instance);
-				case "ValsaLia.Client.Contracts.ResponseData<ValsaLia.Client.Contracts.UserData>[]":
+				case "ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.UserData][]":
 					return new Generic_Array_Serializer<global::ValsaLia.Client.Contracts.ResponseData<global::ValsaLia.Client.Contracts.UserData>>(ResponseDataOfValsaLiaClientContracts_UserData_StaticJsonSerializer.Instance);
 				case "ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.AuthenticationData]":
 					return ResponseDataOfValsaLiaClientContracts_AuthenticationData_StaticJsonSerializer.Instance;
@@ -311,7 +311,7 @@ namespace ValsaLia.Support.Serialization
 				case "System.Collections.Generic.IDictionary`2[System.String,ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.AuthenticationData]]":
 				case "System.Collections.Generic.IReadOnlyDictionary`2[System.String,ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.AuthenticationData]]":
 					return new Generic_Dictionary_Serializer<global::ValsaLia.Client.Contracts.ResponseData<global::ValsaLia.Client.Contracts.AuthenticationData>>(ResponseDataOfValsaLiaClientContracts_AuthenticationData_StaticJsonSerializer.Instance);
-				case "ValsaLia.Client.Contracts.ResponseData<ValsaLia.Client.Contracts.AuthenticationData>[]":
+				case "ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.AuthenticationData][]":
 					return new Generic_Array_Serializer<global::ValsaLia.Client.Contracts.ResponseData<global::ValsaLia.Client.Contracts.AuthenticationData>>(ResponseDataOfValsaLiaClientContracts_AuthenticationData_StaticJsonSerializer.Instance);
 				case "ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.PasswordResetRequestData]":
 					return ResponseDataOfValsaLiaClientContracts_PasswordResetRequestData_StaticJsonSerializer.Instance;
@@ -326,7 +326,7 @@ namespace ValsaLia.Support.Serialization
 				case "System.Collections.Generic.IDictionary`2[System.String,ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.PasswordResetRequestData]]":
 				case "System.Collections.Generic.IReadOnlyDictionary`2[System.String,ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.PasswordResetRequestData]]":
 					return new Generic_Dictionary_Serializer<global::ValsaLia.Client.Contracts.ResponseData<global::ValsaLia.Client.Contracts.PasswordResetRequestData>>(ResponseDataOfValsaLiaClientContracts_PasswordResetRequestData_StaticJsonSerializer.Instance);
-				case "ValsaLia.Client.Contracts.ResponseData<ValsaLia.Client.Contracts.PasswordResetRequestData>[]":
+				case "ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.PasswordResetRequestData][]":
 					return new Generic_Array_Serializer<global::ValsaLia.Client.Contracts.ResponseData<global::ValsaLia.Client.Contracts.PasswordResetRequestData>>(ResponseDataOfValsaLiaClientContracts_PasswordResetRequestData_StaticJsonSerializer.Instance);
 				case "ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.LeaderboardData[]]":
 					return ResponseDataOfArrayOfValsaLiaClientContracts_LeaderboardData_StaticJsonSerializer.Instance;
@@ -341,7 +341,7 @@ namespace ValsaLia.Support.Serialization
 				case "System.Collections.Generic.IDictionary`2[System.String,ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.LeaderboardData[]]]":
 				case "System.Collections.Generic.IReadOnlyDictionary`2[System.String,ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.LeaderboardData[]]]":
 					return new Generic_Dictionary_Serializer<global::ValsaLia.Client.Contracts.ResponseData<global::ValsaLia.Client.Contracts.LeaderboardData[]>>(ResponseDataOfArrayOfValsaLiaClientContracts_LeaderboardData_StaticJsonSerializer.Instance);
-				case "ValsaLia.Client.Contracts.ResponseData<ValsaLia.Client.Contracts.LeaderboardData[]>[]":
+				case "ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.LeaderboardData[]][]":
 					return new Generic_Array_Serializer<global::ValsaLia.Client.Contracts.ResponseData<global::ValsaLia.Client.Contracts.LeaderboardData[]>>(ResponseDataOfArrayOfValsaLiaClientContracts_LeaderboardData_StaticJsonSerializer.Instance);
 				case "ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.AnswersConfirmationData]":
 					return ResponseDataOfValsaLiaClientContracts_AnswersConfirmationData_StaticJsonSerializer.Instance;
@@ -356,7 +356,7 @@ namespace ValsaLia.Support.Serialization
 				case "System.Collections.Generic.IDictionary`2[System.String,ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.AnswersConfirmationData]]":
 				case "System.Collections.Generic.IReadOnlyDictionary`2[System.String,ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.AnswersConfirmationData]]":
 					return new Generic_Dictionary_Serializer<global::ValsaLia.Client.Contracts.ResponseData<global::ValsaLia.Client.Contracts.AnswersConfirmationData>>(ResponseDataOfValsaLiaClientContracts_AnswersConfirmationData_StaticJsonSerializer.Instance);
-				case "ValsaLia.Client.Contracts.ResponseData<ValsaLia.Client.Contracts.AnswersConfirmationData>[]":
+				case "ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.AnswersConfirmationData][]":
 					return new Generic_Array_Serializer<global::ValsaLia.Client.Contracts.ResponseData<global::ValsaLia.Client.Contracts.AnswersConfirmationData>>(ResponseDataOfValsaLiaClientContracts_AnswersConfirmationData_StaticJsonSerializer.Instance);
 				case "ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.LogoutData]":
 					return ResponseDataOfValsaLiaClientContracts_LogoutData_StaticJsonSerializer.Instance;
@@ -371,7 +371,7 @@ namespace ValsaLia.Support.Serialization
 				case "System.Collections.Generic.IDictionary`2[System.String,ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.LogoutData]]":
 				case "System.Collections.Generic.IReadOnlyDictionary`2[System.String,ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.LogoutData]]":
 					return new Generic_Dictionary_Serializer<global::ValsaLia.Client.Contracts.ResponseData<global::ValsaLia.Client.Contracts.LogoutData>>(ResponseDataOfValsaLiaClientContracts_LogoutData_StaticJsonSerializer.Instance);
-				case "ValsaLia.Client.Contracts.ResponseData<ValsaLia.Client.Contracts.LogoutData>[]":
+				case "ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.LogoutData][]":
 					return new Generic_Array_Serializer<global::ValsaLia.Client.Contracts.ResponseData<global::ValsaLia.Client.Contracts.LogoutData>>(ResponseDataOfValsaLiaClientContracts_LogoutData_StaticJsonSerializer.Instance);
 				case "ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.DeviceSupportData]":
 					return ResponseDataOfValsaLiaClientContracts_DeviceSupportData_StaticJsonSerializer.Instance;
@@ -386,7 +386,7 @@ namespace ValsaLia.Support.Serialization
 				case "System.Collections.Generic.IDictionary`2[System.String,ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.DeviceSupportData]]":
 				case "System.Collections.Generic.IReadOnlyDictionary`2[System.String,ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.DeviceSupportData]]":
 					return new Generic_Dictionary_Serializer<global::ValsaLia.Client.Contracts.ResponseData<global::ValsaLia.Client.Contracts.DeviceSupportData>>(ResponseDataOfValsaLiaClientContracts_DeviceSupportData_StaticJsonSerializer.Instance);
-				case "ValsaLia.Client.Contracts.ResponseData<ValsaLia.Client.Contracts.DeviceSupportData>[]":
+				case "ValsaLia.Client.Contracts.ResponseData`1[ValsaLia.Client.Contracts.DeviceSupportData][]":
 					return new Generic_Array_Serializer<global::ValsaLia.Client.Contracts.ResponseData<global::ValsaLia.Client.Contracts.DeviceSupportData>>(ResponseDataOfValsaLiaClientContracts_DeviceSupportData_StaticJsonSerializer.Instance);
 				case "ValsaLia.Entities.EventManifest":
 					return ValsaLiaEntities_EventManifest_StaticJsonSerializer.Instance;

@@ -92,7 +92,7 @@ namespace ValsaLia.Support.Serialization {
             // start from that character.
             var collection = reader.OpenCollection ( reader.ReadNonWhiteSpaceChar (  ), out overChar );
             switch ( collection ) {
-                    case global::Umbrella.Web.Serialization.Json.JsonReaderExtension.CollectionType.Array: {
+                    case global::Umbrella.Web.Serialization.Json.JsonReaderExtension.CollectionType.SingleItem: {
                             var list = new global::System.Collections.Generic.List<global::ValsaLia.Client.Contracts.LeaderboardData> (  );
                             global::ValsaLia.Client.Contracts.LeaderboardData item = null;
                             item = global::ValsaLia.Support.Serialization.ValsaLiaClientContracts_LeaderboardData_StaticJsonSerializer.Instance.Deserialize ( reader, overChar.Value, out overChar );
@@ -353,7 +353,7 @@ namespace ValsaLia.Support.Serialization {
         private void ReadActiveValue ( global::ValsaLia.Client.Contracts.CampaignsData entity, global::Umbrella.Web.Serialization.Json.JsonReader reader, out char? overChar ) {
             var collection = reader.OpenCollection ( reader.ReadNonWhiteSpaceChar (  ), out overChar );
             switch ( collection ) {
-                    case global::Umbrella.Web.Serialization.Json.JsonReaderExtension.CollectionType.Array: {
+                    case global::Umbrella.Web.Serialization.Json.JsonReaderExtension.CollectionType.SingleItem: {
                             var list = new global::System.Collections.Generic.List<global::ValsaLia.Client.Contracts.CampaignData> (  );
                             global::ValsaLia.Client.Contracts.CampaignData item = null;
                             item = global::ValsaLia.Support.Serialization.ValsaLiaClientContracts_CampaignData_StaticJsonSerializer.Instance.Deserialize ( reader, overChar.Value, out overChar );
@@ -388,7 +388,7 @@ namespace ValsaLia.Support.Serialization {
         private void ReadInactiveValue ( global::ValsaLia.Client.Contracts.CampaignsData entity, global::Umbrella.Web.Serialization.Json.JsonReader reader, out char? overChar ) {
             var collection = reader.OpenCollection ( reader.ReadNonWhiteSpaceChar (  ), out overChar );
             switch ( collection ) {
-                    case global::Umbrella.Web.Serialization.Json.JsonReaderExtension.CollectionType.Array: {
+                    case global::Umbrella.Web.Serialization.Json.JsonReaderExtension.CollectionType.SingleItem: {
                             var list = new global::System.Collections.Generic.List<global::ValsaLia.Client.Contracts.CampaignData> (  );
                             global::ValsaLia.Client.Contracts.CampaignData item = null;
                             item = global::ValsaLia.Support.Serialization.ValsaLiaClientContracts_CampaignData_StaticJsonSerializer.Instance.Deserialize ( reader, overChar.Value, out overChar );

@@ -72,7 +72,7 @@ namespace ValsaLia.Support.Serialization
 		{
 			switch (reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar))
 			{
-				case JsonReaderExtension.CollectionType.Array:
+				case JsonReaderExtension.CollectionType.SingleItem:
 					{
 						var items = new List<GoogleEmail>();
 						GoogleEmail item = null;

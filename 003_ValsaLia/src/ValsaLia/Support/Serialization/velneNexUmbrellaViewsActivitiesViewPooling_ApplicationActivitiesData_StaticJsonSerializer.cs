@@ -75,7 +75,7 @@ namespace ValsaLia.Support.Serialization
 				{
 					switch (reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar))
 					{
-						case JsonReaderExtension.CollectionType.Array:
+						case JsonReaderExtension.CollectionType.SingleItem:
 							{
 								var items = new List<ActivityData>();
 								ActivityData item = null;

@@ -1,0 +1,43 @@
+// Stand-in for the Localytics analytics SDK binding (LocalyticsXamarin.Android): records what it is told, and what
+// it has uploaded, in memory.
+using System.Collections.Generic;
+using Android.Locations;
+
+namespace LocalyticsXamarin.Android
+{
+	public static class Localytics
+	{
+		private static readonly List<string> _pending = new List<string>();
+
+		/// <summary>
+		/// Every record uploaded so far, oldest first: "event Name {k=v, ...}", "screen Name" or "location lat,long".
+		/// </summary>
+		public static List<string> Uploaded { get; } = new List<string>();
+
+		public static void SetLocation(Location location) => Record($"location {location.Latitude},{location.Longitude}");
+
+		public static void TagScreen(string screen) => Record("screen " + screen);
+
+		public static void TagEvent(string name, IDictionary<string, string> attributes)
+		{
+			Record($"event {name} {{{string.Join(", ", attributes ?? new Dictionary<string, string>())}}}");
+		}
+
+		public static void Upload()
+		{
+			lock (_pending)
+			{
+				Uploaded.AddRange(_pending);
+				_pending.Clear();
+			}
+		}
+
+		private static void Record(string entry)
+		{
+			lock (_pending)
+			{
+				_pending.Add(entry);
+			}
+		}
+	}
+}

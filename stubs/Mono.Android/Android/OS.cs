@@ -1,0 +1,177 @@
+// Stand-in for the Android OS API (Android.OS, Android.Provider, Android.Net, Android.Runtime, Android.Locations):
+// the device the host describes. Its build values and secure settings can be set by the host; the Android id is made
+// once per data folder and kept there.
+using System;
+using System.IO;
+
+namespace Android.OS
+{
+	public enum BuildVersionCodes
+	{
+		JellyBeanMr2 = 18,
+		Kitkat = 19,
+		P = 28,
+	}
+
+	public static class Build
+	{
+		public static string Manufacturer { get; set; } = "Host";
+
+		public static string Model { get; set; } = "Generic";
+
+		public static class VERSION
+		{
+			public static string Release { get; set; } = "9";
+
+			public static BuildVersionCodes SdkInt { get; set; } = BuildVersionCodes.P;
+		}
+	}
+
+	public static class Environment
+	{
+		public const string DirectoryDownloads = "Download";
+
+		public static Java.IO.File GetExternalStoragePublicDirectory(string type)
+		{
+			return new Java.IO.File(Path.Combine(Android.App.Application.Context.DataDir, "external", type));
+		}
+	}
+
+	public class StatFs
+	{
+		private readonly DriveInfo _drive;
+
+		public StatFs(string path)
+		{
+			_drive = new DriveInfo(Path.GetPathRoot(Path.GetFullPath(path)));
+		}
+
+		public long BlockSizeLong => 4096;
+
+		public long BlockCountLong => _drive.TotalSize / BlockSizeLong;
+	}
+}
+
+namespace Android.Provider
+{
+	public static class Settings
+	{
+		public static class Secure
+		{
+			public const string AndroidId = "android_id";
+
+			public static string GetString(Android.Content.ContentResolver resolver, string name)
+			{
+				lock (resolver.SecureSettings)
+				{
+					if (!resolver.SecureSettings.TryGetValue(name, out var value) && name == AndroidId)
+					{
+						var file = Path.Combine(Android.App.Application.Context.DataDir, AndroidId);
+						if (!File.Exists(file))
+						{
+							Directory.CreateDirectory(Path.GetDirectoryName(file));
+							File.WriteAllText(file, Guid.NewGuid().ToString("N").Substring(0, 16));
+						}
+						resolver.SecureSettings[name] = value = File.ReadAllText(file);
+					}
+					return value;
+				}
+			}
+		}
+	}
+}
+
+namespace Android.Net
+{
+	/// <summary>
+	/// The host is always on one connected network.
+	/// </summary>
+	public class ConnectivityManager : Java.Lang.Object
+	{
+		public NetworkInfo ActiveNetworkInfo { get; } = new NetworkInfo();
+	}
+
+	public class NetworkInfo
+	{
+		public bool IsConnected => System.Net.NetworkInformation.NetworkInterface.GetIsNetworkAvailable();
+
+		public string TypeName => "WIFI";
+
+		public string ExtraInfo => string.Empty;
+	}
+}
+
+namespace Android.Runtime
+{
+	/// <summary>
+	/// Names an assembly's resource designer class, and whether it is the application's.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.Assembly)]
+	public sealed class ResourceDesignerAttribute : Attribute
+	{
+		public ResourceDesignerAttribute(string fullName)
+		{
+			FullName = fullName;
+		}
+
+		public string FullName { get; }
+
+		public bool IsApplication { get; set; }
+	}
+
+	public static class ResourceIdManager
+	{
+		private static bool _updated;
+
+		/// <summary>
+		/// Once, calls UpdateIdValues on the application's resource designer, which gives the libraries' designers the
+		/// application's resource ids.
+		/// </summary>
+		public static void UpdateIdValues()
+		{
+			if (_updated)
+			{
+				return;
+			}
+			_updated = true;
+			foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies())
+			{
+				foreach (ResourceDesignerAttribute designer in assembly.GetCustomAttributes(typeof(ResourceDesignerAttribute), false))
+				{
+					if (designer.IsApplication)
+					{
+						assembly.GetType(designer.FullName)?.GetMethod("UpdateIdValues", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static)?.Invoke(null, null);
+					}
+				}
+			}
+		}
+	}
+
+	public static class JavaObjectExtensions
+	{
+		public static T JavaCast<T>(this Java.Lang.Object instance)
+			where T : class
+		{
+			return instance as T;
+		}
+	}
+}
+
+namespace Android.Locations
+{
+	public class Location
+	{
+		public Location(string provider)
+		{
+			Provider = provider;
+		}
+
+		public string Provider { get; }
+
+		public double Latitude { get; set; }
+
+		public double Longitude { get; set; }
+
+		public float Accuracy { get; set; }
+	}
+}

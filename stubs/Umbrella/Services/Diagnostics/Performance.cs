@@ -1,0 +1,17 @@
+// Stand-in for the maker's performance counters (velneNex.Umbrella.Services.Diagnostics): Measure times a block and
+// logs its duration at debug level.
+using System;
+using System.Diagnostics;
+using System.Reactive.Disposables;
+
+namespace velneNex.Umbrella.Services.Diagnostics
+{
+	public static class Performance
+	{
+		public static IDisposable Measure(string name)
+		{
+			var stopwatch = Stopwatch.StartNew();
+			return Disposable.Create(() => velneNex.Umbrella.Logging.LogManager.GetLogger(typeof(Performance)).DebugIfEnabled(() => $"{name}: {stopwatch.Elapsed.TotalMilliseconds:F1} ms"));
+		}
+	}
+}

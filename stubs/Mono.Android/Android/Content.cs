@@ -39,7 +39,7 @@ namespace Android.Content
 		internal Dictionary<string, string> SecureSettings { get; } = new Dictionary<string, string>();
 	}
 
-	public class Context : Java.Lang.Object
+	public partial class Context : Java.Lang.Object
 	{
 		public const string ConnectivityService = "connectivity";
 
@@ -194,7 +194,7 @@ namespace Android.Util
 
 namespace Android.App
 {
-	public class Application : Android.Content.Context
+	public partial class Application : Android.Content.Context
 	{
 		private static Android.Content.Context _context;
 

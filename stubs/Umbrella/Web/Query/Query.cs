@@ -112,18 +112,26 @@ namespace velneNex.Umbrella.Web.Query
 		private readonly HttpClient _client;
 
 		public QueryBuilderFactory(IServiceLocator serviceLocator, IScheduler scheduler, bool useSystemCache)
+			: this(serviceLocator, scheduler, useSystemCache, new HttpClientHandler
+			{
+				AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate,
+				// A certificate the system store refuses is still accepted when the app's ServicePointManager callback accepts it.
+				ServerCertificateCustomValidationCallback = (request, certificate, chain, errors) =>
+					errors == SslPolicyErrors.None
+					|| (ServicePointManager.ServerCertificateValidationCallback?.Invoke(request, certificate, chain, errors) ?? false),
+			})
+		{
+		}
+
+		/// <summary>
+		/// A factory whose queries are sent through the given handler.
+		/// </summary>
+		internal QueryBuilderFactory(IServiceLocator serviceLocator, IScheduler scheduler, bool useSystemCache, HttpMessageHandler handler)
 		{
 			_serviceLocator = serviceLocator;
 			_scheduler = scheduler ?? TaskPoolScheduler.Default;
 			_useSystemCache = useSystemCache;
-			// A certificate the system store refuses is still accepted when the app's ServicePointManager callback accepts it.
-			_client = new HttpClient(new HttpClientHandler
-			{
-				AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate,
-				ServerCertificateCustomValidationCallback = (request, certificate, chain, errors) =>
-					errors == SslPolicyErrors.None
-					|| (ServicePointManager.ServerCertificateValidationCallback?.Invoke(request, certificate, chain, errors) ?? false),
-			});
+			_client = new HttpClient(handler);
 		}
 
 		public IQueryBuilder Create(HttpMethod method, Uri baseUri, string contentType)

@@ -48,12 +48,22 @@ namespace velneNex.Umbrella
 
 	public delegate Task ActionAsync<in T>(CancellationToken ct, T value);
 
+	public delegate Task<TResult> FuncAsync<TResult>(CancellationToken ct);
+
+	public delegate Task<TResult> FuncAsync<in T, TResult>(CancellationToken ct, T value);
+
+	public delegate Task<TResult> FuncAsync<in T1, in T2, TResult>(CancellationToken ct, T1 value1, T2 value2);
+
 	/// <summary>
 	/// One value computed asynchronously: the first value of its source, computed once on first subscription and
 	/// replayed to every later subscriber; an empty source completes without a value.
 	/// </summary>
-	public interface IAsyncValue<out T> : IObservable<T>
+	public interface IAsyncValue<T> : IObservable<T>
 	{
+		/// <summary>
+		/// The value, once computed.
+		/// </summary>
+		Task<T> FirstAsync(CancellationToken ct);
 	}
 
 	internal sealed class ObservableAsyncValue<T> : IAsyncValue<T>
@@ -76,6 +86,8 @@ namespace velneNex.Umbrella
 		}
 
 		public IDisposable Subscribe(IObserver<T> observer) => _value.Subscribe(observer);
+
+		public Task<T> FirstAsync(CancellationToken ct) => System.Reactive.Threading.Tasks.TaskObservableExtensions.ToTask(_value, ct);
 	}
 
 	public static class AsyncValueExtensions
@@ -131,5 +143,27 @@ namespace Umbrella
 	[AttributeUsage(AttributeTargets.All)]
 	public sealed class ObfuscationAttribute : Attribute
 	{
+	}
+}
+
+namespace velneNex.Umbrella
+{
+	/// <summary>
+	/// Names the registration that a constructor parameter is resolved from, for containers that build by reflection.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.Parameter)]
+	public sealed class ParameterAttribute : Attribute
+	{
+		public ParameterAttribute(string name)
+		{
+			Name = name;
+		}
+
+		public string Name { get; }
+	}
+
+	public static class Parameter
+	{
+		public const string ISerializer = "ISerializer";
 	}
 }

@@ -63,7 +63,15 @@ namespace Android.Content
 
 		public Java.Lang.Object GetSystemService(string name)
 		{
-			return name == ConnectivityService ? new Android.Net.ConnectivityManager() : null;
+			switch (name)
+			{
+				case ConnectivityService:
+					return new Android.Net.ConnectivityManager();
+				case AlarmService:
+					return AlarmManager;
+				default:
+					return null;
+			}
 		}
 
 		public Java.IO.File GetFileStreamPath(string name) => new Java.IO.File(Path.Combine(FilesDir, name));

@@ -1,4 +1,4 @@
-// Stand-in for the Android OS API (Android.OS, Android.Provider, Android.Net, Android.Runtime, Android.Locations):
+// Stand-in for the Android OS API (Android.OS, Android.Provider, Android.Net, Android.Runtime):
 // the device the host describes. Its build values and secure settings can be set by the host; the Android id is made
 // once per data folder and kept there.
 using System;
@@ -54,9 +54,9 @@ namespace Android.OS
 
 namespace Android.Provider
 {
-	public static class Settings
+	public static partial class Settings
 	{
-		public static class Secure
+		public static partial class Secure
 		{
 			public const string AndroidId = "android_id";
 
@@ -154,24 +154,5 @@ namespace Android.Runtime
 		{
 			return instance as T;
 		}
-	}
-}
-
-namespace Android.Locations
-{
-	public class Location
-	{
-		public Location(string provider)
-		{
-			Provider = provider;
-		}
-
-		public string Provider { get; }
-
-		public double Latitude { get; set; }
-
-		public double Longitude { get; set; }
-
-		public float Accuracy { get; set; }
 	}
 }

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reactive;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Reactive.Threading.Tasks;
@@ -22,7 +23,7 @@ namespace velneNex.Umbrella.Extensions
 			_value = value;
 		}
 
-		public T NotNull(string name)
+		public T NotNull(string name = null)
 		{
 			if (_value == null)
 			{
@@ -97,6 +98,23 @@ namespace velneNex.Umbrella.Extensions
 			}
 		}
 
+		/// <summary>
+		/// Disposes the instance, if any; a failure is logged, not thrown.
+		/// </summary>
+		public static void SafeDispose(this IDisposable disposable)
+		{
+			try
+			{
+				disposable?.Dispose();
+			}
+			catch (Exception ex)
+			{
+				disposable.Log().Error("Failed to dispose.", ex);
+			}
+		}
+
+		public static void TryDispose(this IDisposable disposable) => disposable.SafeDispose();
+
 		public static T DisposeWith<T>(this T disposable, CompositeDisposable disposables)
 			where T : IDisposable
 		{
@@ -107,6 +125,20 @@ namespace velneNex.Umbrella.Extensions
 
 	public static class DictionaryExtensions
 	{
+		public static TValue FindOrCreate<TKey, TValue>(this IDictionary<TKey, TValue> dictionary, TKey key, Func<TValue> factory)
+		{
+			if (!dictionary.TryGetValue(key, out var value))
+			{
+				dictionary[key] = value = factory();
+			}
+			return value;
+		}
+
+		public static TValue GetValueOrDefaultAndRemove<TKey, TValue>(this IDictionary<TKey, TValue> dictionary, TKey key)
+		{
+			return dictionary.TryGetValue(key, out var value) && dictionary.Remove(key) ? value : default(TValue);
+		}
+
 		public static TValue GetValueOrDefault<TKey, TValue>(this Dictionary<TKey, TValue> dictionary, TKey key, TValue defaultValue = default(TValue))
 		{
 			return dictionary.TryGetValue(key, out var value) ? value : defaultValue;
@@ -117,9 +149,15 @@ namespace velneNex.Umbrella.Extensions
 	{
 		public static string InvariantCultureFormat(this string format, params object[] args) => string.Format(CultureInfo.InvariantCulture, format, args);
 
-		public static bool HasValue(this string value) => !string.IsNullOrWhiteSpace(value);
+		public static bool HasValue(this string value) => !string.IsNullOrEmpty(value);
+
+		public static bool HasValueTrimmed(this string value) => !string.IsNullOrWhiteSpace(value);
+
+		public static string Append(this string value, string suffix) => value + suffix;
 
 		public static bool IsNullOrEmpty(this string value) => string.IsNullOrEmpty(value);
+
+		public static bool IsNullOrWhiteSpace(this string value) => string.IsNullOrWhiteSpace(value);
 	}
 
 	public static class DateTimeExtensions
@@ -159,7 +197,54 @@ namespace velneNex.Umbrella.Extensions
 
 	public static class ObservableExtensions
 	{
-		public static Task<T> FirstAsync<T>(this IObservable<T> source, CancellationToken ct) => source.Take(1).ToTask(ct);
+		/// <summary>
+		/// The values that are not null.
+		/// </summary>
+		public static IObservable<T> Trim<T>(this IObservable<T> source) => source.Where(value => value != null);
+
+		public static void OnNext(this IObserver<Unit> observer) => observer.OnNext(Unit.Default);
+
+		/// <summary>
+		/// Logs, at debug level, the message when subscribed to and each value's message.
+		/// </summary>
+		public static IObservable<T> LogDebug<T>(this IObservable<T> source, velneNex.Umbrella.Logging.ILog log, string message, Func<T, string> valueMessage)
+		{
+			return Observable.Defer(() =>
+			{
+				if (message != null)
+				{
+					log.DebugIfEnabled(() => message);
+				}
+				return source.Do(value => log.DebugIfEnabled(() => valueMessage(value)));
+			});
+		}
+
+		public static IObservable<Unit> SelectUnit<T>(this IObservable<T> source) => source.Select(_ => Unit.Default);
+
+		public static IObservable<bool> WhereTrue(this IObservable<bool> source) => source.Where(value => value);
+
+		public static IObservable<bool> WhereFalse(this IObservable<bool> source) => source.Where(value => !value);
+
+		/// <summary>
+		/// For each value, the selector's observable, until the next value arrives: the previous one is then disposed.
+		/// </summary>
+		public static IObservable<TResult> SelectManyDisposePrevious<T, TResult>(this IObservable<T> source, Func<T, IObservable<TResult>> selector)
+		{
+			return source.Select(selector).Switch();
+		}
+
+		/// <summary>
+		/// For each value, the selector's task, whose token is cancelled when the next value arrives or the subscription ends.
+		/// </summary>
+		public static IObservable<TResult> SelectManyDisposePrevious<T, TResult>(this IObservable<T> source, Func<T, CancellationToken, Task<TResult>> selector)
+		{
+			return source.Select(value => Observable.FromAsync(ct => selector(value, ct))).Switch();
+		}
+
+		public static IObservable<Unit> SelectManyDisposePrevious<T>(this IObservable<T> source, Func<T, CancellationToken, Task> selector)
+		{
+			return source.Select(value => Observable.FromAsync(ct => selector(value, ct))).Switch();
+		}
 
 		/// <summary>
 		/// Like TakeWhile, but also gives the first value that fails the predicate before completing.
@@ -180,8 +265,49 @@ namespace velneNex.Umbrella.Extensions
 		}
 	}
 
+	public static class EnumerableExtensions
+	{
+		/// <summary>
+		/// The items, or none when the sequence is null.
+		/// </summary>
+		public static IEnumerable<T> Safe<T>(this IEnumerable<T> items) => items ?? Enumerable.Empty<T>();
+
+		/// <summary>
+		/// Removes the items that match; gives how many there were.
+		/// </summary>
+		public static int Remove<T>(this ICollection<T> items, Func<T, bool> predicate)
+		{
+			var matches = items.Where(predicate).ToList();
+			foreach (var match in matches)
+			{
+				items.Remove(match);
+			}
+			return matches.Count;
+		}
+	}
+
 	public static class StreamExtensions
 	{
+		/// <summary>
+		/// A copy of the rest of the stream that can seek, at its start.
+		/// </summary>
+		public static Stream ToSeekable(this Stream stream)
+		{
+			var copy = new MemoryStream();
+			stream.CopyTo(copy);
+			copy.Position = 0;
+			return copy;
+		}
+
+		public static async Task<byte[]> ReadBytesAsync(this Stream stream)
+		{
+			using (var copy = new MemoryStream())
+			{
+				await stream.CopyToAsync(copy);
+				return copy.ToArray();
+			}
+		}
+
 		public static string ReadToEnd(this Stream stream)
 		{
 			using (var reader = new StreamReader(stream))
@@ -189,5 +315,22 @@ namespace velneNex.Umbrella.Extensions
 				return reader.ReadToEnd();
 			}
 		}
+	}
+}
+
+namespace System
+{
+	using System.Reactive.Linq;
+	using System.Reactive.Threading.Tasks;
+	using System.Threading;
+	using System.Threading.Tasks;
+
+	/// <summary>
+	/// The first value of an observable as a task. It stands in the System namespace because the app calls it from
+	/// files that import none of the framework's namespaces.
+	/// </summary>
+	public static class ObservableTaskExtensions
+	{
+		public static Task<T> FirstAsync<T>(this IObservable<T> source, CancellationToken ct) => source.Take(1).ToTask(ct);
 	}
 }

@@ -19,13 +19,13 @@ namespace velneNex.Umbrella.Logging
 
 		void DebugFormat(string format, params object[] args);
 
-		void DebugIfEnabled(Func<string> message);
+		void DebugIfEnabled(Func<string> message, Exception exception = null);
 
 		void Info(string message);
 
-		void Warn(string message);
+		void Warn(string message, Exception exception = null);
 
-		void WarnIfEnabled(Func<string> message);
+		void WarnIfEnabled(Func<string> message, Exception exception = null);
 
 		void Error(string message, Exception exception = null);
 	}
@@ -70,33 +70,33 @@ namespace velneNex.Umbrella.Logging
 
 			public void DebugFormat(string format, params object[] args) => Write(LogLevel.Debug, string.Format(format, args));
 
-			public void DebugIfEnabled(Func<string> message)
+			public void DebugIfEnabled(Func<string> message, Exception exception = null)
 			{
 				if (IsDebugEnabled)
 				{
-					Write(LogLevel.Debug, message());
+					Write(LogLevel.Debug, message(), exception);
 				}
 			}
 
 			public void Info(string message) => Write(LogLevel.Info, message);
 
-			public void Warn(string message) => Write(LogLevel.Warn, message);
+			public void Warn(string message, Exception exception = null) => Write(LogLevel.Warn, message, exception);
 
-			public void WarnIfEnabled(Func<string> message)
+			public void WarnIfEnabled(Func<string> message, Exception exception = null)
 			{
 				if (IsWarnEnabled)
 				{
-					Write(LogLevel.Warn, message());
+					Write(LogLevel.Warn, message(), exception);
 				}
 			}
 
-			public void Error(string message, Exception exception = null) => Write(LogLevel.Error, exception == null ? message : message + " " + exception);
+			public void Error(string message, Exception exception = null) => Write(LogLevel.Error, message, exception);
 
-			private void Write(LogLevel level, string message)
+			private void Write(LogLevel level, string message, Exception exception = null)
 			{
 				if (level >= Level)
 				{
-					Console.Error.WriteLine("{0:HH:mm:ss.fff} {1} {2}: {3}", DateTime.Now, level, _name, message);
+					Console.Error.WriteLine("{0:HH:mm:ss.fff} {1} {2}: {3}{4}", DateTime.Now, level, _name, message, exception == null ? string.Empty : " " + exception);
 				}
 			}
 		}

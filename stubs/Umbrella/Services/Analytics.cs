@@ -33,6 +33,22 @@ namespace velneNex.Umbrella.Services.Contract.Analytics
 	}
 }
 
+namespace velneNex.Umbrella.Services.Contract.Analytics
+{
+	public static class AnalyticsServiceLogExtensions
+	{
+		public static velneNex.Umbrella.FluentInterface.AnalyticsEntry LogNavigation(this IAnalyticsService service, string screen)
+		{
+			return new velneNex.Umbrella.FluentInterface.AnalyticsEntry(service, LogTypes.Navigation, screen);
+		}
+
+		public static void LogLocation(this IAnalyticsService service, double latitude, double longitude, float accuracy)
+		{
+			service.SetLocation(latitude, longitude, accuracy).Subscribe();
+		}
+	}
+}
+
 namespace velneNex.Umbrella.FluentInterface
 {
 	using velneNex.Umbrella.Services.Contract.Analytics;

@@ -14,6 +14,10 @@ namespace Uno.UI
 	/// </summary>
 	public interface IResourcesService
 	{
+		/// <summary>
+		/// The app's string resource of that name.
+		/// </summary>
+		string Get(string name);
 	}
 }
 

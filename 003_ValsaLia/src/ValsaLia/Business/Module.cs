@@ -9,10 +9,8 @@ using velneNex.Umbrella.Patterns.IoC;
 using velneNex.Umbrella.Patterns.Serialization;
 using velneNex.Umbrella.Services.Contract.Analytics;
 using velneNex.Umbrella.Services.Contract.BackgroundTransfer;
-using velneNex.Umbrella.Services.Contract.Entities;
 using velneNex.Umbrella.Services.Contract.Settings;
 using velneNex.Umbrella.Services.Messaging;
-using velneNex.Umbrella.Services.Repositories;
 using velneNex.Umbrella.Web.Query;
 using System.Reactive.Concurrency;
 using ValsaLia.Business.Contracts;
@@ -23,7 +21,6 @@ using ApplicationFramework.Extensions;
 using ApplicationFramework;
 using ApplicationFramework.Contracts;
 using System.Reactive.Linq;
-using ApplicationFramework.Models;
 
 namespace ValsaLia.Business
 {

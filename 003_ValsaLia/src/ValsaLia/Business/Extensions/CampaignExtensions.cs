@@ -8,7 +8,6 @@ using System.Threading.Tasks;
 using ValsaLia.Client.Contracts;
 using ValsaLia.Entities;
 using ValsaLia.Entities.Contest;
-using ValsaLia.Entities.Extensions.Providers;
 
 namespace ValsaLia.Business.Extensions
 {

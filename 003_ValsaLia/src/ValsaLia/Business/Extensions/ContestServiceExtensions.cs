@@ -11,7 +11,6 @@ using System.Reactive.Threading.Tasks;
 using System.Reactive.Linq;
 using System.Reactive.Disposables;
 using System.Linq.Expressions;
-using Windows.Devices.Input;
 using ValsaLia.Entities.Contest;
 
 namespace ValsaLia.Business.Extensions

@@ -1,6 +1,6 @@
 using ApplicationFramework.Extensions;
 using velneNex.Umbrella.Extensions;
-using ValsaLia.Client.Constants;
+using static ValsaLia.Client.Constants;
 using ValsaLia.Client.Contracts;
 using ValsaLia.Entities;
 

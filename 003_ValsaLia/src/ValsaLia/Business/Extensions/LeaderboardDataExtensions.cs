@@ -1,5 +1,5 @@
 using velneNex.Umbrella.Extensions;
-using ValsaLia.Client.Constants;
+using static ValsaLia.Client.Constants;
 using ValsaLia.Client.Contracts;
 using ValsaLia.Entities;
 

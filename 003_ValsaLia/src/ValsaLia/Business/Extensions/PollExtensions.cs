@@ -1,7 +1,7 @@
 using ApplicationFramework.Extensions;
 using velneNex.Umbrella.Extensions;
 using System.Linq;
-using ValsaLia.Client.Constants;
+using static ValsaLia.Client.Constants;
 using ValsaLia.Client.Contracts;
 using ValsaLia.Entities;
 using ValsaLia.Entities.Contest;
@@ -17,14 +17,14 @@ namespace ValsaLia.Business.Extensions
 
 		private static ContestAnswer[] GetChoices(Poll poll)
 		{
-			return new[]
+			return ApplicationFramework.Extensions.EnumerableExtensions.Shuffle(new[]
 			{
 				new ContestAnswer(poll.ChoiceA, PollAnswerChoice.A),
 				new ContestAnswer(poll.ChoiceB, PollAnswerChoice.B),
 				new ContestAnswer(poll.ChoiceC, PollAnswerChoice.C),
 				new ContestAnswer(poll.ChoiceD, PollAnswerChoice.D),
 				new ContestAnswer(poll.ChoiceE, PollAnswerChoice.E)
-			}.Shuffle().ToArray();
+			}).ToArray();
 		}
 	}
 }

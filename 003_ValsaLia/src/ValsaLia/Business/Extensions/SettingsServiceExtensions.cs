@@ -6,7 +6,7 @@ namespace ValsaLia.Business.Extensions
 	using System.Threading.Tasks;
 	using velneNex.Umbrella.Logging;
 	using velneNex.Umbrella.Services.Contract.Settings;
-	using ValsaLia.Client.Constants;
+	using static ValsaLia.Client.Constants;
 	using System.Reactive;
 	using System.Linq;
 	using ValsaLia.Client.Contracts;

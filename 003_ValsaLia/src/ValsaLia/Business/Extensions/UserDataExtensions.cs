@@ -2,7 +2,7 @@ using ApplicationFramework.Extensions;
 using velneNex.Umbrella.Extensions;
 using System;
 using System.Linq;
-using ValsaLia.Client.Constants;
+using static ValsaLia.Client.Constants;
 using ValsaLia.Client.Contracts;
 using ValsaLia.Entities;
 

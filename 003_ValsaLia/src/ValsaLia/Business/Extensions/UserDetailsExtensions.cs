@@ -6,7 +6,7 @@ namespace ValsaLia.Business.Extensions
 	using velneNex.Umbrella.Extensions;
 	using ApplicationFramework.Extensions;
 	using ValsaLia.Entities;
-	using ValsaLia.Client.Constants;
+	using static ValsaLia.Client.Constants;
 
 	public static class UserDetailsExtensions
 	{
@@ -32,9 +32,9 @@ namespace ValsaLia.Business.Extensions
 			userDetails.Email = Guid.NewGuid().ToString().Replace("-", "").Append("@gmail.com");
 			// Shuffling and taking the first item picks a random enum member. FirstOrDefault gives
 			// the default value if the enum has no members.
-			userDetails.Employment = Enum.GetValues(typeof(EmploymentType)).OfType<EmploymentType>().Shuffle().FirstOrDefault();
-			userDetails.Gender = Enum.GetValues(typeof(GenderType)).OfType<GenderType>().Shuffle().FirstOrDefault();
-			userDetails.MaritalStatus = Enum.GetValues(typeof(MaritalStatusType)).OfType<MaritalStatusType>().Shuffle().FirstOrDefault();
+			userDetails.Employment = ApplicationFramework.Extensions.EnumerableExtensions.Shuffle(Enum.GetValues(typeof(EmploymentType)).OfType<EmploymentType>()).FirstOrDefault();
+			userDetails.Gender = ApplicationFramework.Extensions.EnumerableExtensions.Shuffle(Enum.GetValues(typeof(GenderType)).OfType<GenderType>()).FirstOrDefault();
+			userDetails.MaritalStatus = ApplicationFramework.Extensions.EnumerableExtensions.Shuffle(Enum.GetValues(typeof(MaritalStatusType)).OfType<MaritalStatusType>()).FirstOrDefault();
 			userDetails.Name = Guid.NewGuid().ToString().Replace("-", "");
 			// Parts run from 100 to 998, 100 to 998 and 1000 to 9998.
 			userDetails.PhoneNumber = string.Format(CultureInfo.InvariantCulture, "{0}-{1}-{2}", _random.Next(100, 999), _random.Next(100, 999), _random.Next(1000, 9999));

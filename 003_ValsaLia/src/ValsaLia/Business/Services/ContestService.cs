@@ -18,7 +18,6 @@ using ValsaLia.Business.Extensions;
 using ValsaLia.Entities;
 using ValsaLia.Entities.Contest;
 using ValsaLia.Entities.Exceptions;
-using ValsaLia.Entities.Settings;
 
 namespace ValsaLia.Business.Services
 {

@@ -86,7 +86,7 @@ namespace ValsaLia.Business.Services
 			// Systime must be switched on before Update writes the starting time, so the first
 			// tick continues from the value Update stored.
 			await _settingsService.SetUseSystime(ct, true);
-			await Update(ct, campaign);
+			await this.Update(ct, campaign);
 
 			// Assigning the serial disposable ends any previous tick loop, so only one demo clock
 			// runs even if Start is entered again.

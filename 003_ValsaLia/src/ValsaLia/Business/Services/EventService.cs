@@ -24,7 +24,7 @@ using System.Threading.Tasks;
 using ValsaLia.Business.Contracts;
 using ValsaLia.Business.Entities;
 using ValsaLia.Business.Extensions;
-using ValsaLia.Client.Constants;
+using static ValsaLia.Client.Constants;
 using ValsaLia.Entities;
 using Umbrella.Services.Contracts.Shared.Android.Permissions;
 using Uno.UI;

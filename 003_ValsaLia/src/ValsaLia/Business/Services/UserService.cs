@@ -17,7 +17,7 @@ using System.Linq;
 using System.Reactive.Disposables;
 using velneNex.Umbrella.Observables;
 using velneNex.Umbrella.Concurrency;
-using ValsaLia.Client.Constants;
+using static ValsaLia.Client.Constants;
 
 namespace ValsaLia.Business.Services
 {
@@ -139,7 +139,7 @@ namespace ValsaLia.Business.Services
 			// through unchecked.
 			if (account == null || account.Email.IsNullOrWhiteSpace())
 			{
-				throw new ValsaLiaBusinessException("Provide a valid email address.");
+				throw new ValsaLiaBusinessException("Provide a valid email address.", 0);
 			}
 
 			var registrationData = await _client.RegisterUserAccount(ct, AuthenticationSource.Email, account, password);

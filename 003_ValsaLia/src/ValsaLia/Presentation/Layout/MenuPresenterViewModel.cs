@@ -9,7 +9,7 @@ using System.Reactive.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using ValsaLia.Business.Contracts;
-using ValsaLia.Client.Constants;
+using static ValsaLia.Client.Constants;
 using ValsaLia.Entities;
 using ValsaLia.Presentation.Activities;
 using ApplicationFramework.Helpers;

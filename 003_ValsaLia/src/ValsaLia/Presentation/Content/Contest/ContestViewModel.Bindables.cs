@@ -7,7 +7,7 @@ using System.Reactive.Subjects;
 using velneNex.Umbrella.Presentation.Light;
 using velneNex.Umbrella.Presentation.Light.Extensions;
 using ValsaLia.Entities;
-using ValsaLia.Client.Constants;
+using static ValsaLia.Client.Constants;
 using System.Reactive.Concurrency;
 using System.Reactive.Linq;
 using velneNex.Umbrella.Web.Query;

@@ -8,7 +8,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using velneNex.Umbrella.Presentation.Light.Extensions;
 using ValsaLia.Entities;
-using ValsaLia.Client.Constants;
+using static ValsaLia.Client.Constants;
 using System.Reactive.Concurrency;
 using System.Reactive.Linq;
 using velneNex.Umbrella.Web.Query;

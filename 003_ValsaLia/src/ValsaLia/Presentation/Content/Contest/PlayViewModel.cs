@@ -11,7 +11,7 @@ using velneNex.Umbrella.Presentation.Light.Activities;
 using velneNex.Umbrella.Presentation.Light.Extensions.DynamicProperties;
 using velneNex.Umbrella.Utilities.Tasks.Browser;
 using ValsaLia.Business.Contracts;
-using ValsaLia.Client.Constants;
+using static ValsaLia.Client.Constants;
 using ValsaLia.Entities;
 using ValsaLia.Entities.Contest;
 using ValsaLia.Presentation.Activities;

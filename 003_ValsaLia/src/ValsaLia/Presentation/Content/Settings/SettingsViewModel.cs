@@ -9,7 +9,7 @@ using velneNex.Umbrella.Presentation.Light.Extensions.DynamicProperties;
 using velneNex.Umbrella.Services.Contract.Settings;
 using velneNex.Umbrella.Utilities.Tasks.Browser;
 using ValsaLia.Business.Contracts;
-using ValsaLia.Client.Constants;
+using static ValsaLia.Client.Constants;
 using ValsaLia.Presentation.Common.Navigation;
 using ApplicationFramework.Contracts;
 using velneNex.Umbrella.Commanding;

@@ -16,5 +16,6 @@ namespace Umbrella.Components.Location.Android
         Meters = 5,
         Centimeters = 6,
         Millimeters = 7,
+        High = Meters,
     }
 }

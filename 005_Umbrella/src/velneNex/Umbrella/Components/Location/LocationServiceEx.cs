@@ -15,7 +15,6 @@ namespace velneNex.Umbrella.Components.Location
     using Android.Locations;
     using Android.OS;
     using Android.Provider;
-    using global::Umbrella.PlatformAbstractions;
     using global::Umbrella.Services.Contracts.Shared.Android.Permissions;
     using global::Umbrella.Components.Location.Android;
     using velneNex.Umbrella.Extensions;

@@ -8,7 +8,6 @@ using Android.App;
 using Android.Content;
 using Android.OS;
 using Bindings.Social;
-using Xamarin.Facebook.Login;
 
 namespace Xamarin.Facebook
 {
@@ -34,15 +33,12 @@ namespace Xamarin.Facebook
 
 	public class AccessToken : Java.Lang.Object
 	{
-		public AccessToken(string token, string userId)
+		public AccessToken(string token)
 		{
 			Token = token;
-			UserId = userId;
 		}
 
 		public string Token { get; }
-
-		public string UserId { get; }
 	}
 
 	public interface IFacebookCallback
@@ -102,7 +98,6 @@ namespace Xamarin.Facebook
 	public class FacebookActivity : Activity
 	{
 		internal const string AccessTokenExtra = "com.facebook.AccessToken";
-		internal const string UserIdExtra = "com.facebook.UserId";
 
 		protected override void OnCreate(Bundle savedInstanceState)
 		{
@@ -117,7 +112,6 @@ namespace Xamarin.Facebook
 			{
 				var data = new Intent(this, typeof(FacebookActivity));
 				data.PutExtra(AccessTokenExtra, account.Token);
-				data.PutExtra(UserIdExtra, account.Id);
 				SetResult(Result.Ok, data);
 			}
 			Finish();
@@ -153,7 +147,7 @@ namespace Xamarin.Facebook.Login
 				var token = data?.GetStringExtra(FacebookActivity.AccessTokenExtra);
 				if (resultCode == (int)Result.Ok && token != null)
 				{
-					callback.OnSuccess(new LoginResult(new AccessToken(token, data.GetStringExtra(FacebookActivity.UserIdExtra))));
+					callback.OnSuccess(new LoginResult(new AccessToken(token)));
 				}
 				else if (resultCode == (int)Result.Canceled)
 				{

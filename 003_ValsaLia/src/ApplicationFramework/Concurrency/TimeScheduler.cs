@@ -23,8 +23,7 @@ namespace ApplicationFramework.Concurrency
 		private IStopwatch _serverTimeStopwatch;
 		/// <summary>
 		/// Immutable set swapped atomically, so readers take a snapshot without locking. The
-		/// comparer orders by DueTime only, so a set may treat two items with equal due times as
-		/// the same entry.
+		/// comparer orders by DueTime, then by item, so items with equal due times all stay.
 		/// </summary>
 		private ImmutableSortedSet<ITimeSchedulerQueueItem> _queue = ImmutableSortedSet<ITimeSchedulerQueueItem>.Empty
 			.WithComparer(new TimeSchedulerQueueItemComparer());
@@ -60,7 +59,7 @@ namespace ApplicationFramework.Concurrency
 		public IDisposable Schedule<TState>(TState state, DateTimeOffset dueTime, Func<IScheduler, TState, IDisposable> action)
 		{
             // Absolute due times are taken as server-clock ticks, matching Now.
-            return Schedule(state, dueTime.Ticks, action);
+            return Schedule(state, dueTime.UtcTicks, action);
         }
 
         private IDisposable Schedule<TState>(TState state, long dueTime, Func<IScheduler, TState, IDisposable> action)
@@ -78,12 +77,12 @@ namespace ApplicationFramework.Concurrency
         }
 
 	    /// <summary>
-	    /// Resets the clock. Ticks are read from time, so its offset is ignored. EnsureRunning
+	    /// Resets the clock. UTC ticks are read from time, matching Now. EnsureRunning
 	    /// re-arms the timer because pending due times are now measured against the new base.
 	    /// </summary>
 	    public void UpdateBaseTime(DateTimeOffset time)
 	    {
-	        _baseRemoteTime = time.Ticks;
+	        _baseRemoteTime = time.UtcTicks;
 		    _serverTimeStopwatch = _stopwatchProvider.StartStopwatch();
 
             EnsureRunning();
@@ -212,7 +211,8 @@ namespace ApplicationFramework.Concurrency
 		{
 			public int Compare(ITimeSchedulerQueueItem x, ITimeSchedulerQueueItem y)
 			{
-				return x.DueTime.CompareTo(y.DueTime);
+				var order = x.DueTime.CompareTo(y.DueTime);
+				return order != 0 ? order : System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(x).CompareTo(System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(y));
 			}
 		}
 	}

@@ -104,6 +104,14 @@ namespace Android.App
 
 		public virtual void Finish()
 		{
+			lock (this)
+			{
+				if (_isFinishing)
+				{
+					return;
+				}
+				_isFinishing = true;
+			}
 			ActivityHost.Post(() => ActivityHost.Finish(this));
 		}
 
@@ -182,11 +190,10 @@ namespace Android.App
 
 			public static void Finish(Activity activity)
 			{
-				if (activity._isFinishing || !_stack.Contains(activity))
+				if (!_stack.Contains(activity))
 				{
 					return;
 				}
-				activity._isFinishing = true;
 				if (activity._isResumed)
 				{
 					Pause(activity);

@@ -7,7 +7,7 @@ namespace Android.App
 {
 	public class Dialog : Java.Lang.Object
 	{
-		public bool IsShowing { get; private set; }
+		internal bool IsShowing { get; private set; }
 
 		public void Show()
 		{

@@ -46,6 +46,8 @@ namespace velneNex.Umbrella
 	{
 	}
 
+	public delegate Task ActionAsync(CancellationToken ct);
+
 	public delegate Task ActionAsync<in T>(CancellationToken ct, T value);
 
 	public delegate Task<TResult> FuncAsync<TResult>(CancellationToken ct);

@@ -3,6 +3,10 @@ using System.IO;
 using System.Reactive.Concurrency;
 using System.Reactive.Disposables;
 using System.Collections.Concurrent;
+using System.Threading;
+using System.Threading.Tasks;
+using velneNex.Umbrella.Services.Input;
+using velneNex.Umbrella.Views.Services.ViewPooling;
 using System.Reactive.Linq;
 using Android.App;
 using Android.Content;
@@ -122,6 +126,16 @@ namespace ValsaLia.Tests
 			public string Get(string name) => name;
 
 			public IObservable<IViewActivityStack> GetAndObserveStack(int throttleMilliseconds = 0) => Observable.Never<IViewActivityStack>();
+
+			public Task<IViewActivityInstance> Start(CancellationToken ct, ViewActivityRequest request) => Task.FromResult<IViewActivityInstance>(null);
+
+			public Task<bool> RestorePrevious(CancellationToken ct, object result = null) => Task.FromResult(false);
+
+			public IObservable<bool> GetAndObserveHasPrevious() => Observable.Return(false);
+
+			public IObservable<bool> GetAndObserveIsActivityActive() => Observable.Return(false);
+
+			public IDisposable HandleBackButton(IBackButtonManager backButtonManager) => Disposable.Empty;
 		}
 
 		/// <summary>

@@ -27,7 +27,7 @@ namespace Android.OS
 		}
 	}
 
-	public static class Environment
+	public static partial class Environment
 	{
 		public const string DirectoryDownloads = "Download";
 

@@ -1,14 +1,7 @@
 // Stand-in for the Android OS API namespaces that the social component (006) imports without using a member of them
-// (Android.Graphics, Android.Views, Android.Widget, Android.Webkit, Java.Interop): they only need to exist, and a
+// (Android.Graphics, Android.Widget, Android.Webkit, Java.Interop): they only need to exist, and a
 // namespace exists in an assembly through a type, so each holds one that nothing uses.
 namespace Android.Graphics
-{
-	internal static class NamespaceMarker
-	{
-	}
-}
-
-namespace Android.Views
 {
 	internal static class NamespaceMarker
 	{

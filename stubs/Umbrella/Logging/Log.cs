@@ -1,6 +1,8 @@
-// Stand-in for the maker's logging (velneNex.Umbrella.Logging): named loggers that write to the console,
-// and the this.Log() extension that every class of the app calls.
+// Stand-in for the maker's logging (velneNex.Umbrella.Logging): named loggers that write to the console, or to the
+// enabled loggers of the registered repository, at a level set globally or per logger name, and the this.Log()
+// extension that every class of the app calls.
 using System;
+using System.Linq;
 using velneNex.Umbrella.Logging;
 
 namespace velneNex.Umbrella.Logging
@@ -45,6 +47,25 @@ namespace velneNex.Umbrella.Logging
 		/// </summary>
 		public static LogLevel Level { get; set; } = Enum.TryParse(Environment.GetEnvironmentVariable("VALSALIA_LOG_LEVEL"), true, out LogLevel level) ? level : LogLevel.Info;
 
+		private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, LogLevel> _levels = new System.Collections.Concurrent.ConcurrentDictionary<string, LogLevel>();
+
+		/// <summary>
+		/// Where entries go once set (DefaultLoggerRepository sets itself); the console until then.
+		/// </summary>
+		public static ILoggerRepository Repository { get; set; }
+
+		/// <summary>
+		/// The lowest level written by the loggers of that name, or whose name starts with the pattern less its
+		/// trailing "*"; the longest matching pattern wins over Level.
+		/// </summary>
+		public static void SetLoggerLevel(string pattern, LogLevel level) => _levels[pattern.TrimEnd('*')] = level;
+
+		private static LogLevel GetLevel(string name)
+		{
+			var match = _levels.Keys.Where(prefix => name.StartsWith(prefix, StringComparison.Ordinal)).OrderByDescending(prefix => prefix.Length).FirstOrDefault();
+			return match == null ? Level : _levels[match];
+		}
+
 		public static ILog GetLogger(Type type) => new ConsoleLog(type.FullName);
 
 		public static ILog GetLogger(string name) => new ConsoleLog(name);
@@ -58,11 +79,11 @@ namespace velneNex.Umbrella.Logging
 				_name = name;
 			}
 
-			public bool IsDebugEnabled => Level <= LogLevel.Debug;
+			public bool IsDebugEnabled => GetLevel(_name) <= LogLevel.Debug;
 
-			public bool IsInfoEnabled => Level <= LogLevel.Info;
+			public bool IsInfoEnabled => GetLevel(_name) <= LogLevel.Info;
 
-			public bool IsWarnEnabled => Level <= LogLevel.Warn;
+			public bool IsWarnEnabled => GetLevel(_name) <= LogLevel.Warn;
 
 			public bool IsErrorEnabled => true;
 
@@ -94,9 +115,22 @@ namespace velneNex.Umbrella.Logging
 
 			private void Write(LogLevel level, string message, Exception exception = null)
 			{
-				if (level >= Level)
+				if (level < GetLevel(_name) && level != LogLevel.Error)
 				{
-					Console.Error.WriteLine("{0:HH:mm:ss.fff} {1} {2}: {3}{4}", DateTime.Now, level, _name, message, exception == null ? string.Empty : " " + exception);
+					return;
+				}
+				var repository = Repository;
+				if (repository == null)
+				{
+					ConsoleLogger.Write(DateTime.Now, level, _name, message, exception);
+					return;
+				}
+				foreach (var logger in repository.Loggers.ToArray())
+				{
+					if (logger.IsEnabled)
+					{
+						logger.Write(DateTime.Now, level, _name, message, exception);
+					}
 				}
 			}
 		}

@@ -49,8 +49,8 @@ namespace ApplicationFramework.Messaging
 
 		private ICommand CreateCompletionCommand(MessagingButton button, Action<MessagingButton> resultSelector)
 		{
-			// Only an OK action completes the dialog; every other action cancels it.
-			Action completionAction = (button.MessagingAction == MessagingResult.OK)
+			// A Cancel action cancels the dialog; every other action completes it.
+			Action completionAction = (button.MessagingAction != MessagingResult.Cancel)
 				? (Action)(() => Controller.Complete())
 				: (Action)(() => Controller.Cancel());
 

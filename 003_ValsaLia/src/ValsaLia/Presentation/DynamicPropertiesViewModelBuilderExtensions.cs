@@ -8,7 +8,6 @@ using velneNex.Umbrella.Presentation.Activities.ViewActivities;
 using velneNex.Umbrella.Presentation.Light;
 using velneNex.Umbrella.Presentation.Light.Extensions.DynamicProperties;
 using ValsaLia.Presentation.Activities;
-using ValsaLia.Presentation.Strings;
 
 namespace ValsaLia.Presentation
 {

@@ -41,7 +41,7 @@ namespace ValsaLia.Presentation
 			return employmentTypes.Select(g => g.AsString(res)).ToArray();
 		}
 
-		public static EmploymentType GetEmploymentValueFor(string employmentString, System.Func<IResourcesService> res)
+		public static EmploymentType GetEmploymentValueFor(this string employmentString, System.Func<IResourcesService> res)
 		{
 			InitializeEmploymentTypeStrings(res);
 

@@ -40,7 +40,7 @@ namespace ValsaLia.Presentation
 		/// Matching is exact and case-sensitive; an unknown string yields default(GenderType)
 		/// rather than an error.
 		/// </summary>
-		public static GenderType GetGenderValueFor(string genderString, System.Func<IResourcesService> res)
+		public static GenderType GetGenderValueFor(this string genderString, System.Func<IResourcesService> res)
 		{
 			InitializeGenderTypeStrings(res);
 

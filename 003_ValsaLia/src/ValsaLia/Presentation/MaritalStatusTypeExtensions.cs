@@ -42,7 +42,7 @@ namespace ValsaLia.Presentation
 			return maritalStatuses.Select(g => g.AsString(res)).ToArray();
 		}
 
-		public static MaritalStatusType GetMaritalStatusValueFor(string maritalStatusString, System.Func<IResourcesService> res)
+		public static MaritalStatusType GetMaritalStatusValueFor(this string maritalStatusString, System.Func<IResourcesService> res)
 		{
 			InitializeMaritalStatusTypeStrings(res);
 

@@ -11,7 +11,6 @@ using System.Threading.Tasks;
 using velneNex.Umbrella;
 using velneNex.Umbrella.Client.Commands;
 using velneNex.Umbrella.Client.Patterns.ValueHolder;
-using velneNex.Umbrella.Client.Query;
 using velneNex.Umbrella.Concurrency;
 using velneNex.Umbrella.Extensions;
 using velneNex.Umbrella.Presentation.Activities.ViewActivities;
@@ -24,7 +23,6 @@ using velneNex.Umbrella.Services.Messaging;
 using velneNex.Umbrella.Web.Query.Cache;
 using ValsaLia.Business.Extensions;
 using ValsaLia.Client;
-using ValsaLia.Client.Entities;
 using ValsaLia.Presentation.Entities;
 
 namespace ValsaLia.Presentation
@@ -78,7 +76,7 @@ namespace ValsaLia.Presentation
 			// TTL.
 			builder = builder
 				.CacheOnlyMaxAge(default(TimeSpan?))
-				.RefreshCachePolicy(CachePolicy.Optimistic, Constants.Caching.DefaultTTL);
+				.RefreshCachePolicy(CachePolicy.Optimistic, Client.Constants.Caching.DefaultTTL);
 
 			return builder;
 		}

@@ -115,6 +115,15 @@ namespace Android.App
 			ActivityHost.Post(() => ActivityHost.Finish(this));
 		}
 
+		/// <summary>
+		/// Sends the app to the background, as the home button does: the host pauses this activity.
+		/// </summary>
+		public bool MoveTaskToBack(bool nonRoot)
+		{
+			ActivityHost.Post(() => ActivityHost.Pause(this));
+			return true;
+		}
+
 		internal static void Start(Intent intent)
 		{
 			ActivityHost.Start(intent, null, -1);
@@ -221,7 +230,7 @@ namespace Android.App
 				Notify(callbacks => callbacks.OnActivityResumed(activity));
 			}
 
-			private static void Pause(Activity activity)
+			public static void Pause(Activity activity)
 			{
 				activity._isResumed = false;
 				activity.OnPause();

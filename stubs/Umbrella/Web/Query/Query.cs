@@ -43,6 +43,11 @@ namespace velneNex.Umbrella.Web.Query.Cache
 		/// A cached value is used until its time to live ends; after that, it is still used when the request fails.
 		/// </summary>
 		AllowStaleOnTimeout,
+
+		/// <summary>
+		/// A cached value is given at once, then refreshed from the network.
+		/// </summary>
+		Optimistic,
 	}
 }
 

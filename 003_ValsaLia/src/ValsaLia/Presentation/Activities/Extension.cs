@@ -15,7 +15,6 @@ using ValsaLia.Entities;
 using velneNex.Umbrella.Views.Services.ViewPooling;
 using System.Reactive.Linq;
 using System.Reactive.Threading.Tasks;
-using ValsaLia.Presentation.Activities.Main;
 
 namespace ValsaLia.Presentation.Activities
 {

@@ -1,5 +1,4 @@
 using ValsaLia.Entities;
-using ValsaLia.Presentation.Logging;
 using ValsaLia.Presentation.Messages;
 using ValsaLia.Presentation.Activities.Conditions;
 using ValsaLia.Presentation.Content.Contest;
@@ -8,12 +7,7 @@ using ValsaLia.Presentation.Content.Update;
 using Microsoft.Practices.ServiceLocation;
 using velneNex.Umbrella.Extensions;
 using Common = velneNex.Umbrella.Presentation.Activities.Common.CommonActivities;
-using velneNex.Umbrella.Patterns.Commands;
 using velneNex.Umbrella.Patterns.IoC;
-using velneNex.Umbrella.Patterns.Logging;
-using velneNex.Umbrella.Patterns.Messages;
-using ValsaLia.Presentation.Content.Images;
-using ValsaLia.Presentation.Content.Contest.Standard;
 using ValsaLia.Presentation.Pages.Diagnostics;
 using ValsaLia.Presentation.Content.Login;
 using ValsaLia.Presentation.Content.Settings;
@@ -23,7 +17,6 @@ using velneNex.Umbrella.Presentation.Activities.ViewActivities;
 using velneNex.Umbrella.Presentation.Activities.Common;
 using ValsaLia.Presentation.Content.Tutorial;
 using ValsaLia.Presentation.Content.Diagnostics;
-using ValsaLia.Presentation.Images;
 
 namespace ValsaLia.Presentation.Activities
 {

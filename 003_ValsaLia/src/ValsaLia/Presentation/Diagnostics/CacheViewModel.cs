@@ -1,6 +1,4 @@
 using velneNex.Umbrella.Extensions;
-using velneNex.Umbrella.Isolation;
-using velneNex.Umbrella.Presentation.Extensions;
 using velneNex.Umbrella.Presentation.Light;
 using velneNex.Umbrella.Web.Cache;
 using System;

@@ -9,7 +9,7 @@ namespace ValsaLia.Presentation.Helpers
 		/// Null, empty or whitespace input gives an empty string; otherwise only the listed
 		/// separator characters are stripped, so "+1 (555) 123-4567" becomes "15551234567".
 		/// </summary>
-		public static string TrimPhoneNumber(string rawPhoneNumber)
+		public static string TrimPhoneNumber(this string rawPhoneNumber)
 		{
 			if (rawPhoneNumber.IsNullOrWhiteSpace())
 				return string.Empty;

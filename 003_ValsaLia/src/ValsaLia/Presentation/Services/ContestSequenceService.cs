@@ -24,7 +24,6 @@ using ValsaLia.Business.Extensions;
 using ValsaLia.Entities;
 using ValsaLia.Entities.Contest;
 using ValsaLia.Entities.Exceptions;
-using ValsaLia.Entities.Model;
 using ValsaLia.Presentation.Activities;
 using ValsaLia.Presentation.Contracts;
 

@@ -4,14 +4,10 @@ using System.Reactive.Linq;
 using velneNex.Umbrella;
 using velneNex.Umbrella.Client.Commands;
 using velneNex.Umbrella.Extensions;
-using velneNex.Umbrella.Patterns.MVVM;
-using velneNex.Umbrella.Patterns.UI;
 using velneNex.Umbrella.Presentation.Light;
 using ValsaLia.Presentation.Contracts;
 using ValsaLia.Business.Contracts;
 using ValsaLia.Presentation.Activities;
-using ValsaLia.Business.DataProvider;
-using velneNex.Umbrella.Navigation;
 
 namespace ValsaLia.Presentation.Shell
 {

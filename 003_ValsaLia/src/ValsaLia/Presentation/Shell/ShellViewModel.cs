@@ -7,14 +7,10 @@ using System.Windows.Input;
 using velneNex.Umbrella;
 using velneNex.Umbrella.Client.Commands;
 using velneNex.Umbrella.Extensions;
-using velneNex.Umbrella.Patterns.MVVM;
-using velneNex.Umbrella.Patterns.UI;
 using velneNex.Umbrella.Presentation.Light;
 using ValsaLia.Presentation.Activities;
 using ValsaLia.Presentation.Contracts;
 using ValsaLia.Business.Contracts;
-using ValsaLia.Business.DataProvider;
-using velneNex.Umbrella.Navigation;
 using Uno;
 
 namespace ValsaLia.Presentation.Shell

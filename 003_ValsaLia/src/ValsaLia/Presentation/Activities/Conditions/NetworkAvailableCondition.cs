@@ -9,7 +9,6 @@ using velneNex.Umbrella.Presentation;
 using velneNex.Umbrella.Presentation.Activities.Prerequisites;
 using velneNex.Umbrella.Presentation.Activities.ViewActivities;
 using velneNex.Umbrella.Services.Contract.ApplicationState;
-using Windows.Networking.Connectivity;
 using ValsaLia.Presentation.Extensions;
 using System.Threading;
 using velneNex.Umbrella.Concurrency;

@@ -1,8 +1,6 @@
 using velneNex.Umbrella;
 using velneNex.Umbrella.Extensions;
 using velneNex.Umbrella.Presentation.Light;
-using velneNex.Umbrella.Presentation.Light.Attributes;
-using velneNex.Umbrella.Presentation.Validation.Communication;
 using System;
 using ValsaLia.Business.Contracts;
 using ValsaLia.Entities;

@@ -18,17 +18,10 @@ using velneNex.Umbrella.Services.Contract.Settings;
 using ValsaLia.Business.Contracts;
 using ValsaLia.Presentation.Contracts;
 using velneNex.Umbrella.Utilities.Tasks.Browser;
-using ValsaLia.Business.Services.Entities;
-using ValsaLia.Entities.Dorvalio;
 using velneNex.Umbrella.Extensions;
 using ValsaLia.Presentation.Extensions;
 using System.Collections.Immutable;
 using ValsaLia.Business.Extensions;
-using ValsaLia.Business.Contracts.Dorvalio;
-using velneNex.Umbrella.FileSystem;
-using ValsaLia.Business.Services.Entities.Dorvalio;
-using velneNex.Umbrella.Extensions.Linq;
-using ValsaLia.Extensions;
 
 #if XAMARIN_IOS
 using UIKit;

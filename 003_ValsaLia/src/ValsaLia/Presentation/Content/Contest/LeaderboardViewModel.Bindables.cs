@@ -11,15 +11,9 @@ using velneNex.Umbrella.Web.Query;
 using velneNex.Umbrella.Web.Query.Cache;
 using ValsaLia.Business.Contracts;
 using ValsaLia.Presentation.Contracts;
-using ValsaLia.Business.Services.Entities;
-using ValsaLia.Entities.Dorvalio;
 using velneNex.Umbrella.Extensions;
 using ValsaLia.Presentation.Extensions;
 using ValsaLia.Business.Extensions;
-using ValsaLia.Business.Contracts.Dorvalio;
-using velneNex.Umbrella.FileSystem;
-using ValsaLia.Business.Services.Entities.Dorvalio;
-using velneNex.Umbrella.Extensions.Linq;
 #if XAMARIN_IOS_UNIFIED
 using Foundation;
 #endif

@@ -14,15 +14,9 @@ using System.Reactive.Linq;
 using velneNex.Umbrella.Web.Query;
 using velneNex.Umbrella.Web.Query.Cache;
 using ValsaLia.Business.Contracts;
-using ValsaLia.Business.Services.Entities;
-using ValsaLia.Entities.Dorvalio;
 using velneNex.Umbrella.Extensions;
 using ValsaLia.Presentation.Extensions;
 using ValsaLia.Business.Extensions;
-using ValsaLia.Business.Contracts.Dorvalio;
-using velneNex.Umbrella.FileSystem;
-using ValsaLia.Business.Services.Entities.Dorvalio;
-using velneNex.Umbrella.Extensions.Linq;
 
 #if XAMARIN_IOS
 using UIKit;

@@ -47,7 +47,7 @@ namespace ValsaLia.Presentation.Content.Diagnostics
 
                                   .AttachAvvm<Campaign>(ActiveCampaign.Name, avvmb => avvmb.Execute(GetActiveSchedules).NoCache())
                                   .Attach<Event>(SelectedEvent, () => null)
-                                  .Attach<Key>(SelectedEventKey, () => null)
+                                  .Attach<EventKey>(SelectedEventKey, () => null)
                                   .AttachUserCommand("Decrypt", () => Observable.Return(true, Schedulers.Default), Decrypt)
 
                                   )

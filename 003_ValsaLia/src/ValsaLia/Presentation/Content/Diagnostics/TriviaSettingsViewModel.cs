@@ -34,7 +34,7 @@ namespace ValsaLia.Presentation.Content.Diagnostics
                             )
                             .Properties(p => p
                                         .Attach(IsUsingSystime, () => _settingsService.GetAndObserveUseSystime(), (value, ct) => _settingsService.SetUseSystime(ct, value), ib => ib.SubscribeOnGetValue())
-                                        .AttachUserCommand("Systime", ct => GetSystime(ct), (systime, ct) => UpdateSystime(ct, systime))
+                                        .Attach("Systime", ct => GetSystime(ct), (systime, ct) => UpdateSystime(ct, systime))
                                         .Attach("CurrentEnvironment", () => _settingsService.GetAndObserveCurrentEnvironment())
                                         .AttachUserCommand("SwitchToProduction", ct => SwitchEnvironment(ct, "T4G.Production"))
                                         .AttachUserCommand("SwitchToDev", ct => SwitchEnvironment(ct, "T4G.Dev"))

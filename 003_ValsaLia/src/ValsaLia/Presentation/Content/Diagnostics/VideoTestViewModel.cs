@@ -1,6 +1,5 @@
 using velneNex.Umbrella.Presentation.Light;
 using ValsaLia.Presentation.Activities;
-using ValsaLia.Content.Users;
 using velneNex.Umbrella.Logging;
 using System.Reactive.Linq;
 using velneNex.Umbrella.Extensions;

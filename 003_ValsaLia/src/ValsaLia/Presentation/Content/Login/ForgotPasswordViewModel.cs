@@ -7,7 +7,6 @@ using velneNex.Umbrella.Binding;
 using System.Threading;
 using Windows.UI.Xaml.Input;
 using ValsaLia.Presentation.Extensions;
-using ValsaLia.Business.Messages;
 using velneNex.Umbrella.Presentation.StructuredContent;
 using Windows.UI.Xaml;
 using velneNex.Umbrella.Presentation.StructuredContent.Fields;

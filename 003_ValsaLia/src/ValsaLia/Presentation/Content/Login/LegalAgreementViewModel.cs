@@ -10,13 +10,11 @@ using System.Reactive;
 using Windows.UI.Xaml.Input;
 using velneNex.Umbrella.Extensions;
 using velneNex.Umbrella.Presentation;
-using velneNex.Umbrella.Extensions.Reactive;
 using Uno.UI;
 using ValsaLia.Presentation.Extensions;
 using ValsaLia.Business.Contracts;
 using velneNex.Umbrella.Presentation.StructuredContent;
 using velneNex.Umbrella.Presentation.Navigation.Pickers;
-using ValsaLia.Presentation.Navigation;
 using System.Reactive.Subjects;
 
 namespace ValsaLia.Presentation.Content.Login

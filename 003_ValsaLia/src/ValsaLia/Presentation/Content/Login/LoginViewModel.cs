@@ -5,7 +5,6 @@ using System.Reactive.Linq;
 using System.Windows.Input;
 using velneNex.Umbrella.Presentation.Light;
 using velneNex.Umbrella.Extensions;
-using velneNex.Umbrella.Extensions.Reactive;
 using ValsaLia.Presentation.Extensions;
 using ValsaLia.Business.Contracts;
 using velneNex.Umbrella.Presentation.StructuredContent;
@@ -34,7 +33,7 @@ namespace ValsaLia.Presentation.Content.Login
 					.Resolve(out this._authenticationService)
 					.Resolve(out this._resources)
 				)
-				.DefineTitle(nameof(Resource.Title_Login))
+				.DefineTitle("Title_Login")
 			);
 
 			// Properties must be attached before the structured content binds fields to them.

@@ -1,31 +1,18 @@
 namespace ValsaLia.Presentation.Content.Login
 {
-    using global::Windows.Storage;
-    using global::Windows.Storage.Pickers;
     using System;
     using System.Reactive.Linq;
     using System.Threading;
     using System.Threading.Tasks;
-    using global::Windows.UI.Popups;
     using velneNex.Umbrella.Binding;
-    using velneNex.Umbrella.Extensions.Reactive;
     using velneNex.Umbrella.Presentation.Light;
-    using velneNex.Umbrella.Presentation.Light.Commanding;
     using velneNex.Umbrella.Presentation.Light.Extensions.DynamicProperties;
-    using velneNex.Umbrella.Presentation.Light.Extensions.Visibility;
     using velneNex.Umbrella.Presentation.Navigation;
     using velneNex.Umbrella.Presentation.Navigation.Pickers;
     using velneNex.Umbrella.Services.Contract.Settings;
-    using ValsaLia.Assets;
     using ValsaLia.Business.Contracts;
     using ValsaLia.Entities;
-    using ValsaLia.Presentation.Content.AppLegalAgreement;
-    using ValsaLia.Presentation.Content.Game;
-    using ValsaLia.Presentation.Content.Game.Categories;
-    using ValsaLia.Presentation.Content.Leaderboard;
-    using ValsaLia.Presentation.Content.SocialSettings;
     using ValsaLia.Presentation.Extensions;
-    using ValsaLia.Presentation.Navigation;
 
     [Bindable]
     public class LoginWallViewModel : ViewModelBase
@@ -39,7 +26,7 @@ namespace ValsaLia.Presentation.Content.Login
             // Services must resolve inside Build before any command runs, since the handlers read
             // these fields.
             Build(b => b
-                .DefineTitle(null)
+                .DefineTitle((string)null)
                 .Services(sb => sb
                     .Resolve(out _authenticationService)
                     .Resolve(out _pickerService)

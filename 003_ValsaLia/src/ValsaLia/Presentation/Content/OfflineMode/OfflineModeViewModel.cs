@@ -2,27 +2,17 @@ using ApplicationFramework.Contracts;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using Uno.UI;
-using velneNex.Umbrella.Presentation.Actions;
-using velneNex.Umbrella.Actions;
-using velneNex.Umbrella.Commands;
 using velneNex.Umbrella.Presentation.Light;
 using velneNex.Umbrella.Presentation.Light.Extensions.DynamicProperties;
-using velneNex.Umbrella.Validation.Light;
 using velneNex.Umbrella.Extensions;
-using velneNex.Umbrella.Presentation.Light.Views.Command;
 using System;
 using System.Linq;
 using System.Reactive.Threading.Tasks;
 using System.Threading.Tasks;
 using ValsaLia.Presentation.Extensions;
-using velneNex.Umbrella.Collections.EventArgs;
 using velneNex.Umbrella.Binding;
 using System.Threading;
-using Windows.UI.Xaml.Controls;
 using velneNex.Umbrella.Services.Messaging;
-using velneNex.Umbrella.Presentation.Light.Views.FrameStack;
-using velneNex.Umbrella.Binding.Journaling;
-using velneNex.Umbrella.Journaling;
 using velneNex.Umbrella.Services.Contract.ApplicationState;
 
 namespace ValsaLia.Presentation.Content.OfflineMode

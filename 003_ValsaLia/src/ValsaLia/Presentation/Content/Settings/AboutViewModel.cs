@@ -5,18 +5,15 @@ using velneNex.Umbrella.Extensions;
 using velneNex.Umbrella.Binding;
 using Windows.UI.Xaml.Input;
 using ValsaLia.Presentation.Extensions;
-using ValsaLia.Business.Messages;
 using velneNex.Umbrella.Presentation.StructuredContent;
 using velneNex.Umbrella.Presentation.StructuredContent.Builders;
 using Windows.UI.Xaml;
 using velneNex.Umbrella.Presentation.StructuredContent.Fields;
 using ApplicationFramework.Messaging;
 using Uno.UI;
-using velneNex.Umbrella.Services.Images;
 
 using Microsoft.Practices.ServiceLocation;
 using ApplicationFramework.Contracts;
-using Windows.ApplicationModel.Core;
 
 namespace ValsaLia.Presentation.Content.Settings
 {

@@ -5,12 +5,9 @@ using System.Threading.Tasks;
 using velneNex.Umbrella.Binding;
 using velneNex.Umbrella.Presentation.Light;
 using velneNex.Umbrella.Presentation.StructuredContent;
-using velneNex.Umbrella.Presentation.Light.Extensions.StructuredContent;
 using velneNex.Umbrella.Presentation.StructuredContent.Builders;
 using System.Threading;
 using System.Windows.Input;
-using velneNex.Umbrella.Presentation.Commands;
-using velneNex.Umbrella.Presentation.Light.Extensions.Commands;
 using ValsaLia.Presentation.Helpers;
 using ValsaLia.Entities;
 using ValsaLia.Business.Contracts;
@@ -225,9 +222,9 @@ namespace ValsaLia.Presentation.Content.Settings
 		private async Task<string> GetCurrentGender(CancellationToken ct)
 		{
 			var user = await GetCurrentUser(ct);
-			// NotDisclosed is shown as an empty selection rather than as a label. The Required
+			// Unspecified is shown as an empty selection rather than as a label. The Required
 			// rule then asks the player to pick a gender before saving.
-			return user != null && user.Gender != GenderType.NotDisclosed ? user?.Gender.AsString(() => _resources) : null;
+			return user != null && user.Gender != GenderType.Unspecified ? user?.Gender.AsString(() => _resources) : null;
 		}
 
 		private async Task<DateTimeOffset> GetCurrentBirthdate(CancellationToken ct)
@@ -241,15 +238,15 @@ namespace ValsaLia.Presentation.Content.Settings
 		private async Task<string> GetCurrentMaritalStatus(CancellationToken ct)
 		{
 			var user = await GetCurrentUser(ct);
-			// NotDisclosed maps to null here too. Marital status has no Required rule, so it may
+			// Unspecified maps to null here too. Marital status has no Required rule, so it may
 			// stay empty.
-			return user != null && user.MaritalStatus != MaritalStatusType.NotDisclosed ? user?.MaritalStatus.AsString(()=>_resources) : null;
+			return user != null && user.MaritalStatus != MaritalStatusType.Unspecified ? user?.MaritalStatus.AsString(()=>_resources) : null;
 		}
 
 		private async Task<string> GetCurrentEmploymentStatus(CancellationToken ct)
 		{
 			var user = await GetCurrentUser(ct);
-			return user != null && user.Employment != EmploymentType.NotDisclosed ? user?.Employment.AsString(()=>_resources) : null;
+			return user != null && user.Employment != EmploymentType.Unspecified ? user?.Employment.AsString(()=>_resources) : null;
 		}
 
 		IDynamicProperty<IStructuredContentSource> Form => this.GetProperty<IStructuredContentSource>();

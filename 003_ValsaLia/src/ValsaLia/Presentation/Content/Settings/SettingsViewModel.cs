@@ -3,22 +3,18 @@ using System.Reactive.Subjects;
 using Windows.Foundation;
 using velneNex.Umbrella.Binding;
 using velneNex.Umbrella.Presentation.Activities;
-using velneNex.Umbrella.Presentation.Activities.MvvmNavigation;
 using velneNex.Umbrella.Presentation.Light;
 using velneNex.Umbrella.Presentation.Light.Extensions.DynamicProperties;
 using velneNex.Umbrella.Services.Contract.Settings;
 using velneNex.Umbrella.Utilities.Tasks.Browser;
 using ValsaLia.Business.Contracts;
 using static ValsaLia.Client.Constants;
-using ValsaLia.Presentation.Common.Navigation;
 using ApplicationFramework.Contracts;
-using velneNex.Umbrella.Commanding;
 using ValsaLia.Presentation.Activities;
 using ValsaLia.Presentation.Extensions;
 using velneNex.Umbrella.Presentation.Activities.ViewActivities;
 using System.Reactive.Linq;
 using ValsaLia.Entities;
-using velneNex.Umbrella.Threading;
 
 namespace ValsaLia.Presentation.Content.Settings {
 	[Bindable]

@@ -1,5 +1,4 @@
 using velneNex.Umbrella.Presentation.Light;
-using velneNex.Umbrella.Presentation.Light.Extensions.Commands;
 using System.Reactive.Threading.Tasks;
 using velneNex.Umbrella.Utilities.Tasks.Browser;
 using System.Threading;

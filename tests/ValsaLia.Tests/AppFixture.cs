@@ -32,6 +32,7 @@ using velneNex.Umbrella.Patterns.Persistence;
 using velneNex.Umbrella.Patterns.Serialization;
 using velneNex.Umbrella.Presentation;
 using velneNex.Umbrella.Presentation.Activities.ViewActivities;
+using velneNex.Umbrella.Presentation.Navigation.Pickers;
 using velneNex.Umbrella.Services.BackgroundTransfer;
 using velneNex.Umbrella.Services.Contract.Analytics;
 using velneNex.Umbrella.Services.Contract.ApplicationState;
@@ -64,8 +65,9 @@ namespace ValsaLia.Tests
 		/// <summary>
 		/// A container filled as the startup module fills it for the layers built so far: schedulers, the settings
 		/// service over the secured provider (in a new data folder), background transfer, location, reminders, then
-		/// the client, business and support modules and the analytics that the shell registers. The screens' services
-		/// (messages, string resources, navigation) are not built yet; they stand here as <see cref="NoScreens"/>.
+		/// the client, business, presentation and support modules and the analytics and pickers that the shell
+		/// registers. The screens' services (messages, string resources, navigation) are not built yet; they stand
+		/// here as <see cref="NoScreens"/>.
 		/// </summary>
 		public static Container Create()
 		{
@@ -103,8 +105,11 @@ namespace ValsaLia.Tests
 			container.Register<IEnvironmentServiceEx>(c => new EnvironmentServiceEx());
 			Client.Module.InitializeCore(container);
 			Business.Module.InitializeCore(container);
+			Presentation.Module.InitializeCore(container);
+			Presentation.Module.Initialize(container);
 			Support.Module.InitializeCore(container);
 			container.Register<IViewActivitiesController>(new NoScreens());
+			container.Register<IPickerService>(c => new PickerService(c.GetInstance<IViewActivitiesController>()));
 			container.Register<ITriviaAnalyticsService>(c => new TriviaAnalyticsService(
 				c.GetInstance<IAnalyticsService>(),
 				c.GetInstance<ILocationServiceEx>(),

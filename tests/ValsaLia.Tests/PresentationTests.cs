@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reactive.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using ValsaLia.Business.Contracts;
@@ -35,10 +36,10 @@ namespace ValsaLia.Tests
 		/// <summary>
 		/// The view model's form, validated as its command validates it; gives the worst level and each field's messages.
 		/// </summary>
-		private static async Task<(RuleResultLevel Level, ILookup<string, string> Messages)> Validate(ViewModelBase viewModel)
+		private static async Task<(RuleResultLevel Level, ILookup<string, string> Messages)> Validate(ViewModelBase viewModel, bool isUserValidation = false)
 		{
 			var form = await viewModel.GetProperty<IStructuredContentSource>("Form");
-			var level = await form.ContentRoot.ValidateRules(ct);
+			var level = await form.ContentRoot.ValidateRules(ct, isUserValidation);
 			var messages = form.ContentRoot.Fields
 				.SelectMany(field => field.Results.Where(result => result.Level > RuleResultLevel.Information).Select(result => (field.Name, result.Message)))
 				.ToLookup(result => result.Name, result => result.Message);
@@ -76,6 +77,28 @@ namespace ValsaLia.Tests
 			Assert.Contains("Validation_Error_FieldRequired", messages["Email"]);
 			Assert.Contains("Validation_Error_PasswordMismatch", messages["ConfirmPassword"]);
 			Assert.Empty(messages["Password"]);
+		}
+
+		[Fact]
+		public async Task AccountForm_ShowsTheSignedInUser_AndRefusesABadEmailWithItsMessage()
+		{
+			var email = $"dana.{Guid.NewGuid():N}@example.com";
+			Assert.True(await _container.Resolve<IUserService>().RegisterByEmail(ct, new UserDetails { Name = "Dana", Email = email, Country = Country.Unspecified }, "secret"));
+			Assert.True(await _container.Resolve<IAuthenticationService>().SignIn(ct, AuthenticationSource.Email, email, "secret"));
+
+			using (var timeout = new CancellationTokenSource(TimeSpan.FromSeconds(10)))
+			{
+				// The account screen opens once the signed-in user's details have arrived.
+				await _container.Resolve<IUserService>().GetAndObserveCurrentUser().Where(user => user?.Email == email).FirstAsync(timeout.Token);
+			}
+			var account = Create<AccountViewModel>();
+			var shown = account.GetProperty<string>("Email");
+			Assert.Equal(email, await shown);
+
+			shown.Value.OnNext("not-an-email");
+			var (level, messages) = await Validate(account, isUserValidation: true);
+			Assert.True(level > RuleResultLevel.Valid);
+			Assert.Contains("Validation_Error_ValidEmail", messages["Email"]);
 		}
 
 		[Fact]

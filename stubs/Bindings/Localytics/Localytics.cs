@@ -14,6 +14,13 @@ namespace LocalyticsXamarin.Android
 		/// </summary>
 		public static List<string> Uploaded { get; } = new List<string>();
 
+		/// <summary>
+		/// The app key the app integrated with, once it has.
+		/// </summary>
+		public static string AppKey { get; private set; }
+
+		public static void Integrate(global::Android.Content.Context context, string appKey) => AppKey = appKey;
+
 		public static void SetLocation(Location location) => Record($"location {location.Latitude},{location.Longitude}");
 
 		public static void TagScreen(string screen) => Record("screen " + screen);

@@ -1,4 +1,5 @@
-// Stand-in for the UI framework's activity base class (Uno.UI.BaseActivity) and the contract of the maker's activity
+// Stand-in for the UI framework's activity base class (Uno.UI.BaseActivity, which shows its content view as the
+// window's content) and the contract of the maker's activity
 // tracker it reports to (Umbrella.Services.Android.Navigation.IActivityTracker): a base activity tells its tracker when
 // it is created, resumed, paused and destroyed, through the Android activity lifecycle callbacks, which the tracker
 // implements.
@@ -48,6 +49,20 @@ namespace Uno.UI
 		{
 			get => _activityTracker ?? DefaultActivityTracker;
 			set => _activityTracker = value;
+		}
+
+		/// <summary>
+		/// The view the activity shows.
+		/// </summary>
+		public global::Android.Views.View ContentView { get; private set; }
+
+		/// <summary>
+		/// Shows the view: an element becomes the window's content, so its tree is loaded.
+		/// </summary>
+		public void SetContentView(global::Android.Views.View view)
+		{
+			ContentView = view;
+			global::Windows.UI.Xaml.Window.Current.Content = view as global::Windows.UI.Xaml.UIElement;
 		}
 
 		protected override void OnCreate(Bundle bundle)

@@ -1,6 +1,5 @@
 // Stand-in for the UI framework's dispatcher (Windows.UI.Core.CoreDispatcher): the UI thread's work queue. Work is
-// queued by priority and run one item at a time, highest priority first, on one dedicated thread that stands for the
-// UI thread.
+// queued by priority and run one item at a time, highest priority first, on the host's main looper.
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -23,7 +22,7 @@ namespace Windows.UI.Core
 		// One queue per priority, highest first.
 		private readonly Queue<Action>[] _queues = { new Queue<Action>(), new Queue<Action>(), new Queue<Action>(), new Queue<Action>() };
 		private readonly object _gate = new object();
-		private Thread _thread;
+		private readonly Android.OS.Handler _mainThread = new Android.OS.Handler(Android.OS.Looper.MainLooper);
 
 		/// <summary>
 		/// The dispatcher of the app's UI thread.
@@ -40,7 +39,7 @@ namespace Windows.UI.Core
 		/// <summary>
 		/// Whether the caller runs on this dispatcher's thread.
 		/// </summary>
-		public bool HasThreadAccess => Thread.CurrentThread == _thread;
+		public bool HasThreadAccess => Android.OS.Looper.MyLooper() == Android.OS.Looper.MainLooper;
 
 		/// <summary>
 		/// Queues the handler; the task completes when it has run, or faults with what it threw.
@@ -70,35 +69,17 @@ namespace Windows.UI.Core
 			lock (_gate)
 			{
 				_queues[CoreDispatcherPriority.High - priority].Enqueue(work);
-
-				if (_thread == null)
-				{
-					_thread = new Thread(Loop) { IsBackground = true, Name = _name };
-					_thread.Start();
-				}
-				else
-				{
-					Monitor.Pulse(_gate);
-				}
 			}
-		}
-
-		private void Loop()
-		{
-			while (true)
+			// Each item queued gives the main looper one turn, which runs the highest-priority item waiting then.
+			_mainThread.Post(() =>
 			{
-				Action work;
-
+				Action next;
 				lock (_gate)
 				{
-					while (!TryDequeue(out work))
-					{
-						Monitor.Wait(_gate);
-					}
+					TryDequeue(out next);
 				}
-
-				work();
-			}
+				next?.Invoke();
+			});
 		}
 
 		private bool TryDequeue(out Action work)

@@ -7,14 +7,12 @@ using ApplicationFramework.Concurrency;
 using ApplicationFramework.Contracts;
 using ApplicationFramework.Extensions;
 using ApplicationFramework.Messaging;
-using ApplicationFramework.Models;
 using Com.Nostra13.Universalimageloader.Core;
 using LocalyticsXamarin.Android;
 using velneNex.Umbrella.Activities.ViewActivities;
 using velneNex.Umbrella.Concurrency;
 using velneNex.Umbrella.Extensions;
 using velneNex.Umbrella.Logging;
-using velneNex.Umbrella.Logging.Logger;
 using velneNex.Umbrella.Patterns.IoC;
 using velneNex.Umbrella.Patterns.Pooling;
 using velneNex.Umbrella.Presentation.Activities;
@@ -38,7 +36,6 @@ using velneNex.Umbrella.Views.Messaging.Prompt;
 using velneNex.Umbrella.Views.Messaging.Show;
 using velneNex.Umbrella.Views.Services.ApplicationViewState;
 using velneNex.Umbrella.Views.Services.ViewPresenters;
-using velneNex.Umbrella.Views.TwoPane;
 using ValsaLia.Business.Contracts;
 using ValsaLia.Business.Extensions;
 using ValsaLia.Business.Services;
@@ -46,7 +43,6 @@ using ValsaLia.Entities;
 using ValsaLia.Presentation.Activities;
 using ValsaLia.Presentation.Entities;
 using ValsaLia.Presentation.Layout;
-using ValsaLia.Presentation.Models;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Data;
@@ -281,7 +277,7 @@ namespace ValsaLia.Views
         {
             // The immediate scheduler runs OnStart synchronously on the starting thread.
             starter
-                .Start<IViewActivitiesController>(svc => OnStart(starter, svc), scheduler: System.Reactive.Concurrency.Scheduler.Immediate);
+                .Start<IViewActivitiesController>(svc => OnStart(starter, svc), startingScheduler: System.Reactive.Concurrency.Scheduler.Immediate);
         }
 
         public static IDisposable OnStart(IServiceStarter starter, IViewActivitiesController viewActivitiesController)
@@ -297,10 +293,10 @@ namespace ValsaLia.Views
             var dbScheduler = starter.ServiceLocator.GetInstance<IBackgroundSchedulerProvider<SchedulerScope>>().FileAndDatabase();
 
             starter
-                .Start<IReminderService>(svc => RegisterEventReminders(svc, starter.ServiceLocator.GetInstance<IContestService>()), scheduler: dbScheduler);
+                .Start<IReminderService>(svc => RegisterEventReminders(svc, starter.ServiceLocator.GetInstance<IContestService>()), startingScheduler: dbScheduler);
 
             starter
-                .Start<ITriviaAnalyticsService>((ct, svc) => svc.Initialize(ct), scheduler: dbScheduler);
+                .Start<ITriviaAnalyticsService>((ct, svc) => svc.Initialize(ct), startingScheduler: dbScheduler);
         }
 
         /// <summary>

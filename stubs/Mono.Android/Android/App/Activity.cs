@@ -130,35 +130,14 @@ namespace Android.App
 		}
 
 		/// <summary>
-		/// The host's main thread: activities are created, resumed, paused, given results and destroyed there, in the
+		/// The activities on the main looper: they are created, resumed, paused, given results and destroyed there, in the
 		/// order they were asked for.
 		/// </summary>
 		private static class ActivityHost
 		{
-			private static readonly BlockingCollection<Action> _queue = new BlockingCollection<Action>();
 			private static readonly List<Activity> _stack = new List<Activity>();
 
-			static ActivityHost()
-			{
-				new Thread(Run) { IsBackground = true, Name = "main" }.Start();
-			}
-
-			public static void Post(Action action) => _queue.Add(action);
-
-			private static void Run()
-			{
-				foreach (var action in _queue.GetConsumingEnumerable())
-				{
-					try
-					{
-						action();
-					}
-					catch (Exception ex)
-					{
-						Console.Error.WriteLine("{0:HH:mm:ss.fff} Error Android.App.Activity: unhandled exception on the main thread {1}", DateTime.Now, ex);
-					}
-				}
-			}
+			public static void Post(Action action) => Looper.MainLooper.Post(action);
 
 			public static void Start(Intent intent, Activity caller, int requestCode)
 			{

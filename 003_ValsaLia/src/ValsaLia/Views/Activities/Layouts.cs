@@ -6,29 +6,19 @@ namespace ValsaLia.Views.Activities
 	using System.Reactive.Linq;
 	using System.Reactive.Threading.Tasks;
 	using Microsoft.Practices.ServiceLocation;
-	using velneNex.Umbrella.Client.ViewModels;
 	using velneNex.Umbrella.Collections;
 	using velneNex.Umbrella.Concurrency;
-	using velneNex.Umbrella.Content;
-	using velneNex.Umbrella.Data;
-	using velneNex.Umbrella.Data.Caching;
 	using velneNex.Umbrella.Extensions;
-	using velneNex.Umbrella.Localization;
 	using velneNex.Umbrella.Logging;
 	using velneNex.Umbrella.Presentation;
-	using velneNex.Umbrella.Presentation.Input;
 	using velneNex.Umbrella.Presentation.Light;
-	using velneNex.Umbrella.Presentation.Pager;
 	using velneNex.Umbrella.Presentation.Services;
-	using velneNex.Umbrella.Presentation.Updater;
 	using velneNex.Umbrella.Views.Activities.Layouting;
-	using velneNex.Umbrella.Views.Extensions;
 	using velneNex.Umbrella.Views.Services;
 	using velneNex.Umbrella.Views.Services.ViewPresenters;
 	using velneNex.Umbrella.Views.Services.Obfuscation;
 	using ApplicationFramework.Helpers;
 	using ValsaLia.Views.Layouting;
-	using ValsaLia.Views.Animations;
 	using ValsaLia.Presentation.Layout;
 
 	/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using velneNex.Umbrella.Extensions;
 using Windows.UI.Xaml.Data;
-using velneNex.Umbrella.Services.Resources;
 using Microsoft.Practices.ServiceLocation;
 
 namespace ValsaLia.Views.Converters

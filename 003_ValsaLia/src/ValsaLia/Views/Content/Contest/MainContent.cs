@@ -8,11 +8,9 @@ using Windows.UI.Xaml.Controls.Primitives;
 using Windows.UI.Xaml.Media;
 using ValsaLia.Views.Converters;
 using ValsaLia.Views.Templates;
-using ValsaLia.Views.Behaviors;
 using Windows.UI.Xaml.Shapes;
 using Windows.UI.Xaml.Documents;
 using ValsaLia.Views.Controls;
-using ValsaLia.Core;
 
 namespace ValsaLia.Views.Content.Contest
 {

@@ -1,0 +1,25 @@
+using Uno.Extensions;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Data;
+
+namespace ValsaLia.Views.Content.Diagnostics
+{
+	/// <summary>
+	/// The view pool's statistics (SelfLearningPredictiveViewPoolViewModel): its title and the activities it tracks.
+	/// </summary>
+	public sealed class ViewPool : UserControl
+	{
+		public ViewPool()
+		{
+			Content = new StackPanel()
+			{
+				Children =
+				{
+					new TextBlock() { Name = "txtTitle" }.Apply(c => c.SetBinding("Text", new Binding { Path = new PropertyPath("[Title]") })),
+					new ItemsControl() { Name = "lstActivities" }.Apply(c => c.SetBinding("ItemsSource", new Binding { Path = new PropertyPath("[Activities]") })),
+				}
+			};
+		}
+	}
+}

@@ -10,7 +10,7 @@ using Windows.UI.Xaml.Controls;
 
 namespace velneNex.Umbrella.Views.Controls
 {
-	public class AsyncValuePresenter : ContentControl
+	public partial class AsyncValuePresenter : ContentControl
 	{
 		public static readonly DependencyProperty DataSourceProperty = DependencyProperty.Register("DataSource", typeof(object), typeof(AsyncValuePresenter), new PropertyMetadata(null, (d, e) => ((AsyncValuePresenter)d).OnDataSourceChanged(e.OldValue, e.NewValue)));
 		public static readonly DependencyProperty DataStateProperty = DependencyProperty.Register("DataState", typeof(AsyncValueDataState), typeof(AsyncValuePresenter), new PropertyMetadata(AsyncValueDataState.None));

@@ -22,6 +22,10 @@ using Umbrella.Services.Android.Navigation;
 using Umbrella.Services.Android.Shared.Permissions;
 using Umbrella.Services.Contracts.Shared.Android.Permissions;
 using Uno.UI;
+using Umbrella.Services.Browser;
+using Umbrella.Services.Contracts.Intent;
+using Umbrella.Services.Intent;
+using velneNex.Umbrella.Utilities.Tasks.Browser;
 using ValsaLia.Business.Contracts;
 using ValsaLia.Business.Services;
 using velneNex.Umbrella;
@@ -84,10 +88,13 @@ namespace ValsaLia.Tests
 			container.Register<ISettingsService<string>>(c => new SettingsService<string>(c.Resolve<ISettingProvider>(), Scheduler.Default));
 			container.Register<IActivityTracker>(c => new ActivityTracker(c.ResolveNamed<IScheduler>("DispatcherNormal")));
 			BaseActivity.DefaultActivityTracker = () => container.Resolve<IActivityTracker>();
+			container.Register(c => new IntentService());
+			container.Register<IIntentService>(c => c.Resolve<IntentService>());
 			container.Register<IAsyncMessagingService>(new NoScreens());
 			container.Register<IResourcesService>(new NoScreens());
 			container.Register<IDataPersister<TransferQueueItem[]>>(c => new SettingsDataPersister<string, TransferQueueItem[]>(c.Resolve<ISettingsService<string>>(), "BackgroundTransferService"));
 			container.Register<IBackgroundTransferService>(c => new BackgroundTransferService(context, c.Resolve<IBackgroundSchedulerProvider<SchedulerScope>>().GenericBackgroundProcessing(), c.Resolve<IDataPersister<TransferQueueItem[]>>(), false));
+			container.Register<IBrowser>(c => new BrowserService(c.Resolve<IntentService>()));
 			container.Register<IApplicationStateService>(c => new ApplicationStateService(new Application(), c.Resolve<IBackgroundSchedulerProvider<SchedulerScope>>().GenericBackgroundProcessing()));
 			container.Register<ILocationServiceEx>("LocationServiceCore", c => new LocationServiceEx(
 				context,

@@ -37,6 +37,17 @@ namespace Android.Content
 		}
 
 		public Intent PutExtra(string name, Android.Net.Uri value) => Put(name, value);
+
+		public Intent(string action, Android.Net.Uri data)
+			: this(action)
+		{
+			Data = data;
+		}
+
+		/// <summary>
+		/// The address of the data the intent is about.
+		/// </summary>
+		public Android.Net.Uri Data { get; set; }
 	}
 }
 
@@ -52,6 +63,8 @@ namespace Android.Net
 		}
 
 		public static Uri FromFile(Java.IO.File file) => new Uri(new System.Uri(System.IO.Path.GetFullPath(file.Path)));
+
+		public static Uri Parse(string uri) => new Uri(new System.Uri(uri));
 
 		public override string ToString() => _uri.AbsoluteUri;
 	}

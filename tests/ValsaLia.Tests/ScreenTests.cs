@@ -1,0 +1,90 @@
+using System;
+using System.Linq;
+using System.Reactive.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Android.Views;
+using Uno.UI.Extensions;
+using ValsaLia.Business.Extensions;
+using ValsaLia.Client.Contracts;
+using ValsaLia.Entities;
+using ValsaLia.Views;
+using ValsaLia.Views.Content.Contest;
+using ValsaLia.Views.Content.Login;
+using velneNex.Umbrella.Extensions;
+using velneNex.Umbrella.Patterns.IoC;
+using velneNex.Umbrella.Services.Contract.Settings;
+using velneNex.Umbrella.Services.Input;
+using velneNex.Umbrella.Views.Controls;
+using velneNex.Umbrella.Views.Services.ViewPresenters;
+using Windows.UI.Core;
+using Windows.UI.Xaml.Controls;
+using Xunit;
+
+namespace ValsaLia.Tests
+{
+	/// <summary>
+	/// Jobs through their screens: the views that the navigation puts in the shell, bound to their view models.
+	/// </summary>
+	[Collection("server")]
+	public class ScreenTests
+	{
+		private static readonly CancellationToken ct = CancellationToken.None;
+
+		/// <summary>
+		/// The app's container with its screens in the shell, as the startup module's InitNavigation builds them.
+		/// </summary>
+		private static (Container Container, Shell Shell) StartWithScreens()
+		{
+			var container = App.Create();
+			var shell = Shell.GetInstance();
+			Views.Module.Initialize(container, new PanelViewPresenterAdapter(shell.NavigationFrame));
+			container.Register<IBackButtonManager>(c => new BackButtonManager(Observable.Never<Cancellable>()));
+			return (container, shell);
+		}
+
+		private static async Task<T> Shown<T>(Shell shell, string name = null)
+			where T : View
+		{
+			using (var timeout = new CancellationTokenSource(TimeSpan.FromSeconds(20)))
+			{
+				while (true)
+				{
+					var view = shell.NavigationFrame.GetDescendants<T>().FirstOrDefault(v => name == null || (v as Windows.UI.Xaml.FrameworkElement)?.Name == name);
+					if (view != null)
+					{
+						return view;
+					}
+					await Task.Delay(100, timeout.Token);
+				}
+			}
+		}
+
+		private static Task OnUiThread(Action action) => CoreDispatcher.Main.RunAsync(CoreDispatcherPriority.Normal, () => action());
+
+		[Fact]
+		public async Task SignInGate_MainWithoutAUserShowsTheLoginWall_AndLoggingInByEmailLeadsHome()
+		{
+			var (container, shell) = StartWithScreens();
+			var email = $"eve.{Guid.NewGuid():N}@example.com";
+			await container.Resolve<ITriviaClient>().RegisterUserAccount(ct, AuthenticationSource.Email, new UserDetails { Name = "Eve", Email = email, Country = Country.Unspecified }, "secret");
+			await container.Resolve<ISettingsService<string>>().SetIsTutorialCompleted(ct, true);
+
+			var navigation = Views.Module.ExecuteInitialNavigation(ct, container);
+
+			var wall = await Shown<LoginWallContent>(shell);
+			await OnUiThread(() => wall.GetDescendants<ViewActivityButton>().Single(button => button.Name == "btnLogin").PerformClick());
+			var login = await Shown<LoginContent>(shell);
+			await OnUiThread(() =>
+			{
+				login.GetDescendants<TextBox>().Single(box => box.Name == "txtEmail").Text = email;
+				login.GetDescendants<PasswordBox>().Single(box => box.Name == "txtPassword").Password = "secret";
+			});
+			await OnUiThread(() => login.GetDescendants<Button>().Single(button => button.Name == "btnLogin").PerformClick());
+
+			await Shown<MainContent>(shell);
+			await navigation.WaitAsync(TimeSpan.FromSeconds(20));
+			Assert.True(await container.Resolve<Business.Contracts.IAuthenticationService>().GetAndObserveIsAuthenticated().FirstAsync(ct));
+		}
+	}
+}

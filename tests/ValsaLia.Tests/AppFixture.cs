@@ -128,6 +128,18 @@ namespace ValsaLia.Tests
 		}
 
 		/// <summary>
+		/// The same container with the app's screens in the shell, as the startup module's InitNavigation builds them.
+		/// </summary>
+		public static (Container Container, ValsaLia.Views.Shell Shell) CreateWithScreens()
+		{
+			var container = Create();
+			var shell = ValsaLia.Views.Shell.GetInstance();
+			Views.Module.Initialize(container, new velneNex.Umbrella.Views.Services.ViewPresenters.PanelViewPresenterAdapter(shell.NavigationFrame));
+			container.Register<IBackButtonManager>(c => new BackButtonManager(Observable.Never<Cancellable>()));
+			return (container, shell);
+		}
+
+		/// <summary>
 		/// Until the screens are built: no message is shown (each is answered Cancel), a string resource is its own
 		/// name, and the navigation stack stays empty.
 		/// </summary>

@@ -157,43 +157,44 @@ namespace ValsaLia.Tests
 		public async Task ContestRound_DownloadsAndOpensTheEvent_PostsTheAnswers_AndMarksTheEventCompleted()
 		{
 			var correct = new[] { (2011, PollAnswerChoice.B), (2012, PollAnswerChoice.C), (2013, PollAnswerChoice.C) }.ToDictionary(p => p.Item1, p => p.Item2);
-			await SignUpAndSignIn();
-			var campaign = await Get<ICampaignsService>().GetActiveCampaignSchedules(ct);
+			var (container, shell) = App.CreateWithScreens();
+			var email = $"finn.{Guid.NewGuid():N}@example.com";
+			Assert.True(await container.Resolve<IUserService>().RegisterByEmail(ct, new UserDetails { Name = "Finn", Email = email, Country = Country.Unspecified }, "secret"));
+			Assert.True(await container.Resolve<IAuthenticationService>().SignIn(ct, AuthenticationSource.Email, email, "secret"));
+			var campaign = await container.Resolve<ICampaignsService>().GetActiveCampaignSchedules(ct);
 			var round = campaign.Events.OrderBy(e => e.PublishAt).First();
-			var contests = Get<IContestService>();
+			var sequence = container.Resolve<ValsaLia.Presentation.Contracts.IContestSequenceService>();
 			var questions = 0;
 
-			// The steps are answered as the contest screens answer them, a moment after each is shown: each video ends,
-			// each question gets the right choice.
-			using (contests.GetAndObserveContestSequence()
+			// The stages are answered as the contest screen answers them, a moment after each is shown: each video
+			// ends, each question gets the right choice.
+			using (sequence.GetAndObserveContestSequence()
 				.SelectMany(async step =>
 				{
 					await Task.Delay(300);
 					switch (step.State)
 					{
 						case ContestState.Video:
-							await contests.NotifyStepEnded<object>(ct, ContestState.Video, null);
+							await sequence.EndVideo(ct);
 							break;
 						case ContestState.Question:
 							questions++;
-							await contests.NotifyStepEnded(ct, ContestState.Question, (PollAnswerChoice?)correct[((ContestQuestion)step.Data).Id]);
-							break;
-						case ContestState.Postroll:
-							await contests.NotifyStepEnded<object>(ct, ContestState.Postroll, null);
+							await sequence.AnswerQuestion(ct, correct[((ContestQuestion)step.Data).Id]);
 							break;
 					}
 					return step;
 				})
 				.Subscribe())
 			{
-				await contests.RegisterCurrentCampaign(ct, campaign);
-				var userId = await Get<IAuthenticationService>().GetCurrentUserId(ct);
-				var settings = Get<ISettingsService<string>>();
+				await sequence.StartCampaign(ct, campaign);
+				await ScreenTests.Shown<ValsaLia.Views.Content.Contest.ContestSequenceContent>(shell, within: TimeSpan.FromMinutes(2));
+				var userId = await container.Resolve<IAuthenticationService>().GetCurrentUserId(ct);
+				var settings = container.Resolve<ISettingsService<string>>();
 				await WaitFor(async () => (await settings.GetCompletedEventIds(ct, userId, campaign.Id)).Contains(round.Id), TimeSpan.FromMinutes(2));
 			}
 
 			Assert.Equal(3, questions);
-			var me = (await Get<ICampaignsService>().GetLeaderboard(ct, campaign.Id)).Single(item => item.IsCurrentUser);
+			var me = (await container.Resolve<ICampaignsService>().GetLeaderboard(ct, campaign.Id)).Single(item => item.IsCurrentUser);
 			Assert.Equal(30, me.Score);
 		}
 	}

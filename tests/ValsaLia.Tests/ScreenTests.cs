@@ -31,22 +31,10 @@ namespace ValsaLia.Tests
 	{
 		private static readonly CancellationToken ct = CancellationToken.None;
 
-		/// <summary>
-		/// The app's container with its screens in the shell, as the startup module's InitNavigation builds them.
-		/// </summary>
-		private static (Container Container, Shell Shell) StartWithScreens()
-		{
-			var container = App.Create();
-			var shell = Shell.GetInstance();
-			Views.Module.Initialize(container, new PanelViewPresenterAdapter(shell.NavigationFrame));
-			container.Register<IBackButtonManager>(c => new BackButtonManager(Observable.Never<Cancellable>()));
-			return (container, shell);
-		}
-
-		private static async Task<T> Shown<T>(Shell shell, string name = null)
+		internal static async Task<T> Shown<T>(Shell shell, string name = null, TimeSpan? within = null)
 			where T : View
 		{
-			using (var timeout = new CancellationTokenSource(TimeSpan.FromSeconds(20)))
+			using (var timeout = new CancellationTokenSource(within ?? TimeSpan.FromSeconds(20)))
 			{
 				while (true)
 				{
@@ -65,7 +53,7 @@ namespace ValsaLia.Tests
 		[Fact]
 		public async Task SignInGate_MainWithoutAUserShowsTheLoginWall_AndLoggingInByEmailLeadsHome()
 		{
-			var (container, shell) = StartWithScreens();
+			var (container, shell) = App.CreateWithScreens();
 			var email = $"eve.{Guid.NewGuid():N}@example.com";
 			await container.Resolve<ITriviaClient>().RegisterUserAccount(ct, AuthenticationSource.Email, new UserDetails { Name = "Eve", Email = email, Country = Country.Unspecified }, "secret");
 			await container.Resolve<ISettingsService<string>>().SetIsTutorialCompleted(ct, true);

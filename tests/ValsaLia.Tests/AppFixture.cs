@@ -71,12 +71,13 @@ namespace ValsaLia.Tests
 		/// service over the secured provider (in a new data folder), background transfer, location, reminders, then
 		/// the client, business, presentation and support modules and the analytics and pickers that the shell
 		/// registers. The screens' services (messages, string resources, navigation) are not built yet; they stand
-		/// here as <see cref="NoScreens"/>.
+		/// here as <see cref="NoScreens"/>. A data folder given is kept from an earlier container (the app started
+		/// again); without one the data folder is new.
 		/// </summary>
-		public static Container Create()
+		public static Container Create(string dataDir = null)
 		{
 			var container = new Container();
-			var context = new Context(Path.Combine(Path.GetTempPath(), "valsalia-tests", Guid.NewGuid().ToString("N")));
+			var context = new Context(dataDir ?? Path.Combine(Path.GetTempPath(), "valsalia-tests", Guid.NewGuid().ToString("N")));
 			container.Register<IBackgroundSchedulerProvider<SchedulerScope>>(new PoolSchedulers());
 			container.Register<IScheduler>("DispatcherNormal", Scheduler.Default);
 			container.Register<IScheduler>("DispatcherIdle", Scheduler.Default);
@@ -128,14 +129,22 @@ namespace ValsaLia.Tests
 		}
 
 		/// <summary>
-		/// The same container with the app's screens in the shell, as the startup module's InitNavigation builds them.
+		/// The same container with the app's screens in the shell, as the startup module's InitNavigation builds them,
+		/// and its messages shown in dialogs (DialogPopupContainer.Opened).
 		/// </summary>
-		public static (Container Container, ValsaLia.Views.Shell Shell) CreateWithScreens()
+		public static (Container Container, ValsaLia.Views.Shell Shell) CreateWithScreens(string dataDir = null)
 		{
-			var container = Create();
+			var container = Create(dataDir);
 			var shell = ValsaLia.Views.Shell.GetInstance();
 			Views.Module.Initialize(container, new velneNex.Umbrella.Views.Services.ViewPresenters.PanelViewPresenterAdapter(shell.NavigationFrame));
 			container.Register<IBackButtonManager>(c => new BackButtonManager(Observable.Never<Cancellable>()));
+			// Messages in dialogs, as the startup module's GetAsyncMessagingService shows them (string resources stay NoScreens).
+			var tracker = container.Resolve<IActivityTracker>();
+			var dispatcher = Umbrella.Views.Extensions.ViewSchedulerExtensions.GetDispatcherBatchedScheduler(shell);
+			container.Register<IAsyncMessagingService>(c => Views.Module.RegisterAsyncMessagingViewModels(new velneNex.Umbrella.Views.Messaging.AsyncMessagingService(
+				view => new velneNex.Umbrella.Views.Messaging.DialogPopupStrategy(dispatcher, ct => tracker.GetCurrent(CancellationToken.None), view, false, false),
+				dispatcher,
+				Schedulers.Default)));
 			return (container, shell);
 		}
 

@@ -124,6 +124,12 @@ namespace Android.App
 			return true;
 		}
 
+		/// <summary>
+		/// The host's view of the intents that no activity of this app answers and that it handed to another app (a
+		/// browser, the store), in the order they were started.
+		/// </summary>
+		public static ConcurrentQueue<Intent> HandedToOtherApps { get; } = new ConcurrentQueue<Intent>();
+
 		internal static void Start(Intent intent)
 		{
 			ActivityHost.Start(intent, null, -1);
@@ -145,6 +151,7 @@ namespace Android.App
 				{
 					// No activity of this app is named: another app (mail, browser) answers the intent, outside this host.
 					Console.Error.WriteLine("{0:HH:mm:ss.fff} Info Android.App.Activity: intent {1} is handed to another app", DateTime.Now, intent.Action);
+					HandedToOtherApps.Enqueue(intent);
 					return;
 				}
 				if (!typeof(Activity).IsAssignableFrom(intent.Component))

@@ -1,8 +1,8 @@
 // Stand-in for the maker's view-activities controller (velneNex.Umbrella.Views.Activities): the navigation of the
 // app. It keeps the stack of running activity instances; a start acquires the activity's conditions, builds its view
 // model (and its view, through the view provider, where the layout registry gives it one) and pushes it; while an
-// instance runs, a lost condition is acquired again; ending an instance pops it (with the flow steps above it), and
-// plugins decide what a top activity clears and what shows when the stack empties.
+// instance runs, a lost condition is acquired again, by the lowest instance that has it; ending an instance pops it
+// (with the flow steps above it), and plugins decide what a top activity clears and what shows when the stack empties.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -16,6 +16,7 @@ using velneNex.Umbrella.Concurrency;
 using velneNex.Umbrella.Extensions;
 using velneNex.Umbrella.Logging;
 using velneNex.Umbrella.Presentation.Activities;
+using velneNex.Umbrella.Presentation.Activities.Prerequisites;
 using velneNex.Umbrella.Presentation.Activities.ViewActivities;
 using velneNex.Umbrella.Presentation.Light;
 using velneNex.Umbrella.Presentation.Light.Activities;
@@ -140,6 +141,13 @@ namespace velneNex.Umbrella.Views.Activities
 				var instance = new Instance(this, Interlocked.Increment(ref _lastInstanceId), activity, request.Parameters);
 				await Build(ct, instance);
 
+				if (ct.IsCancellationRequested)
+				{
+					// A start cancelled while it was built (its caller gone) is dropped, not pushed over what ran since.
+					await Finish(instance, null, false);
+					ct.ThrowIfCancellationRequested();
+				}
+
 				Instance[] toEnd;
 				lock (_gate)
 				{
@@ -158,7 +166,8 @@ namespace velneNex.Umbrella.Views.Activities
 				}
 				PublishStack();
 
-				await Present(ct, instance);
+				// Pushed, the instance is shown whatever becomes of the caller.
+				await Present(CancellationToken.None, instance);
 				instance.FollowConditions(_launcher);
 				this.Log().Info($"Started '{activity}' ({instance.Id}).");
 				return instance;
@@ -236,6 +245,19 @@ namespace velneNex.Umbrella.Views.Activities
 				await End(instance, null, completed: false, keepState: false);
 			}
 			return existing;
+		}
+
+		/// <summary>
+		/// Whether an instance below this one on the stack has a condition of the same kind.
+		/// </summary>
+		private bool HasConditionBelow(Instance instance, IConditionDefinition condition)
+		{
+			lock (_gate)
+			{
+				return _stack
+					.Take(Math.Max(_stack.IndexOf(instance), 0))
+					.Any(below => below.Activity.Conditions.Any(c => c.GetType() == condition.GetType()));
+			}
 		}
 
 		private static bool SameParameters(IReadOnlyDictionary<string, object> a, IReadOnlyDictionary<string, object> b)
@@ -591,6 +613,16 @@ namespace velneNex.Umbrella.Views.Activities
 								return;
 							}
 							this.Log().Info($"'{Activity}' lost {lost.GetType().Name}.");
+							if (_owner.HasConditionBelow(this, lost))
+							{
+								// The lowest instance with this condition acquires it (what that shows may end this one);
+								// this one waits until it holds again.
+								while (!await lost.IsSatisfied()(ct, Activity, launcher.ServiceLocator))
+								{
+									await System.Threading.Tasks.Task.Delay(100, ct);
+								}
+								continue;
+							}
 							var result = await launcher.AcquirePrerequisites(ct, Activity);
 							if (!result.IsSuccess)
 							{

@@ -38,7 +38,7 @@ namespace ValsaLia.Presentation.Content.Update
         /// page. Cancelling ct abandons the wait for navigation.
         /// </summary>
         private Task Update(CancellationToken ct)
-            => _browser.NavigateToAsync("market://details?id=com.example.app")
+            => _browser.NavigateToAsync("market://details?id=com.valsalia")
                 .ToTask(ct);
     }
 }

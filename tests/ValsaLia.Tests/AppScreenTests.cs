@@ -1,0 +1,252 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reactive.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Android.App;
+using Android.Content;
+using Android.Views;
+using ApplicationFramework.Services;
+using Uno.UI.Extensions;
+using ValsaLia.Business.Contracts;
+using ValsaLia.Business.Extensions;
+using ValsaLia.Client.Contracts;
+using ValsaLia.Entities;
+using ValsaLia.Views;
+using ValsaLia.Views.Content.About;
+using ValsaLia.Views.Content.Contest;
+using ValsaLia.Views.Content.Login;
+using ValsaLia.Views.Content.Settings;
+using ValsaLia.Views.Content.Tutorial;
+using ValsaLia.Views.Content.Update;
+using ValsaLia.Views.Layouting;
+using velneNex.Umbrella.Patterns.IoC;
+using velneNex.Umbrella.Services.Contract.Settings;
+using Windows.UI.Core;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Xunit;
+
+namespace ValsaLia.Tests
+{
+	/// <summary>
+	/// The app's own screens through the shell: the tutorial, the update and device blocks with their store link, and
+	/// the settings, about, account and change-password pages of a signed-in user.
+	/// </summary>
+	/// <remarks>
+	/// The offline screen is not here: the host is always on a connected network (its connectivity and the network
+	/// availability follow the machine's), so nothing can take the network away to show it.
+	/// </remarks>
+	[Collection("server")]
+	public class AppScreenTests
+	{
+		private static readonly CancellationToken ct = CancellationToken.None;
+
+		[Fact]
+		public async Task Tutorial_AtFirstStart_StepsToItsLastPageAndCloses_AndDoesNotShowOnTheNextStart()
+		{
+			var dataDir = Path.Combine(Path.GetTempPath(), "valsalia-tests", Guid.NewGuid().ToString("N"));
+			var (container, shell) = await Start(dataDir);
+			_ = Views.Module.ExecuteInitialNavigation(ct, container);
+
+			var tutorial = await Shown<TutorialContent>(shell);
+			await Until(() => Text(tutorial, "txtPageIndex") == "0");
+			foreach (var page in new[] { "1", "2", "3" })
+			{
+				await Click(tutorial, "btnNext");
+				await Until(() => Text(tutorial, "txtPageIndex") == page);
+			}
+			await Until(() => Find<Button>(tutorial, "btnNext").Visibility == Visibility.Collapsed);
+			await Click(tutorial, "btnClose");
+
+			// Closed, the tutorial gives way to the home, whose sign-in gate shows the login wall.
+			var wall = await Shown<LoginWallContent>(shell);
+			await Until(() => !shell.NavigationFrame.GetDescendants<TutorialContent>().Any());
+
+			var (again, _) = App.CreateWithScreens(dataDir);
+			_ = Views.Module.ExecuteInitialNavigation(ct, again);
+			await Shown<LoginWallContent>(shell, except: wall);
+			Assert.Empty(shell.NavigationFrame.GetDescendants<TutorialContent>());
+		}
+
+		[Fact]
+		public Task UpdateRequired_OnAnOutdatedPhone_OpensTheStorePage() => OpensTheStorePage<UpdateRequired>("OutdatedPhone");
+
+		[Fact]
+		public Task DeviceNotSupported_OnAnUnsupportedPhone_OpensTheStorePage() => OpensTheStorePage<DeviceNotSupported>("UnsupportedPhone");
+
+		[Fact]
+		public async Task Settings_ShowsTheCurrentUser_AndSigningOutReturnsToTheLoginWall()
+		{
+			var (container, shell, email) = await SignedInAtHome("Sue");
+
+			var settings = await FromMenu<SettingsContent>(shell, "btnToSettings");
+			await Until(() => Text(settings, "txtUserName") == "Sue" && Text(settings, "txtUserEmail") == email);
+			await Click(settings, "btnSignOut");
+
+			await Shown<LoginWallContent>(shell);
+			Assert.False(await container.Resolve<IAuthenticationService>().GetAndObserveIsAuthenticated().FirstAsync(ct));
+		}
+
+		[Fact]
+		public async Task About_FromSettings_ShowsTheAppVersion()
+		{
+			var (_, shell, _) = await SignedInAtHome("Abe");
+
+			var settings = await FromMenu<SettingsContent>(shell, "btnToSettings");
+			await Click(settings, "btnAbout");
+
+			var about = await Shown<AboutContent>(shell);
+			var version = typeof(EnvironmentServiceEx).Assembly.GetName().Version.ToString(4);
+			await Until(() => Text(about, "txtVersion") == version);
+		}
+
+		[Fact]
+		public async Task Account_ShowsTheUser_AndSavesAnEditedFieldToTheServer()
+		{
+			var (container, shell, email) = await SignedInAtHome("Ann");
+
+			var account = await FromMenu<AccountContent>(shell, "btnToAccount");
+			await Until(() => Text(account, "txtUserName") == "Ann" && Text(account, "txtEmail") == email && Text(account, "txtCity") == "Montreal");
+			await OnUiThread(() => Find<TextBox>(account, "txtCity").Text = "Quebec");
+			await Click(account, "btnSave");
+
+			// Saved, the account page completes and leaves the shell.
+			await Until(() => !shell.NavigationFrame.GetDescendants<AccountContent>().Any());
+			var userId = await container.Resolve<IAuthenticationService>().GetAndObserveCurrentUserId().FirstAsync(ct);
+			var onServer = await container.Resolve<ITriviaClient>().GetUserDetails(ct, userId);
+			Assert.Equal("Quebec", onServer.City);
+			Assert.Equal("Ann", onServer.Name);
+		}
+
+		[Fact]
+		public async Task ChangePassword_FromTheAccount_TakesTheNewPasswordForTheNextLogIn()
+		{
+			var (container, shell, email) = await SignedInAtHome("Cal");
+
+			var account = await FromMenu<AccountContent>(shell, "btnToAccount");
+			await Until(() => Find<Button>(account, "btnChangePassword").Visibility == Visibility.Visible);
+			await Click(account, "btnChangePassword");
+			var changePassword = await Shown<ChangePasswordContent>(shell);
+			await OnUiThread(() =>
+			{
+				Find<PasswordBox>(changePassword, "txtNewPassword").Password = "brand-new";
+				Find<PasswordBox>(changePassword, "txtRetypeNewPassword").Password = "brand-new";
+			});
+			await Click(changePassword, "btnChangePassword");
+
+			// Changed, the page goes back to the account.
+			await Until(() => !shell.NavigationFrame.GetDescendants<ChangePasswordContent>().Any());
+			var auth = await container.Resolve<ITriviaClient>().LoginUser(ct, email, "brand-new");
+			Assert.Equal(email, auth.User.Email);
+		}
+
+		private static async Task OpensTheStorePage<TScreen>(string model)
+			where TScreen : View
+		{
+			Android.OS.Build.Model = model;
+			try
+			{
+				var (container, shell) = await Start();
+				_ = Views.Module.ExecuteInitialNavigation(ct, container);
+
+				var screen = await Shown<TScreen>(shell);
+				var handed = Activity.HandedToOtherApps.Count;
+				await Click(screen, "btnUpdate");
+
+				var store = new Uri("market://details?id=com.valsalia");
+				await Until(() => Activity.HandedToOtherApps.Skip(handed).Any(intent => intent.Action == Intent.ActionView && new Uri(intent.Data.ToString()) == store));
+			}
+			finally
+			{
+				Android.OS.Build.Model = "Generic";
+			}
+		}
+
+		/// <summary>
+		/// A new container with the screens, in a shell cleared of what earlier tests left.
+		/// </summary>
+		private static async Task<(Container Container, Shell Shell)> Start(string dataDir = null)
+		{
+			var (container, shell) = App.CreateWithScreens(dataDir);
+			await OnUiThread(() => shell.NavigationFrame.Children.Clear());
+			return (container, shell);
+		}
+
+		/// <summary>
+		/// A new email user with a complete profile, signed in, past the tutorial, on the home screen.
+		/// </summary>
+		private static async Task<(Container Container, Shell Shell, string Email)> SignedInAtHome(string name)
+		{
+			var (container, shell) = await Start();
+			var email = $"{name.ToLowerInvariant()}.{Guid.NewGuid():N}@example.com";
+			var user = new UserDetails
+			{
+				Name = name,
+				Email = email,
+				Gender = GenderType.Female,
+				Birthdate = new DateTimeOffset(1990, 5, 17, 0, 0, 0, TimeSpan.Zero),
+				Address = "12 Main Street",
+				PostalCode = "H2X 1Y4",
+				Country = Client.Constants.Geography.Countries[0],
+				Province = "QC",
+				City = "Montreal",
+				PhoneNumber = "5145550123",
+				MaritalStatus = MaritalStatusType.Single,
+				Employment = EmploymentType.Student,
+			};
+			Assert.True(await container.Resolve<IUserService>().RegisterByEmail(ct, user, "secret"));
+			Assert.True(await container.Resolve<IAuthenticationService>().SignIn(ct, AuthenticationSource.Email, email, "secret"));
+			await container.Resolve<ISettingsService<string>>().SetIsTutorialCompleted(ct, true);
+
+			_ = Views.Module.ExecuteInitialNavigation(ct, container);
+			await Shown<MainContent>(shell);
+			return (container, shell, email);
+		}
+
+		/// <summary>
+		/// Opens the side menu of the home and picks an entry.
+		/// </summary>
+		private static async Task<T> FromMenu<T>(Shell shell, string entry)
+			where T : View
+		{
+			var menu = await Shown<MenuPresenter>(shell);
+			await Click(menu, "btnToggleMenu");
+			await Click(menu, entry);
+			return await Shown<T>(shell);
+		}
+
+		private static async Task<T> Shown<T>(Shell shell, View except = null)
+			where T : View
+		{
+			T view = null;
+			await Until(() => (view = shell.NavigationFrame.GetDescendants<T>().FirstOrDefault(v => v != except)) != null);
+			return view;
+		}
+
+		private static async Task Until(Func<bool> condition)
+		{
+			using (var timeout = new CancellationTokenSource(TimeSpan.FromSeconds(20)))
+			{
+				while (!condition())
+				{
+					await Task.Delay(100, timeout.Token);
+				}
+			}
+		}
+
+		private static T Find<T>(View view, string name)
+			where T : FrameworkElement => view.GetDescendants<T>().Single(element => element.Name == name);
+
+		private static string Text(View view, string name)
+		{
+			var element = view.GetDescendants<FrameworkElement>().Single(e => e.Name == name);
+			return (element as TextBlock)?.Text ?? (element as TextBox)?.Text;
+		}
+
+		private static Task Click(View view, string name) => OnUiThread(() => Find<Button>(view, name).PerformClick());
+
+		private static Task OnUiThread(Action action) => CoreDispatcher.Main.RunAsync(CoreDispatcherPriority.Normal, () => action());
+	}
+}

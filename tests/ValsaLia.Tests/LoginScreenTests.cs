@@ -1,0 +1,255 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reactive.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
+using Android.Views;
+using Bindings.Social;
+using Umbrella.Views.Shared.Android.Messaging;
+using Uno.UI.Extensions;
+using ValsaLia.Business.Contracts;
+using ValsaLia.Business.Extensions;
+using ValsaLia.Client.Contracts;
+using ValsaLia.Entities;
+using ValsaLia.Views;
+using ValsaLia.Views.Content.Contest;
+using ValsaLia.Views.Content.Login;
+using velneNex.Umbrella.Patterns.IoC;
+using velneNex.Umbrella.Services.Contract.Settings;
+using velneNex.Umbrella.Views.Controls;
+using Windows.UI.Core;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Xunit;
+
+namespace ValsaLia.Tests
+{
+	/// <summary>
+	/// The jobs that start at the login wall, through their screens: sign up, the legal agreement declined, forgot
+	/// password, and sign in with Facebook, Google and Twitter.
+	/// </summary>
+	[Collection("server")]
+	public class LoginScreenTests : IDisposable
+	{
+		private static readonly CancellationToken ct = CancellationToken.None;
+
+		private readonly Container _container;
+		private readonly Shell _shell;
+		private readonly HashSet<View> _before;
+
+		public LoginScreenTests()
+		{
+			(_container, _shell) = App.CreateWithScreens();
+			_before = new HashSet<View>(_shell.NavigationFrame.GetDescendants<View>());
+		}
+
+		/// <summary>
+		/// The screens this test put in the shell go, so that a later test finds only its own.
+		/// </summary>
+		public void Dispose()
+		{
+			SocialAccounts.Reset();
+			OnUiThread(() =>
+			{
+				foreach (var view in _shell.NavigationFrame.Children.Where(v => !_before.Contains(v)).ToList())
+				{
+					_shell.NavigationFrame.Children.Remove(view);
+				}
+			}).Wait();
+		}
+
+		/// <summary>
+		/// The first view of that type that this test's navigation put in the shell (not one an earlier test left).
+		/// </summary>
+		private async Task<T> Shown<T>()
+			where T : View
+		{
+			using (var timeout = new CancellationTokenSource(TimeSpan.FromSeconds(20)))
+			{
+				while (true)
+				{
+					var view = _shell.NavigationFrame.GetDescendants<T>().FirstOrDefault(v => !_before.Contains(v));
+					if (view != null)
+					{
+						return view;
+					}
+					await Task.Delay(100, timeout.Token);
+				}
+			}
+		}
+
+		private static async Task Until(Func<bool> condition)
+		{
+			using (var timeout = new CancellationTokenSource(TimeSpan.FromSeconds(20)))
+			{
+				while (!condition())
+				{
+					await Task.Delay(100, timeout.Token);
+				}
+			}
+		}
+
+		private static Task OnUiThread(Action action) => CoreDispatcher.Main.RunAsync(CoreDispatcherPriority.Normal, () => action());
+
+		private static Task Click<T>(View view, string name)
+			where T : Button
+		{
+			return OnUiThread(() => view.GetDescendants<T>().Single(button => button.Name == name).PerformClick());
+		}
+
+		private static T Element<T>(View view, string name)
+			where T : FrameworkElement
+		{
+			return view.GetDescendants<T>().Single(element => element.Name == name);
+		}
+
+		/// <summary>
+		/// Main without a user (the tutorial done): the login wall.
+		/// </summary>
+		private async Task<LoginWallContent> LoginWall()
+		{
+			await _container.Resolve<ISettingsService<string>>().SetIsTutorialCompleted(ct, true);
+			_ = Views.Module.ExecuteInitialNavigation(ct, _container);
+			return await Shown<LoginWallContent>();
+		}
+
+		private async Task<AuthenticationData> SignedIn()
+		{
+			await Shown<MainContent>();
+			Assert.True(await _container.Resolve<IAuthenticationService>().GetAndObserveIsAuthenticated().FirstAsync(ct));
+			return await _container.Resolve<ISettingsService<string>>().GetAuthenticationData(ct);
+		}
+
+		[Fact]
+		public async Task SignUp_RefusesAnEmptyOrMismatchedField_ThenAcceptedThroughTheLegalAgreement_LeadsHome()
+		{
+			var email = $"sam.{Guid.NewGuid():N}@example.com";
+			await Click<ViewActivityButton>(await LoginWall(), "btnSignUp");
+			var signUp = await Shown<SignUpContent>();
+			var message = Element<TextBlock>(signUp, "txtMessage");
+
+			await Click<Button>(signUp, "btnSignUp");
+			await Until(() => message.Text == "Validation_Error_FieldRequired");
+
+			await OnUiThread(() =>
+			{
+				Element<TextBox>(signUp, "txtUserName").Text = "Sam";
+				Element<TextBox>(signUp, "txtEmail").Text = email;
+				Element<PasswordBox>(signUp, "txtPassword").Password = "secret1";
+				Element<PasswordBox>(signUp, "txtConfirmPassword").Password = "secret2";
+				Element<TextBox>(signUp, "txtGender").Text = "GenderType_Female";
+				Element<TextBox>(signUp, "txtBirthdate").Text = "1990-05-01";
+				Element<TextBox>(signUp, "txtPostalCode").Text = "K1A 0B1";
+				Element<TextBox>(signUp, "txtCountry").Text = "Canada";
+				Element<TextBox>(signUp, "txtProvince").Text = "Ontario";
+				Element<TextBox>(signUp, "txtPhoneNumber").Text = "613 555 0199";
+			});
+			await Click<Button>(signUp, "btnSignUp");
+			await Until(() => message.Text == "Validation_Error_PasswordMismatch");
+
+			await OnUiThread(() => Element<PasswordBox>(signUp, "txtConfirmPassword").Password = "secret1");
+			await Click<Button>(signUp, "btnSignUp");
+			await Until(() => message.Text == string.Empty);
+			await Click<Button>(await Shown<LegalAgreementContent>(), "btnAgree");
+
+			var user = (await SignedIn()).User;
+			Assert.Equal(email, user.Email);
+			Assert.Equal(nameof(GenderType.Female), user.Gender);
+			Assert.True(await _container.Resolve<ISettingsService<string>>().GetIsLegalAgreementAccepted(ct));
+		}
+
+		[Fact]
+		public async Task LegalAgreement_Declined_LeavesTheUserSignedOutOnTheLoginWall()
+		{
+			SocialAccounts.Set(SocialAccounts.Facebook, new SocialAccount { Id = "fb-" + Guid.NewGuid().ToString("N"), Name = "Ann", Email = "ann@example.com" });
+			var wall = await LoginWall();
+			await Click<Button>(wall, "btnFacebook");
+			var agreement = await Shown<LegalAgreementContent>();
+			Assert.Equal("LegalAgreementTitle", Element<TextBlock>(agreement, "txtTitle").Text);
+
+			await Click<Button>(agreement, "btnDisagree");
+
+			await Until(() => !_shell.NavigationFrame.GetDescendants<LegalAgreementContent>().Contains(agreement));
+			Assert.Contains(wall, _shell.NavigationFrame.GetDescendants<LoginWallContent>());
+			Assert.False(await _container.Resolve<IAuthenticationService>().GetAndObserveIsAuthenticated().FirstAsync(ct));
+			Assert.False(await _container.Resolve<ISettingsService<string>>().GetIsLegalAgreementAccepted(ct));
+		}
+
+		[Fact]
+		public async Task ForgotPassword_TheServerRecordsTheRequest_ThenTheLoginScreenConfirmsIt()
+		{
+			var email = $"fay.{Guid.NewGuid():N}@example.com";
+			var client = _container.Resolve<ITriviaClient>();
+			await client.RegisterUserAccount(ct, AuthenticationSource.Email, new UserDetails { Name = "Fay", Email = email, Country = Country.Unspecified }, "secret");
+			var replies = Recorder<ITriviaClient>.Wrap(client, out var recorded);
+			_container.Register(recorded);
+
+			await Click<ViewActivityButton>(await LoginWall(), "btnLogin");
+			var login = await Shown<LoginContent>();
+			await Click<Button>(login, "btnForgotPassword");
+			var forgot = await Shown<ForgotPasswordContent>();
+			await OnUiThread(() => Element<TextBox>(forgot, "txtEmail").Text = email);
+			await Click<Button>(forgot, "btnResetPassword");
+
+			await Until(() => replies.ContainsKey(nameof(ITriviaClient.SendForgotPasswordRequest)));
+			var reply = await (Task<PasswordResetRequestData>)replies[nameof(ITriviaClient.SendForgotPasswordRequest)];
+			Assert.InRange(reply.PasswordResetSentAt, DateTimeOffset.UtcNow.AddMinutes(-1), DateTimeOffset.UtcNow.AddMinutes(1));
+			DialogPopupContainer dialog = null;
+			await Until(() => (dialog = DialogPopupContainer.Opened.LastOrDefault(d => (d.Content as View)?.GetDescendants<TextBlock>().Any(t => t.Text == "ForgotPassword_ConfirmationTitle") == true)) != null);
+			Assert.Contains(login, _shell.NavigationFrame.GetDescendants<LoginContent>());
+			Assert.DoesNotContain(forgot, _shell.NavigationFrame.GetDescendants<ForgotPasswordContent>());
+
+			await OnUiThread(() => ((View)dialog.Content).GetDescendants<Button>().Single().PerformClick());
+			await Until(() => !dialog.IsOpen);
+		}
+
+		[Theory]
+		[InlineData("btnFacebook", SocialAccounts.Facebook)]
+		[InlineData("btnGoogle", SocialAccounts.Google)]
+		[InlineData("btnTwitter", SocialAccounts.Twitter)]
+		public async Task SocialSignIn_FromTheLoginWallsButton_ThroughTheLegalAgreement_LeadsHome(string button, string network)
+		{
+			var id = network + "-" + Guid.NewGuid().ToString("N");
+			SocialAccounts.Set(network, new SocialAccount { Id = id, Name = "Ann", Email = "ann@example.com" });
+
+			await Click<Button>(await LoginWall(), button);
+			await Click<Button>(await Shown<LegalAgreementContent>(), "btnAgree");
+
+			var user = (await SignedIn()).User;
+			Assert.Equal(id, network == SocialAccounts.Facebook ? user.SsoIdFacebook : network == SocialAccounts.Google ? user.SsoIdGoogle : user.SsoIdTwitter);
+		}
+
+		/// <summary>
+		/// Hands every call on to the target and keeps the last result of each method, by name.
+		/// </summary>
+		public class Recorder<T> : DispatchProxy
+			where T : class
+		{
+			private T _target;
+			private ConcurrentDictionary<string, object> _results;
+
+			public static ConcurrentDictionary<string, object> Wrap(T target, out T recorded)
+			{
+				recorded = Create<T, Recorder<T>>();
+				var recorder = (Recorder<T>)(object)recorded;
+				recorder._target = target;
+				return recorder._results = new ConcurrentDictionary<string, object>();
+			}
+
+			protected override object Invoke(MethodInfo method, object[] args)
+			{
+				try
+				{
+					return _results[method.Name] = method.Invoke(_target, args);
+				}
+				catch (TargetInvocationException e)
+				{
+					throw e.InnerException;
+				}
+			}
+		}
+	}
+}

@@ -5,9 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Net.Http;
-using System.Net.Security;
 using System.Reactive.Concurrency;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
@@ -108,12 +106,7 @@ namespace velneNex.Umbrella.Services.BackgroundTransfer
 		{
 			_scheduler = scheduler;
 			_persister = persister;
-			_client = new HttpClient(new HttpClientHandler
-			{
-				ServerCertificateCustomValidationCallback = (request, certificate, chain, errors) =>
-					errors == SslPolicyErrors.None
-					|| (ServicePointManager.ServerCertificateValidationCallback?.Invoke(request, certificate, chain, errors) ?? false),
-			});
+			_client = new HttpClient(velneNex.Umbrella.Web.Query.QueryBuilderFactory.CreateHandler());
 		}
 
 		public async Task<IBackgroundTransferItem> Create(CancellationToken ct, Func<ITransferRequestBuilder, ITransferRequestBuilder> request)

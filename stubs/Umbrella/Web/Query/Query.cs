@@ -117,15 +117,23 @@ namespace velneNex.Umbrella.Web.Query
 		private readonly HttpClient _client;
 
 		public QueryBuilderFactory(IServiceLocator serviceLocator, IScheduler scheduler, bool useSystemCache)
-			: this(serviceLocator, scheduler, useSystemCache, new HttpClientHandler
+			: this(serviceLocator, scheduler, useSystemCache, CreateHandler())
+		{
+		}
+
+		/// <summary>
+		/// The handler of the app's HTTP calls: a certificate the system store refuses is still accepted when the app's
+		/// ServicePointManager callback accepts it.
+		/// </summary>
+		internal static HttpClientHandler CreateHandler()
+		{
+			return new HttpClientHandler
 			{
 				AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate,
-				// A certificate the system store refuses is still accepted when the app's ServicePointManager callback accepts it.
 				ServerCertificateCustomValidationCallback = (request, certificate, chain, errors) =>
 					errors == SslPolicyErrors.None
 					|| (ServicePointManager.ServerCertificateValidationCallback?.Invoke(request, certificate, chain, errors) ?? false),
-			})
-		{
+			};
 		}
 
 		/// <summary>

@@ -89,13 +89,13 @@ namespace ValsaLia.Tests
 			container.Register<ISettingsService<string>>(c => new SettingsService<string>(c.Resolve<ISettingProvider>(), Scheduler.Default));
 			container.Register<IActivityTracker>(c => new ActivityTracker(c.ResolveNamed<IScheduler>("DispatcherNormal")));
 			BaseActivity.DefaultActivityTracker = () => container.Resolve<IActivityTracker>();
-			container.Register(c => new IntentService());
-			container.Register<IIntentService>(c => c.Resolve<IntentService>());
+			container.Register(c => new Umbrella.Services.Intent.IntentService());
+			container.Register<IIntentService>(c => c.Resolve<Umbrella.Services.Intent.IntentService>());
 			container.Register<IAsyncMessagingService>(new NoScreens());
 			container.Register<IResourcesService>(new NoScreens());
 			container.Register<IDataPersister<TransferQueueItem[]>>(c => new SettingsDataPersister<string, TransferQueueItem[]>(c.Resolve<ISettingsService<string>>(), "BackgroundTransferService"));
 			container.Register<IBackgroundTransferService>(c => new BackgroundTransferService(context, c.Resolve<IBackgroundSchedulerProvider<SchedulerScope>>().GenericBackgroundProcessing(), c.Resolve<IDataPersister<TransferQueueItem[]>>(), false));
-			container.Register<IBrowser>(c => new BrowserService(c.Resolve<IntentService>()));
+			container.Register<IBrowser>(c => new BrowserService(c.Resolve<Umbrella.Services.Intent.IntentService>()));
 			container.Register<IApplicationStateService>(c => new ApplicationStateService(new Application(), c.Resolve<IBackgroundSchedulerProvider<SchedulerScope>>().GenericBackgroundProcessing()));
 			container.Register<ILocationServiceEx>("LocationServiceCore", c => new LocationServiceEx(
 				context,

@@ -45,7 +45,7 @@ namespace ValsaLia {
             ((object)System.Reactive.Concurrency.ThreadPoolScheduler.Instance).ToString();
             // Instantiating the provider and asking for IScheduler keeps its service lookup path.
             var provider = new System.Reactive.PlatformServices.CurrentPlatformEnlightenmentProvider();
-            provider.GetService<IScheduler>();
+            provider.GetService<IScheduler>(new object[0]);
             var observable = System.Reactive.Linq.Observable.Range(1, 10, Schedulers.Default);
             // Null arguments are enough here; only the constructor's generic instantiation has to
             // be referenced, so the item is never scheduled.

@@ -30,6 +30,10 @@ namespace LocalyticsXamarin.Android
 			Record($"event {name} {{{string.Join(", ", attributes ?? new Dictionary<string, string>())}}}");
 		}
 
+		public static void OpenSession() => Record("session open");
+
+		public static void CloseSession() => Record("session close");
+
 		public static void Upload()
 		{
 			lock (_pending)
@@ -45,6 +49,44 @@ namespace LocalyticsXamarin.Android
 			{
 				_pending.Add(entry);
 			}
+		}
+	}
+
+	/// <summary>
+	/// Opens a session as an activity resumes; closes it and uploads what was recorded as it pauses.
+	/// </summary>
+	public class LocalyticsActivityLifecycleCallbacks : Java.Lang.Object, global::Android.App.Application.IActivityLifecycleCallbacks
+	{
+		public LocalyticsActivityLifecycleCallbacks(global::Android.Content.Context context)
+		{
+		}
+
+		public void OnActivityCreated(global::Android.App.Activity activity, global::Android.OS.Bundle savedInstanceState)
+		{
+		}
+
+		public void OnActivityStarted(global::Android.App.Activity activity)
+		{
+		}
+
+		public void OnActivityResumed(global::Android.App.Activity activity) => Localytics.OpenSession();
+
+		public void OnActivityPaused(global::Android.App.Activity activity)
+		{
+			Localytics.CloseSession();
+			Localytics.Upload();
+		}
+
+		public void OnActivityStopped(global::Android.App.Activity activity)
+		{
+		}
+
+		public void OnActivitySaveInstanceState(global::Android.App.Activity activity, global::Android.OS.Bundle outState)
+		{
+		}
+
+		public void OnActivityDestroyed(global::Android.App.Activity activity)
+		{
 		}
 	}
 }

@@ -48,12 +48,12 @@ namespace Android.Content
 		public Context(string dataDir = null)
 		{
 			DataDir = dataDir ?? Environment.GetEnvironmentVariable("VALSALIA_DATA_DIR") ?? Path.Combine(Path.GetTempPath(), "valsalia", "data");
-			Directory.CreateDirectory(FilesDir);
+			Directory.CreateDirectory(FilesPath);
 		}
 
 		public string DataDir { get; }
 
-		private string FilesDir => Path.Combine(DataDir, "files");
+		private string FilesPath => Path.Combine(DataDir, "files");
 
 		public ContentResolver ContentResolver { get; } = new ContentResolver();
 
@@ -69,16 +69,20 @@ namespace Android.Content
 					return new Android.Net.ConnectivityManager();
 				case AlarmService:
 					return AlarmManager;
+				case NotificationService:
+					return Android.App.NotificationManager.Device;
+				case InputMethodService:
+					return new Android.Views.InputMethods.InputMethodManager();
 				default:
 					return null;
 			}
 		}
 
-		public Java.IO.File GetFileStreamPath(string name) => new Java.IO.File(Path.Combine(FilesDir, name));
+		public Java.IO.File GetFileStreamPath(string name) => new Java.IO.File(Path.Combine(FilesPath, name));
 
 		public Stream OpenFileOutput(string name, FileCreationMode mode)
 		{
-			return new FileStream(Path.Combine(FilesDir, name), mode == FileCreationMode.Append ? FileMode.Append : FileMode.Create);
+			return new FileStream(Path.Combine(FilesPath, name), mode == FileCreationMode.Append ? FileMode.Append : FileMode.Create);
 		}
 
 		internal ISharedPreferences GetSharedPreferences(string name)
@@ -177,14 +181,80 @@ namespace Android.Content.PM
 
 namespace Android.Content.Res
 {
+	/// <summary>
+	/// The app's resources: ids are those of its resource designer (the class Resource in the application's namespace);
+	/// string values are those of the Resources/values/*.xml files that ship beside the app.
+	/// </summary>
 	public class Resources
 	{
+		private static readonly Lazy<Dictionary<string, string>> _strings = new Lazy<Dictionary<string, string>>(LoadStrings);
+
 		public Android.Util.DisplayMetrics DisplayMetrics { get; } = new Android.Util.DisplayMetrics();
+
+		private static Type Designer
+		{
+			get
+			{
+				var application = Android.App.Application.Context.GetType();
+				return application.Assembly.GetType(application.Namespace + ".Resource");
+			}
+		}
+
+		/// <summary>
+		/// The id of the app's resource of that name and type ("string", "drawable"), or 0 when it has none.
+		/// </summary>
+		public int GetIdentifier(string name, string defType, string defPackage)
+		{
+			var type = Designer?.GetNestedType(char.ToUpperInvariant(defType[0]) + defType.Substring(1));
+			return type?.GetField(name)?.GetValue(null) is int id ? id : 0;
+		}
+
+		public string GetString(int id)
+		{
+			var name = Designer?.GetNestedType("String")?.GetFields().FirstOrDefault(field => field.GetValue(null) is int value && value == id)?.Name;
+			if (name != null && _strings.Value.TryGetValue(name, out var text))
+			{
+				return text;
+			}
+			throw new NotFoundException($"String resource ID #0x{id:x}");
+		}
+
+		private static Dictionary<string, string> LoadStrings()
+		{
+			var folder = Path.Combine(AppContext.BaseDirectory, "Resources", "values");
+			return (Directory.Exists(folder) ? Directory.GetFiles(folder, "*.xml") : new string[0])
+				.SelectMany(file => System.Xml.Linq.XDocument.Load(file).Root.Elements("string"))
+				.ToDictionary(element => (string)element.Attribute("name"), element => element.Value);
+		}
+
+		public class NotFoundException : Exception
+		{
+			public NotFoundException(string message)
+				: base(message)
+			{
+			}
+		}
+
+		public class Theme : Java.Lang.Object
+		{
+		}
 	}
 }
 
 namespace Android.Util
 {
+	/// <summary>
+	/// Which positions of a list are checked.
+	/// </summary>
+	public class SparseBooleanArray : Java.Lang.Object
+	{
+		private readonly System.Collections.Generic.Dictionary<int, bool> _values = new System.Collections.Generic.Dictionary<int, bool>();
+
+		public bool Get(int key) => _values.TryGetValue(key, out var value) && value;
+
+		public void Put(int key, bool value) => _values[key] = value;
+	}
+
 	/// <summary>
 	/// The host's screen: a 1080 x 1920 phone at 420 dpi.
 	/// </summary>

@@ -6,6 +6,13 @@ using System.IO;
 
 namespace Android.OS
 {
+	/// <summary>
+	/// A remote object's handle, as a window token is given; there is no other process here.
+	/// </summary>
+	public interface IBinder
+	{
+	}
+
 	public enum BuildVersionCodes
 	{
 		JellyBeanMr2 = 18,
@@ -103,6 +110,17 @@ namespace Android.Net
 
 namespace Android.Runtime
 {
+	/// <summary>
+	/// Keeps members from the linker; there is no linker here.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.All)]
+	public sealed class PreserveAttribute : Attribute
+	{
+		public bool AllMembers { get; set; }
+
+		public bool Conditional { get; set; }
+	}
+
 	/// <summary>
 	/// Names an assembly's resource designer class, and whether it is the application's.
 	/// </summary>

@@ -16,8 +16,13 @@ namespace velneNex.Umbrella.Concurrency
 	public static class Schedulers
 	{
 		/// <summary>
-		/// The scheduler whose clock and queue the app uses by default: Rx's thread-pool scheduler.
+		/// Where the app's default scheduler comes from, once it sets one.
 		/// </summary>
-		public static IScheduler Default => DefaultScheduler.Instance;
+		public static ISchedulersProvider Provider { get; set; }
+
+		/// <summary>
+		/// The scheduler whose clock and queue the app uses by default: the provider's, else Rx's thread-pool scheduler.
+		/// </summary>
+		public static IScheduler Default => Provider?.Default ?? DefaultScheduler.Instance;
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for the maker's task scheduling helper (velneNex.Umbrella.Concurrency): an asynchronous work item started on
+// Stand-in for the maker's task scheduling helper (System.Reactive.Concurrency.SchedulerExtensions): an asynchronous work item started on
 // a scheduler, cancelled when its subscription is disposed.
 using System;
 using System.Reactive.Concurrency;
@@ -6,9 +6,9 @@ using System.Reactive.Disposables;
 using System.Threading;
 using System.Threading.Tasks;
 
-namespace velneNex.Umbrella.Concurrency
+namespace System.Reactive.Concurrency
 {
-	public static class SchedulerTaskExtensions
+	public static class SchedulerExtensions
 	{
 		/// <summary>
 		/// Starts the work on the scheduler; disposing the result cancels its token (or keeps it from starting).

@@ -1,5 +1,6 @@
 // Stand-in for the maker's view extensions (Umbrella.Views.Extensions): the scheduler that runs a view's work on the
-// UI dispatcher.
+// UI dispatcher; and for Rx's scheduler over the UI framework's dispatcher (System.Reactive.Concurrency.
+// CoreDispatcherScheduler, which Rx ships only for Windows), with the maker's idle-priority one.
 using System;
 using System.Reactive.Concurrency;
 using System.Reactive.Disposables;
@@ -12,15 +13,18 @@ namespace Umbrella.Views.Extensions
 		/// <summary>
 		/// A scheduler that runs its work on the main UI dispatcher, work due together in the order it was given.
 		/// </summary>
-		public static IScheduler GetDispatcherBatchedScheduler(this Android.Views.View view) => new DispatcherScheduler(CoreDispatcher.Main, CoreDispatcherPriority.Normal);
+		public static IScheduler GetDispatcherBatchedScheduler(this Android.Views.View view) => new CoreDispatcherScheduler(CoreDispatcher.Main, CoreDispatcherPriority.Normal);
 	}
+}
 
-	internal sealed class DispatcherScheduler : LocalScheduler
+namespace System.Reactive.Concurrency
+{
+	public class CoreDispatcherScheduler : LocalScheduler
 	{
 		private readonly CoreDispatcher _dispatcher;
 		private readonly CoreDispatcherPriority _priority;
 
-		public DispatcherScheduler(CoreDispatcher dispatcher, CoreDispatcherPriority priority)
+		public CoreDispatcherScheduler(CoreDispatcher dispatcher, CoreDispatcherPriority priority)
 		{
 			_dispatcher = dispatcher;
 			_priority = priority;
@@ -45,6 +49,20 @@ namespace Umbrella.Views.Extensions
 				work.Disposable = DefaultScheduler.Instance.Schedule(dueTime, run);
 			}
 			return work;
+		}
+	}
+}
+
+namespace velneNex.Umbrella.Concurrency
+{
+	/// <summary>
+	/// Runs its work on the dispatcher when nothing of a higher priority waits.
+	/// </summary>
+	public sealed class IdleCoreDispatcherScheduler : CoreDispatcherScheduler
+	{
+		public IdleCoreDispatcherScheduler(CoreDispatcher dispatcher)
+			: base(dispatcher, CoreDispatcherPriority.Idle)
+		{
 		}
 	}
 }

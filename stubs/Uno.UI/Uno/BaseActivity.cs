@@ -36,7 +36,7 @@ namespace Umbrella.Services.Android.Navigation
 
 namespace Uno.UI
 {
-	public class BaseActivity : Activity
+	public partial class BaseActivity : Activity
 	{
 		private Func<IActivityTracker> _activityTracker;
 

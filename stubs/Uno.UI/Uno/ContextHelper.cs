@@ -26,8 +26,8 @@ namespace Windows.UI.Xaml.Data
 	/// <summary>
 	/// Marks a class whose properties bindings may read.
 	/// </summary>
-	[System.AttributeUsage(System.AttributeTargets.Class)]
-	public sealed class BindableAttribute : System.Attribute
+	[global::System.AttributeUsage(global::System.AttributeTargets.Class)]
+	public sealed class BindableAttribute : global::System.Attribute
 	{
 	}
 }

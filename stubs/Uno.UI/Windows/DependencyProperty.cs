@@ -270,7 +270,7 @@ namespace Windows.UI.Xaml
 		DependencyPropertyStore Store { get; }
 	}
 
-	public class DependencyObject : IDependencyObject, IDependencyObjectStoreProvider
+	public partial class DependencyObject : IDependencyObject, IDependencyObjectStoreProvider
 	{
 		public DependencyObject()
 		{
@@ -284,6 +284,14 @@ namespace Windows.UI.Xaml
 		public void SetValue(DependencyProperty dependencyProperty, object value) => Store.SetValue(dependencyProperty, value);
 
 		public void ClearValue(DependencyProperty dependencyProperty) => Store.ClearValue(dependencyProperty);
+
+		/// <summary>
+		/// The value as the generated metadata reads it, naming a precedence; the store keeps one value per property, so
+		/// the precedence does not change what is read.
+		/// </summary>
+		public object GetValue(DependencyProperty dependencyProperty, DependencyPropertyValuePrecedences? precedence) => Store.GetValue(dependencyProperty);
+
+		public void SetValue(DependencyProperty dependencyProperty, object value, DependencyPropertyValuePrecedences? precedence) => Store.SetValue(dependencyProperty, value);
 
 		/// <summary>
 		/// Binds the property to a path read from this object's DataContext (which its owning element sets).

@@ -119,9 +119,9 @@ namespace Windows.UI.Xaml
 		}
 	}
 
-	public static class VisualStateManager
+	public partial class VisualStateManager : DependencyObject
 	{
-		private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<object, string> _states = new System.Runtime.CompilerServices.ConditionalWeakTable<object, string>();
+		private static readonly global::System.Runtime.CompilerServices.ConditionalWeakTable<object, string> _states = new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, string>();
 
 		/// <summary>
 		/// Records the control's state (there is no template whose storyboards it would run).

@@ -12,7 +12,7 @@ using Windows.UI.Xaml.Media;
 
 namespace Windows.UI.Xaml
 {
-	public class UIElement : ViewGroup, IDependencyObject, IDependencyObjectStoreProvider
+	public partial class UIElement : Uno.UI.Controls.BindableView, IDependencyObject, IDependencyObjectStoreProvider
 	{
 		public static readonly DependencyProperty VisibilityProperty = DependencyProperty.Register("Visibility", typeof(Visibility), typeof(UIElement), new PropertyMetadata(Visibility.Visible));
 		public static readonly DependencyProperty OpacityProperty = DependencyProperty.Register("Opacity", typeof(double), typeof(UIElement), new PropertyMetadata(1.0));
@@ -59,16 +59,28 @@ namespace Windows.UI.Xaml
 			set => SetValue(IsHitTestVisibleProperty, value);
 		}
 
-		public RectangleGeometry Clip { get; set; }
+		public RectangleGeometry Clip
+		{
+			get => (RectangleGeometry)GetValue(ClipProperty);
+			set => SetValue(ClipProperty, value);
+		}
 
 		public object GetValue(DependencyProperty dependencyProperty) => Store.GetValue(dependencyProperty);
 
 		public void SetValue(DependencyProperty dependencyProperty, object value) => Store.SetValue(dependencyProperty, value);
 
+		/// <summary>
+		/// The value as the generated metadata reads it, naming a precedence; the store keeps one value per property, so
+		/// the precedence does not change what is read.
+		/// </summary>
+		public object GetValue(DependencyProperty dependencyProperty, DependencyPropertyValuePrecedences? precedence) => Store.GetValue(dependencyProperty);
+
+		public void SetValue(DependencyProperty dependencyProperty, object value, DependencyPropertyValuePrecedences? precedence) => Store.SetValue(dependencyProperty, value);
+
 		public void ClearValue(DependencyProperty dependencyProperty) => Store.ClearValue(dependencyProperty);
 	}
 
-	public class FrameworkElement : UIElement, IFrameworkElement
+	public partial class FrameworkElement : UIElement, IFrameworkElement
 	{
 		public static readonly DependencyProperty DataContextProperty = DependencyProperty.Register("DataContext", typeof(object), typeof(FrameworkElement), new PropertyMetadata(null));
 		public static readonly DependencyProperty StyleProperty = DependencyProperty.Register("Style", typeof(Style), typeof(FrameworkElement), new PropertyMetadata(null, (d, e) => (e.NewValue as Style)?.ApplyTo(d)));
@@ -120,7 +132,7 @@ namespace Windows.UI.Xaml
 
 		public bool IsLoaded { get; private set; }
 
-		public object DataContext
+		public override object DataContext
 		{
 			get => GetValue(DataContextProperty);
 			set => SetValue(DataContextProperty, value);
@@ -278,7 +290,7 @@ namespace Windows.UI.Xaml
 				}
 			}
 
-			return Application.Current.Resources.TryGetValue(key, out var appValue) ? appValue : null;
+			return null;
 		}
 
 		public override void OnViewAdded(View child)
@@ -401,24 +413,7 @@ namespace Windows.UI.Xaml
 		}
 	}
 
-	/// <summary>
-	/// The UI framework's application: the resources every element can reach.
-	/// </summary>
-	public class Application
-	{
-		private static Application _current;
-
-		public Application()
-		{
-			_current = this;
-		}
-
-		public static Application Current => _current ??= new Application();
-
-		public ResourceDictionary Resources { get; set; } = new ResourceDictionary();
-	}
-
-	public class ResourceDictionary : Dictionary<object, object>
+	public partial class ResourceDictionary : Dictionary<object, object>
 	{
 		public IList<ResourceDictionary> MergedDictionaries { get; } = new List<ResourceDictionary>();
 

@@ -40,10 +40,12 @@ namespace Windows.UI.Xaml
 		Justify = 3,
 	}
 
-	public enum TextWrapping
+	public enum Stretch
 	{
-		NoWrap = 1,
-		Wrap = 2,
+		None = 0,
+		Fill = 1,
+		Uniform = 2,
+		UniformToFill = 3,
 	}
 
 	public enum GridUnitType

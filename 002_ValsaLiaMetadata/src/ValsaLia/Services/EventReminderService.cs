@@ -78,7 +78,7 @@ namespace ValsaLia.Services
 			if (!App.IsInForeground)
 			{
 				var manager = (NotificationManager)context.GetSystemService(Context.NotificationService);
-				var notification = CreateReminderNotification(context, Resource.String.notification_title_time_to_play, Resource.String.notification_text_count_down, ContestStartingSoonNotificationSound, time, false);
+				var notification = CreateReminderNotification(context, Resource.String.EventReminderNotification_StartingSoon_Title, Resource.String.EventReminderNotification_StartingSoon_Text, ContestStartingSoonNotificationSound, time, false);
 
 				manager.Notify(ContestStartingSoonNotificationId, notification);
 			}
@@ -89,7 +89,7 @@ namespace ValsaLia.Services
 			if (!App.IsInForeground)
 			{
 				var manager = (NotificationManager)context.GetSystemService(Context.NotificationService);
-				var notification = CreateReminderNotification(context, Resource.String.notification_title_event_started, Resource.String.notification_text_event_started_now, ContestStartingNowNotificationSound, time, true);
+				var notification = CreateReminderNotification(context, Resource.String.EventReminderNotification_StartingNow_Title, Resource.String.EventReminderNotification_StartingNow_Text, ContestStartingNowNotificationSound, time, true);
 
 				manager.Notify(ContestStartingNowNotificationId, notification);
 
@@ -103,7 +103,7 @@ namespace ValsaLia.Services
 			if (!App.IsInForeground)
 			{
 				var manager = (NotificationManager)context.GetSystemService(Context.NotificationService);
-				var notification = CreateReminderNotification(context, Resource.String.notification_title_winner_announcement, Resource.String.notification_text_winner_announcement, WinnersAnnouncementNotificationSound, time, true);
+				var notification = CreateReminderNotification(context, Resource.String.WinnerAnnouncementNotification_Title, Resource.String.WinnerAnnouncementNotification_Text, WinnersAnnouncementNotificationSound, time, true);
 
 				manager.Notify(WinnersAnnouncementNotificationId, notification);
 
@@ -228,7 +228,7 @@ namespace ValsaLia.Services
 				.SetTicker(text)
 				.SetWhen(time)
 				.SetShowWhen(time > 0)
-				.SetSmallIcon(Resource.Drawable.ic_notification)
+				.SetSmallIcon(Resource.Drawable.notification_small_icon)
 				.SetCategory("event")
 				.SetColor(NotificationIconBackgroundColor.ToArgb())
 				.SetAutoCancel(true)

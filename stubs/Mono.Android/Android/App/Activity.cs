@@ -29,6 +29,8 @@ namespace Android.App
 
 		public string Label { get; set; }
 
+		public bool MainLauncher { get; set; }
+
 		public string Theme { get; set; }
 	}
 
@@ -36,7 +38,7 @@ namespace Android.App
 	/// Declares, in the application manifest, the intents an activity answers.
 	/// </summary>
 	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
-	public sealed class IntentFilterAttribute : Attribute
+	public sealed partial class IntentFilterAttribute : Attribute
 	{
 		public IntentFilterAttribute(string[] actions)
 		{
@@ -52,7 +54,7 @@ namespace Android.App
 		public bool AutoVerify { get; set; }
 	}
 
-	public partial class Activity : Context
+	public partial class Activity : Android.Views.ContextThemeWrapper
 	{
 		private Activity _caller;
 		private int _requestCode = -1;
@@ -89,6 +91,14 @@ namespace Android.App
 
 		protected virtual void OnActivityResult(int requestCode, Result resultCode, Intent data)
 		{
+		}
+
+		/// <summary>
+		/// The back button's press: the activity finishes unless it takes the press itself.
+		/// </summary>
+		public virtual void OnBackPressed()
+		{
+			Finish();
 		}
 
 		public void SetResult(Result resultCode, Intent data = null)
@@ -206,6 +216,7 @@ namespace Android.App
 
 				Notify(callbacks => callbacks.OnActivityStopped(activity));
 				activity.OnDestroy();
+				activity.IsDestroyed = true;
 				Notify(callbacks => callbacks.OnActivityDestroyed(activity));
 			}
 

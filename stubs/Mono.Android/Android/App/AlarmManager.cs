@@ -57,7 +57,7 @@ namespace Android.App
 		ElapsedRealtime = 3,
 	}
 
-	public sealed class PendingIntent : Java.Lang.Object
+	public sealed partial class PendingIntent : Java.Lang.Object
 	{
 		private PendingIntent(Context context, int requestCode, Intent intent)
 		{

@@ -34,6 +34,15 @@ namespace Android.Content
 
 		public Android.OS.Bundle Extras { get; } = new Android.OS.Bundle();
 
+		public Intent PutExtras(Android.OS.Bundle extras)
+		{
+			foreach (var extra in extras.Values)
+			{
+				Extras.Values[extra.Key] = extra.Value;
+			}
+			return this;
+		}
+
 		public Intent SetAction(string action)
 		{
 			Action = action;

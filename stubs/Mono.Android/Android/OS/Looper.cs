@@ -40,7 +40,10 @@ namespace Android.OS
 				}
 				catch (Exception ex)
 				{
-					Console.Error.WriteLine("{0:HH:mm:ss.fff} Error Android.OS.Looper: unhandled exception on the {1} thread {2}", DateTime.Now, _thread.Name, ex);
+					if (!Android.Runtime.AndroidEnvironment.Raise(ex))
+					{
+						Console.Error.WriteLine("{0:HH:mm:ss.fff} Error Android.OS.Looper: unhandled exception on the {1} thread {2}", DateTime.Now, _thread.Name, ex);
+					}
 				}
 			}
 		}

@@ -16,7 +16,7 @@ namespace Android.Views
 		IViewParent Parent { get; }
 	}
 
-	public class View : Java.Lang.Object
+	public partial class View : Java.Lang.Object
 	{
 		public View()
 		{
@@ -92,7 +92,7 @@ namespace Android.Views
 		AtMost = 2 << 30,
 	}
 
-	public class ViewGroup : View, IViewParent
+	public partial class ViewGroup : View, IViewParent
 	{
 		private readonly List<View> _children = new List<View>();
 

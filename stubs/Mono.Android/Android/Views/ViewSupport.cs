@@ -1,6 +1,7 @@
 // Stand-in for the Android OS API values that views are built with: Android.Runtime.JniHandleOwnership (the Java peer
 // constructor every view has), Android.Graphics.Color (an ARGB colour) and Android.Support.V4.View.ViewCompat
-// (elevation on any Android version), Android.Animation.LayoutTransition (a view group's change animations).
+// (elevation on any Android version), Android.Animation.LayoutTransition and StateListAnimator (a view group's change
+// animations, a view's state animations).
 namespace Android.Runtime
 {
 	public enum JniHandleOwnership
@@ -59,6 +60,10 @@ namespace Android.Animation
 	/// The animations a view group runs as children come and go; there are none to run here.
 	/// </summary>
 	public class LayoutTransition : Java.Lang.Object
+	{
+	}
+
+	public class StateListAnimator : Java.Lang.Object
 	{
 	}
 }

@@ -71,7 +71,7 @@ namespace velneNex.Umbrella.Presentation.Activities
 					.SubscribeOn(_scheduler)
 					.Materialize()
 					// The first false, or the end of the sequence, is the loss.
-					.Where(n => (n.Kind == System.Reactive.NotificationKind.OnNext && !n.Value) || n.Kind == System.Reactive.NotificationKind.OnCompleted)
+					.Where(n => (n.Kind == global::System.Reactive.NotificationKind.OnNext && !n.Value) || n.Kind == global::System.Reactive.NotificationKind.OnCompleted)
 					.Take(1)
 					.Select(_ => condition))
 				.Merge()

@@ -77,6 +77,14 @@ namespace velneNex.Umbrella.Presentation.Light
 			_setDataContext = setDataContext;
 		}
 
+		/// <summary>
+		/// Background work of the view goes to the app's default scheduler.
+		/// </summary>
+		public GenericView(IFrameworkElement element, IScheduler dispatcher, bool setDataContext)
+			: this(element, dispatcher, velneNex.Umbrella.Concurrency.Schedulers.Default, setDataContext)
+		{
+		}
+
 		public object Element => _element;
 
 		public IScheduler Dispatcher { get; }

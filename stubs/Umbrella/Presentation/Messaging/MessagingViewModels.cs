@@ -1,5 +1,6 @@
 // Stand-in for the maker's messaging view models (velneNex.Umbrella.Presentation.Messaging, .Show, .Prompt): a message
-// with buttons, a prompt for a value, a button of the app's own, and showing a message from a service locator.
+// with buttons (and its kind read from global resources, which only the generated binding metadata names), a prompt
+// for a value, a button of the app's own, and showing a message from a service locator.
 using System;
 using System.Linq;
 using System.Reactive.Linq;
@@ -42,6 +43,13 @@ namespace velneNex.Umbrella.Presentation.Messaging.Show
 		public bool DontAskAgain { get; set; }
 
 		public IMessagingController Controller { get; set; }
+	}
+
+	/// <summary>
+	/// A message whose caption and text are the app's global string resources of those names.
+	/// </summary>
+	public class GlobalResourceShowViewModel : ShowViewModel
+	{
 	}
 }
 

@@ -27,9 +27,9 @@ namespace velneNex.Umbrella.Services.Contract.BackgroundTransfer
 
 		public string Method { get; set; }
 
-		public Dictionary<string, string> Headers { get; set; }
+		public IDictionary<string, string> Headers { get; set; }
 
-		public Dictionary<string, string> ExtraData { get; set; }
+		public IDictionary<string, string> ExtraData { get; set; }
 
 		public DateTime EnqueueDate { get; set; }
 

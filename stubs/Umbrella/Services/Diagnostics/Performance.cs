@@ -8,6 +8,19 @@ namespace velneNex.Umbrella.Services.Diagnostics
 {
 	public static class Performance
 	{
+		/// <summary>
+		/// The app's counters.
+		/// </summary>
+		public static velneNex.Umbrella.Services.Contract.Diagnostics.IPerformanceCountersService Service { get; set; }
+
+		public static void Measure(string name, Action block)
+		{
+			using (Measure(name))
+			{
+				block();
+			}
+		}
+
 		public static IDisposable Measure(string name)
 		{
 			var stopwatch = Stopwatch.StartNew();

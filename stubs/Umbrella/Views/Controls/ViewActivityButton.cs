@@ -1,7 +1,9 @@
 // Stand-in for the maker's activity button (velneNex.Umbrella.Views.Controls.ViewActivityButton): a button that starts
 // the view activity of its name through the view-activities controller (from its view model's service locator, else
-// the app's).
+// the app's), and tells whether that activity is shown.
 using System;
+using System.Linq;
+using System.Reactive.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Microsoft.Practices.ServiceLocation;
@@ -25,6 +27,37 @@ namespace velneNex.Umbrella.Views.Controls
 		{
 			get => (string)GetValue(ActivityProperty);
 			set => SetValue(ActivityProperty, value);
+		}
+
+		/// <summary>
+		/// Whether an instance of the button's activity is shown now (has a laid-out view in the controller's stack).
+		/// </summary>
+		public bool IsActivityVisible
+		{
+			get
+			{
+				var activity = Activity;
+				if (string.IsNullOrEmpty(activity))
+				{
+					return false;
+				}
+				var isVisible = false;
+				try
+				{
+					var locator = (DataContext as ViewModelBase)?.ServiceLocator ?? ServiceLocator.Current;
+					// The controller gives its current stack at once on subscription.
+					locator.GetInstance<IViewActivitiesController>()
+						.GetAndObserveStack()
+						.Take(1)
+						.Subscribe(stack => isVisible = stack.Visibles.Any(instance => instance.Activity.Name == activity))
+						.Dispose();
+				}
+				catch (Exception e)
+				{
+					this.Log().Error($"Reading whether '{activity}' is shown failed.", e);
+				}
+				return isVisible;
+			}
 		}
 
 		/// <summary>

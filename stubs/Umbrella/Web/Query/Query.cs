@@ -48,6 +48,11 @@ namespace velneNex.Umbrella.Web.Query.Cache
 		/// A cached value is given at once, then refreshed from the network.
 		/// </summary>
 		Optimistic,
+
+		/// <summary>
+		/// A cached value is given; the network is asked only when there is none.
+		/// </summary>
+		CacheThenNetworkIfEmpty,
 	}
 }
 

@@ -13,6 +13,12 @@ namespace Uno.Presentation.Binding
 
 	public delegate void PropertySetterHandler(object instance, object value, DependencyPropertyValuePrecedences? precedence);
 
+	/// <summary>
+	/// A setter as the generator's builders for fragments spell it: the instance, the precedence, the value and a fourth
+	/// argument they do not use.
+	/// </summary>
+	public delegate void PropertySetterWithStateHandler(object instance, DependencyPropertyValuePrecedences? precedence, object value, object state);
+
 	public delegate object IndexerGetterDelegate(object instance, string name);
 
 	public delegate void IndexerSetterDelegate(object instance, string name, object value);
@@ -69,6 +75,20 @@ namespace Uno.Presentation.Binding
 			Type = type;
 		}
 
+		public BindableType(long id, Type type) : this((int)id, type)
+		{
+		}
+
+		/// <summary>
+		/// The constructor as the generator's other builders spell its arguments: the id as index:, hashKey:,
+		/// runtimeType:, id: or type: (an int), the described type as type:, fullName: or clrClass: (a Type).
+		/// </summary>
+		public BindableType(long? index = null, long? hashKey = null, long? runtimeType = null, long? id = null, object type = null, Type fullName = null, Type clrClass = null)
+		{
+			Id = (int)(index ?? hashKey ?? runtimeType ?? id ?? (type is int number ? number : 0));
+			Type = fullName ?? clrClass ?? type as Type;
+		}
+
 		public int Id { get; }
 
 		public Type Type { get; }
@@ -79,6 +99,13 @@ namespace Uno.Presentation.Binding
 
 		public void AddProperty(string name, Type type, PropertyGetterHandler getter, PropertySetterHandler setter = null)
 			=> _properties[name] = new Property(name, type, getter, setter);
+
+		/// <summary>
+		/// AddProperty with a setter of four arguments, as the generator's builders for fragments write it. The unused last
+		/// parameter keeps the plain AddProperty the one chosen when no setter or a null one is given.
+		/// </summary>
+		public void AddProperty(string name, Type type, PropertyGetterHandler getter, PropertySetterWithStateHandler setter, bool withState = true)
+			=> AddProperty(name, type, getter, setter == null ? null : (instance, value, precedence) => setter(instance, precedence, value, null));
 
 		public IBindableProperty GetProperty(string name) => _properties.TryGetValue(name, out var property) ? property : null;
 

@@ -6,12 +6,17 @@ using Android.Views;
 
 namespace Uno.UI.Controls
 {
-	public class BindableImageView : Windows.UI.Xaml.Controls.Image
+	public partial class BindableImageView : Windows.UI.Xaml.Controls.Image
 	{
 		/// <summary>
 		/// The resource class whose fields name the app's drawables.
 		/// </summary>
 		public static Type Drawables { get; set; }
+
+		/// <summary>
+		/// Loads the image at a URI for the view (the generated binding metadata sets it).
+		/// </summary>
+		public delegate global::System.Threading.Tasks.Task<global::Android.Graphics.Drawables.Drawable> ImageLoaderHandler(global::System.Threading.CancellationToken ct, string uri, BindableImageView target, global::System.Drawing.Size targetSize);
 	}
 }
 

@@ -14,7 +14,7 @@ using Windows.UI.Xaml.Media;
 
 namespace Windows.UI.Xaml.Controls
 {
-	public class Control : FrameworkElement
+	public partial class Control : FrameworkElement
 	{
 		public static readonly DependencyProperty ForegroundProperty = DependencyProperty.Register("Foreground", typeof(Brush), typeof(Control), new PropertyMetadata(null));
 		public static readonly DependencyProperty BackgroundProperty = DependencyProperty.Register("Background", typeof(Brush), typeof(Control), new PropertyMetadata(null));
@@ -147,7 +147,7 @@ namespace Windows.UI.Xaml.Controls
 		}
 	}
 
-	public class ContentControl : Control
+	public partial class ContentControl : Control
 	{
 		public static readonly DependencyProperty ContentProperty = DependencyProperty.Register("Content", typeof(object), typeof(ContentControl), new PropertyMetadata(null, (d, e) => ((ContentControl)d).UpdateContent()));
 		public static readonly DependencyProperty ContentTemplateProperty = DependencyProperty.Register("ContentTemplate", typeof(DataTemplate), typeof(ContentControl), new PropertyMetadata(null, (d, e) => ((ContentControl)d).UpdateContent()));
@@ -200,7 +200,7 @@ namespace Windows.UI.Xaml.Controls
 		}
 	}
 
-	public class Page : UserControl
+	public partial class Page : UserControl
 	{
 		public Page()
 		{
@@ -211,7 +211,7 @@ namespace Windows.UI.Xaml.Controls
 		}
 	}
 
-	public class ScrollViewer : ContentControl
+	public partial class ScrollViewer : ContentControl
 	{
 		public ScrollViewer()
 		{
@@ -222,7 +222,7 @@ namespace Windows.UI.Xaml.Controls
 		}
 	}
 
-	public class ContentPresenter : FrameworkElement
+	public partial class ContentPresenter : FrameworkElement
 	{
 		public static readonly DependencyProperty ContentProperty = DependencyProperty.Register("Content", typeof(object), typeof(ContentPresenter), new PropertyMetadata(null, (d, e) => ((ContentPresenter)d).UpdateContent()));
 		public static readonly DependencyProperty ContentTemplateProperty = DependencyProperty.Register("ContentTemplate", typeof(DataTemplate), typeof(ContentPresenter), new PropertyMetadata(null, (d, e) => ((ContentPresenter)d).UpdateContent()));
@@ -261,7 +261,7 @@ namespace Windows.UI.Xaml.Controls
 		private void UpdateContent() => (_host ??= new ContentHost(this)).Update(Content, ContentTemplate, ContentTemplateSelector);
 	}
 
-	public class TextBlock : FrameworkElement
+	public partial class TextBlock : FrameworkElement
 	{
 		public static readonly DependencyProperty TextProperty = DependencyProperty.Register("Text", typeof(string), typeof(TextBlock), new PropertyMetadata(""));
 		public static readonly DependencyProperty ForegroundProperty = DependencyProperty.Register("Foreground", typeof(Brush), typeof(TextBlock), new PropertyMetadata(null));
@@ -339,7 +339,7 @@ namespace Windows.UI.Xaml.Controls
 
 	public delegate void TextChangedEventHandler(object sender, TextChangedEventArgs e);
 
-	public class TextBox : Control
+	public partial class TextBox : Control
 	{
 		public static readonly DependencyProperty TextProperty = DependencyProperty.Register("Text", typeof(string), typeof(TextBox), new PropertyMetadata("", (d, e) => ((TextBox)d).TextChanged?.Invoke(d, new TextChangedEventArgs(d))));
 		public static readonly DependencyProperty PlaceholderTextProperty = DependencyProperty.Register("PlaceholderText", typeof(string), typeof(TextBox), new PropertyMetadata(null));
@@ -484,7 +484,7 @@ namespace Windows.UI.Xaml.Controls
 		}
 	}
 
-	public class Button : ButtonBase
+	public partial class Button : ButtonBase
 	{
 		public Button()
 		{
@@ -544,7 +544,7 @@ namespace Windows.UI.Xaml.Controls
 	/// <summary>
 	/// A toggle that, once checked, unchecks the radio buttons of its group in the same parent; a click never unchecks it.
 	/// </summary>
-	public class RadioButton : ToggleButton
+	public partial class RadioButton : ToggleButton
 	{
 		public RadioButton()
 		{
@@ -554,7 +554,11 @@ namespace Windows.UI.Xaml.Controls
 		{
 		}
 
-		public string GroupName { get; set; }
+		public string GroupName
+		{
+			get => (string)GetValue(GroupNameProperty);
+			set => SetValue(GroupNameProperty, value);
+		}
 
 		protected override void OnClick() => IsChecked = true;
 
@@ -594,7 +598,7 @@ namespace Windows.UI.Xaml.Controls
 		}
 	}
 
-	public class ProgressBar : Control
+	public partial class ProgressBar : Control
 	{
 		public static readonly DependencyProperty ValueProperty = DependencyProperty.Register("Value", typeof(double), typeof(ProgressBar), new PropertyMetadata(0.0));
 		public static readonly DependencyProperty MaximumProperty = DependencyProperty.Register("Maximum", typeof(double), typeof(ProgressBar), new PropertyMetadata(100.0));
@@ -619,7 +623,7 @@ namespace Windows.UI.Xaml.Controls
 		}
 	}
 
-	public class Image : FrameworkElement
+	public partial class Image : FrameworkElement
 	{
 		public static readonly DependencyProperty SourceProperty = DependencyProperty.Register("Source", typeof(ImageSource), typeof(Image), new PropertyMetadata(null));
 		public static readonly DependencyProperty StretchProperty = DependencyProperty.Register("Stretch", typeof(Stretch), typeof(Image), new PropertyMetadata(Stretch.Uniform));
@@ -648,7 +652,7 @@ namespace Windows.UI.Xaml.Controls
 
 namespace Windows.UI.Xaml.Documents
 {
-	public class Inline : DependencyObject
+	public partial class Inline : TextElement
 	{
 		public static readonly DependencyProperty ForegroundProperty = DependencyProperty.Register("Foreground", typeof(Brush), typeof(Inline), new PropertyMetadata(null));
 		public static readonly DependencyProperty FontWeightProperty = DependencyProperty.Register("FontWeight", typeof(FontWeight), typeof(Inline), new PropertyMetadata(FontWeights.Normal));
@@ -698,7 +702,7 @@ namespace Windows.UI.Xaml.Documents
 			_owner = owner;
 		}
 
-		internal string GetText() => string.Concat(System.Linq.Enumerable.Select(this, i => i.GetText()));
+		internal string GetText() => string.Concat(global::System.Linq.Enumerable.Select(this, i => i.GetText()));
 
 		internal void SetDataContext(object dataContext)
 		{
@@ -718,16 +722,28 @@ namespace Windows.UI.Xaml.Documents
 
 namespace Windows.UI.Xaml.Shapes
 {
-	public class Shape : FrameworkElement
+	public partial class Shape : FrameworkElement
 	{
-		public Brush Fill { get; set; }
+		public Brush Fill
+		{
+			get => (Brush)GetValue(FillProperty);
+			set => SetValue(FillProperty, value);
+		}
 
-		public Brush Stroke { get; set; }
+		public Brush Stroke
+		{
+			get => (Brush)GetValue(StrokeProperty);
+			set => SetValue(StrokeProperty, value);
+		}
 
-		public double StrokeThickness { get; set; }
+		public double StrokeThickness
+		{
+			get => (double)GetValue(StrokeThicknessProperty);
+			set => SetValue(StrokeThicknessProperty, value);
+		}
 	}
 
-	public class Rectangle : Shape
+	public partial class Rectangle : Shape
 	{
 	}
 

@@ -11,7 +11,7 @@ using Android.Views;
 
 namespace Windows.UI.Xaml.Controls
 {
-	public class ItemsControl : Control
+	public partial class ItemsControl : Control
 	{
 		public static readonly DependencyProperty ItemsSourceProperty = DependencyProperty.Register("ItemsSource", typeof(object), typeof(ItemsControl), new PropertyMetadata(null, (d, e) => ((ItemsControl)d).OnItemsSourceChanged(e.OldValue, e.NewValue)));
 		public static readonly DependencyProperty ItemTemplateProperty = DependencyProperty.Register("ItemTemplate", typeof(DataTemplate), typeof(ItemsControl), new PropertyMetadata(null, (d, e) => ((ItemsControl)d).Refresh()));
@@ -64,7 +64,11 @@ namespace Windows.UI.Xaml.Controls
 		/// <summary>
 		/// The items shown (those of ItemsSource).
 		/// </summary>
-		public IReadOnlyList<object> Items => _items;
+		public IReadOnlyList<object> Items
+		{
+			get => _items;
+			set => ItemsSource = value;
+		}
 
 		/// <summary>
 		/// The element built for the item at that index.
@@ -172,7 +176,7 @@ namespace Windows.UI.Xaml.Controls
 
 	public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
 
-	public class Selector : ItemsControl
+	public partial class Selector : ItemsControl
 	{
 		public static readonly DependencyProperty SelectedItemProperty = DependencyProperty.Register("SelectedItem", typeof(object), typeof(Selector), new PropertyMetadata(null, (d, e) => ((Selector)d).OnSelectedItemChanged(e.OldValue, e.NewValue)));
 
@@ -202,7 +206,7 @@ namespace Windows.UI.Xaml.Controls
 			=> SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(oldItem == null ? new object[0] : new[] { oldItem }, newItem == null ? new object[0] : new[] { newItem }));
 	}
 
-	public class ComboBox : Selector
+	public partial class ComboBox : Selector
 	{
 		public ComboBox()
 		{
@@ -212,14 +216,18 @@ namespace Windows.UI.Xaml.Controls
 		{
 		}
 
-		public string PlaceholderText { get; set; }
+		public string PlaceholderText
+		{
+			get => (string)GetValue(PlaceholderTextProperty);
+			set => SetValue(PlaceholderTextProperty, value);
+		}
 	}
 
-	public class ComboBoxItem : ContentControl
+	public class ComboBoxItem : SelectorItem
 	{
 	}
 
-	public class ListViewItem : ContentControl
+	public class ListViewItem : SelectorItem
 	{
 	}
 

@@ -87,7 +87,7 @@ namespace Windows.UI.Xaml.Controls
 		}
 	}
 
-	public class Panel : FrameworkElement
+	public partial class Panel : FrameworkElement
 	{
 		public static readonly DependencyProperty BackgroundProperty = DependencyProperty.Register("Background", typeof(Brush), typeof(Panel), new PropertyMetadata(null));
 
@@ -190,7 +190,7 @@ namespace Windows.UI.Xaml.Controls
 	/// <summary>
 	/// A stack panel whose children take sizes given as a list ("*,100") or per child (SetSize).
 	/// </summary>
-	public class StarStackPanel : StackPanel
+	public partial class StarStackPanel : StackPanel
 	{
 		public static readonly DependencyProperty SizeProperty = DependencyProperty.RegisterAttached("Size", typeof(GridLength), typeof(StarStackPanel), new PropertyMetadata(GridLength.Auto));
 
@@ -209,7 +209,7 @@ namespace Windows.UI.Xaml.Controls
 		public static void SetSize(View view, GridLength value) => view.SetValue(SizeProperty, value);
 	}
 
-	public class Border : FrameworkElement
+	public partial class Border : FrameworkElement
 	{
 		public static readonly DependencyProperty ChildProperty = DependencyProperty.Register("Child", typeof(View), typeof(Border), new PropertyMetadata(null, (d, e) => ((Border)d).OnChildChanged((View)e.OldValue, (View)e.NewValue)));
 		public static readonly DependencyProperty BackgroundProperty = DependencyProperty.Register("Background", typeof(Brush), typeof(Border), new PropertyMetadata(null));

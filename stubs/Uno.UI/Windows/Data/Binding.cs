@@ -1,4 +1,4 @@
-// Stand-in for the UI framework's data binding (Windows.UI.Xaml.Data: Binding, PropertyPath, ElementNameSubject,
+// Stand-in for the UI framework's data binding (Windows.UI.Xaml.Data: Binding, Windows.UI.Xaml.PropertyPath, ElementNameSubject,
 // RelativeSource, BindingExpression): a binding reads a property path ("A.B", "[Key]", "Parent[Key].C") from the
 // target's DataContext, a named element or a given source, through the registered binding metadata
 // (Uno.Presentation.Binding.BindableMetadata) or else reflection, follows INotifyPropertyChanged and dependency property
@@ -48,52 +48,6 @@ namespace Windows.UI.Xaml.Data
 		public static RelativeSource Self { get; } = new RelativeSource(RelativeSourceMode.Self);
 
 		public static RelativeSource TemplatedParent { get; } = new RelativeSource(RelativeSourceMode.TemplatedParent);
-	}
-
-	public class PropertyPath
-	{
-		public PropertyPath(string path)
-		{
-			Path = path ?? "";
-		}
-
-		public string Path { get; }
-
-		public static implicit operator PropertyPath(string path) => new PropertyPath(path);
-
-		public override string ToString() => Path;
-
-		/// <summary>
-		/// The steps of the path: a property name, or an indexer key (IsIndexer).
-		/// </summary>
-		internal IReadOnlyList<(string Name, bool IsIndexer)> GetSteps()
-		{
-			var steps = new List<(string, bool)>();
-			var i = 0;
-			var path = Path.Trim();
-			while (i < path.Length)
-			{
-				if (path[i] == '.')
-				{
-					i++;
-				}
-				else if (path[i] == '[')
-				{
-					var end = path.IndexOf(']', i);
-					steps.Add((path.Substring(i + 1, end - i - 1).Trim('\'', '"', ' '), true));
-					i = end + 1;
-				}
-				else
-				{
-					var end = path.IndexOfAny(new[] { '.', '[' }, i);
-					end = end < 0 ? path.Length : end;
-					steps.Add((path.Substring(i, end - i).Trim(), false));
-					i = end;
-				}
-			}
-
-			return steps;
-		}
 	}
 
 	/// <summary>
@@ -158,7 +112,18 @@ namespace Windows.UI.Xaml.Data
 
 		public string ConverterLanguage { get; set; }
 
-		public ElementNameSubject ElementName { get; set; }
+		private object _elementName;
+
+		/// <summary>
+		/// The element the path is read from: an ElementNameSubject, or a name (kept as a subject resolved at run time).
+		/// </summary>
+		public object ElementName
+		{
+			get => _elementName;
+			set => _elementName = value is string name ? new ElementNameSubject(true, name) : value;
+		}
+
+		internal ElementNameSubject ElementNameSubject => _elementName as ElementNameSubject;
 
 		public object Source { get; set; }
 
@@ -246,10 +211,10 @@ namespace Windows.UI.Xaml.Data
 				_targetStore.PropertyChanged += OnTargetPropertyChanged;
 			}
 
-			if (binding.ElementName != null)
+			if (binding.ElementNameSubject != null)
 			{
-				binding.ElementName.ElementInstanceChanged += OnSourceChanged;
-				if (binding.ElementName.ElementInstance == null && context != null)
+				binding.ElementNameSubject.ElementInstanceChanged += OnSourceChanged;
+				if (binding.ElementNameSubject.ElementInstance == null && context != null)
 				{
 					context.Loaded += OnContextLoaded;
 				}
@@ -314,7 +279,7 @@ namespace Windows.UI.Xaml.Data
 		/// A binding that fails leaves its target at the fallback and says why on the trace (as the framework logs).
 		/// </summary>
 		private void Trace(string what, Exception e)
-			=> System.Diagnostics.Trace.WriteLine($"Binding {ParentBinding.Path} -> {Target.Element.GetType().Name}.{Target.Name}: {what} failed: {e.GetType().Name}: {e.Message}");
+			=> global::System.Diagnostics.Trace.WriteLine($"Binding {ParentBinding.Path} -> {Target.Element.GetType().Name}.{Target.Name}: {what} failed: {e.GetType().Name}: {e.Message}");
 
 		public void Dispose()
 		{
@@ -322,9 +287,9 @@ namespace Windows.UI.Xaml.Data
 			Unsubscribe();
 			_targetStore.PropertyChanged -= OnTargetPropertyChanged;
 			_targetStore.PropertyChanged -= OnOwnDataContextChanged;
-			if (ParentBinding.ElementName != null)
+			if (ParentBinding.ElementNameSubject != null)
 			{
-				ParentBinding.ElementName.ElementInstanceChanged -= OnSourceChanged;
+				ParentBinding.ElementNameSubject.ElementInstanceChanged -= OnSourceChanged;
 			}
 
 			if (_context != null)
@@ -359,12 +324,12 @@ namespace Windows.UI.Xaml.Data
 		{
 			found = true;
 			var binding = ParentBinding;
-			if (binding.ElementName != null)
+			if (binding.ElementNameSubject != null)
 			{
-				var element = binding.ElementName.ElementInstance;
-				if (element == null && binding.ElementName.Name != null && _context != null)
+				var element = binding.ElementNameSubject.ElementInstance;
+				if (element == null && binding.ElementNameSubject.Name != null && _context != null)
 				{
-					element = FindInTree(_context, binding.ElementName.Name);
+					element = FindInTree(_context, binding.ElementNameSubject.Name);
 				}
 
 				found = element != null;
@@ -552,7 +517,7 @@ namespace Windows.UI.Xaml.Data
 					return true;
 				}
 
-				if (owner is System.Collections.IList list && int.TryParse(step.Name, out var index))
+				if (owner is global::System.Collections.IList list && int.TryParse(step.Name, out var index))
 				{
 					value = index >= 0 && index < list.Count ? list[index] : null;
 					return index >= 0 && index < list.Count;
@@ -687,7 +652,7 @@ namespace Windows.UI.Xaml.Data
 
 				if (value is IConvertible && typeof(IConvertible).IsAssignableFrom(target))
 				{
-					return System.Convert.ChangeType(value, target, System.Globalization.CultureInfo.CurrentCulture);
+					return global::System.Convert.ChangeType(value, target, global::System.Globalization.CultureInfo.CurrentCulture);
 				}
 			}
 			catch (FormatException)
@@ -698,6 +663,55 @@ namespace Windows.UI.Xaml.Data
 			}
 
 			return type.IsValueType && underlying == null ? Activator.CreateInstance(type) : null;
+		}
+	}
+}
+
+namespace Windows.UI.Xaml
+{
+	public class PropertyPath
+	{
+		public PropertyPath(string path)
+		{
+			Path = path ?? "";
+		}
+
+		public string Path { get; }
+
+		public static implicit operator PropertyPath(string path) => new PropertyPath(path);
+
+		public override string ToString() => Path;
+
+		/// <summary>
+		/// The steps of the path: a property name, or an indexer key (IsIndexer).
+		/// </summary>
+		internal IReadOnlyList<(string Name, bool IsIndexer)> GetSteps()
+		{
+			var steps = new List<(string, bool)>();
+			var i = 0;
+			var path = Path.Trim();
+			while (i < path.Length)
+			{
+				if (path[i] == '.')
+				{
+					i++;
+				}
+				else if (path[i] == '[')
+				{
+					var end = path.IndexOf(']', i);
+					steps.Add((path.Substring(i + 1, end - i - 1).Trim('\'', '"', ' '), true));
+					i = end + 1;
+				}
+				else
+				{
+					var end = path.IndexOfAny(new[] { '.', '[' }, i);
+					end = end < 0 ? path.Length : end;
+					steps.Add((path.Substring(i, end - i).Trim(), false));
+					i = end;
+				}
+			}
+
+			return steps;
 		}
 	}
 }

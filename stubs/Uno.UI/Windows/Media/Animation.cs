@@ -20,9 +20,13 @@ namespace Windows.UI.Xaml.Media.Animation
 		EaseInOut = 2,
 	}
 
-	public class EasingFunctionBase : DependencyObject
+	public partial class EasingFunctionBase : DependencyObject, IEasingFunction
 	{
-		public EasingMode EasingMode { get; set; }
+		public EasingMode EasingMode
+		{
+			get => (EasingMode)GetValue(EasingModeProperty);
+			set => SetValue(EasingModeProperty, value);
+		}
 	}
 
 	public class QuadraticEase : EasingFunctionBase
@@ -37,13 +41,25 @@ namespace Windows.UI.Xaml.Media.Animation
 	{
 	}
 
-	public class Timeline : DependencyObject
+	public partial class Timeline : DependencyObject
 	{
-		public TimeSpan? BeginTime { get; set; }
+		public TimeSpan? BeginTime
+		{
+			get => (TimeSpan?)GetValue(BeginTimeProperty);
+			set => SetValue(BeginTimeProperty, value);
+		}
 
-		public Duration Duration { get; set; }
+		public Duration Duration
+		{
+			get => (Duration)GetValue(DurationProperty);
+			set => SetValue(DurationProperty, value);
+		}
 
-		public FillBehavior FillBehavior { get; set; }
+		public FillBehavior FillBehavior
+		{
+			get => (FillBehavior)GetValue(FillBehaviorProperty);
+			set => SetValue(FillBehaviorProperty, value);
+		}
 
 		public event EventHandler<object> Completed;
 
@@ -80,7 +96,7 @@ namespace Windows.UI.Xaml.Media.Animation
 			var clr = Target.GetType().GetProperty(TargetProperty, BindingFlags.Public | BindingFlags.Instance);
 			if (clr?.CanWrite == true)
 			{
-				clr.SetValue(Target, System.Convert.ChangeType(value, clr.PropertyType));
+				clr.SetValue(Target, global::System.Convert.ChangeType(value, clr.PropertyType));
 			}
 		}
 
@@ -96,13 +112,25 @@ namespace Windows.UI.Xaml.Media.Animation
 		}
 	}
 
-	public class DoubleAnimation : Timeline
+	public partial class DoubleAnimation : Timeline
 	{
-		public double? From { get; set; }
+		public double? From
+		{
+			get => (double?)GetValue(FromProperty);
+			set => SetValue(FromProperty, value);
+		}
 
-		public double? To { get; set; }
+		public double? To
+		{
+			get => (double?)GetValue(ToProperty);
+			set => SetValue(ToProperty, value);
+		}
 
-		public EasingFunctionBase EasingFunction { get; set; }
+		public EasingFunctionBase EasingFunction
+		{
+			get => GetValue(EasingFunctionProperty) as EasingFunctionBase;
+			set => SetValue(EasingFunctionProperty, value);
+		}
 
 		internal override void Complete()
 		{
@@ -117,7 +145,7 @@ namespace Windows.UI.Xaml.Media.Animation
 		}
 	}
 
-	public class Storyboard : Timeline
+	public partial class Storyboard : Timeline
 	{
 		public IList<Timeline> Children { get; } = new List<Timeline>();
 

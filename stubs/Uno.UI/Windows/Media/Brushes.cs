@@ -12,12 +12,18 @@ using Windows.UI.Xaml.Media;
 
 namespace Windows.UI.Xaml
 {
-	public class Brush : DependencyObject
+	using Color = Android.Graphics.Color;
+
+	public partial class Brush : DependencyObject
 	{
-		public double Opacity { get; set; } = 1;
+		public double Opacity
+		{
+			get => (double)GetValue(OpacityProperty);
+			set => SetValue(OpacityProperty, value);
+		}
 	}
 
-	public class SolidColorBrush : Brush
+	public partial class SolidColorBrush : Brush
 	{
 		public SolidColorBrush()
 		{
@@ -28,7 +34,11 @@ namespace Windows.UI.Xaml
 			Color = color;
 		}
 
-		public Color Color { get; set; }
+		public Color Color
+		{
+			get => (Color)GetValue(ColorProperty);
+			set => SetValue(ColorProperty, value);
+		}
 
 		public static implicit operator SolidColorBrush(Color color) => new SolidColorBrush(color);
 
@@ -38,6 +48,19 @@ namespace Windows.UI.Xaml
 	public static class SolidColorBrushHelper
 	{
 		public static SolidColorBrush FromARGB(int a, int r, int g, int b) => new SolidColorBrush(new Color(r, g, b, a));
+
+		/// <summary>
+		/// The brush of a colour given as "#RRGGBB", "#AARRGGBB" or the name of one of the brushes below.
+		/// </summary>
+		public static SolidColorBrush FromName(string name)
+		{
+			if (name.StartsWith("#"))
+			{
+				var argb = Convert.ToUInt32(name.Substring(1), 16) | (name.Length == 7 ? 0xFF000000 : 0);
+				return FromARGB((int)(argb >> 24), (int)(argb >> 16) & 0xFF, (int)(argb >> 8) & 0xFF, (int)argb & 0xFF);
+			}
+			return (SolidColorBrush)typeof(SolidColorBrushHelper).GetProperty(name).GetValue(null);
+		}
 
 		public static SolidColorBrush Black => FromARGB(255, 0, 0, 0);
 
@@ -62,21 +85,33 @@ namespace Windows.UI.Xaml
 		public static SolidColorBrush Olive => FromARGB(255, 128, 128, 0);
 	}
 
-	public class ImageBrush : Brush
+	public partial class ImageBrush : Brush
 	{
 		public ImageSource ImageSource { get; set; }
 
-		public Stretch Stretch { get; set; } = Stretch.Fill;
+		public Stretch Stretch
+		{
+			get => (Stretch)GetValue(StretchProperty);
+			set => SetValue(StretchProperty, value);
+		}
 	}
 
-	public class GradientStop : DependencyObject
+	public partial class GradientStop : DependencyObject
 	{
-		public Color Color { get; set; }
+		public Color Color
+		{
+			get => (Color)GetValue(ColorProperty);
+			set => SetValue(ColorProperty, value);
+		}
 
-		public double Offset { get; set; }
+		public double Offset
+		{
+			get => (double)GetValue(OffsetProperty);
+			set => SetValue(OffsetProperty, value);
+		}
 	}
 
-	public class LinearGradientBrush : Brush
+	public partial class LinearGradientBrush : Brush
 	{
 		public IList<GradientStop> GradientStops { get; set; } = new List<GradientStop>();
 
@@ -88,14 +123,6 @@ namespace Windows.UI.Xaml
 
 namespace Windows.UI.Xaml.Media
 {
-	public enum Stretch
-	{
-		None = 0,
-		Fill = 1,
-		Uniform = 2,
-		UniformToFill = 3,
-	}
-
 	/// <summary>
 	/// Loads the image at a URI (the app hands in its image loader).
 	/// </summary>
@@ -184,8 +211,12 @@ namespace Windows.UI.Xaml.Media
 	{
 	}
 
-	public class RectangleGeometry : Geometry
+	public partial class RectangleGeometry : Geometry
 	{
-		public Rect Rect { get; set; }
+		public Windows.Foundation.Rect Rect
+		{
+			get => (Windows.Foundation.Rect)GetValue(RectProperty);
+			set => SetValue(RectProperty, value);
+		}
 	}
 }

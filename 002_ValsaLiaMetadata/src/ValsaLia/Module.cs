@@ -470,6 +470,7 @@ namespace ValsaLia
 
 		private void RegisterGeneratedMetadata()
 		{
+			global::Uno.Presentation.Binding.BindableMetadata.Provider = new global::ValsaLia.Metadata.BindableMetadataProvider();
 		}
 
 		private IAsyncMessagingService GetAsyncMessagingService()

@@ -243,6 +243,7 @@ namespace Windows.UI.Xaml
 
 		private void Bind(BindingTarget target, BindingBase binding)
 		{
+			Uno.UI.Binding.BinderReferenceHolder.Add(this as FrameworkElement);
 			_bindings.RemoveAll(b =>
 			{
 				if (b.Target.Name == target.Name)

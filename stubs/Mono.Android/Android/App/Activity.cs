@@ -159,7 +159,11 @@ namespace Android.App
 			{
 				if (intent.Component == null)
 				{
-					// No activity of this app is named: another app (mail, browser) answers the intent, outside this host.
+					intent.Component = IntentResolver.Find(typeof(Activity), intent);
+				}
+				if (intent.Component == null)
+				{
+					// No activity of this app answers it: another app (mail, browser) does, outside this host.
 					Console.Error.WriteLine("{0:HH:mm:ss.fff} Info Android.App.Activity: intent {1} is handed to another app", DateTime.Now, intent.Action);
 					HandedToOtherApps.Enqueue(intent);
 					return;
@@ -246,7 +250,7 @@ namespace Android.App
 
 	public partial class Application
 	{
-		private static readonly List<IActivityLifecycleCallbacks> _lifecycleCallbacks = new List<IActivityLifecycleCallbacks>();
+		private readonly List<IActivityLifecycleCallbacks> _lifecycleCallbacks = new List<IActivityLifecycleCallbacks>();
 
 		/// <summary>
 		/// Told of every activity's lifecycle steps, on the main thread.
@@ -268,7 +272,12 @@ namespace Android.App
 			void OnActivityDestroyed(Activity activity);
 		}
 
-		internal static IActivityLifecycleCallbacks[] LifecycleCallbacks
+		/// <summary>
+		/// The callbacks of the running application (the application context).
+		/// </summary>
+		internal static IActivityLifecycleCallbacks[] LifecycleCallbacks => (Context as Application)?.Callbacks ?? new IActivityLifecycleCallbacks[0];
+
+		private IActivityLifecycleCallbacks[] Callbacks
 		{
 			get
 			{

@@ -5,6 +5,8 @@
 // flags and no soft keyboard is ever shown.
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.Threading.Tasks;
 using Android.Content;
 using Android.Runtime;
@@ -124,6 +126,39 @@ namespace Android.App
 		}
 	}
 
+	/// <summary>
+	/// Finds the app's class that answers an intent that names none, as the manifest's intent filters declare it.
+	/// </summary>
+	internal static class IntentResolver
+	{
+		/// <summary>
+		/// The app's class of that kind (activity, broadcast receiver) with an intent filter of the intent's action and,
+		/// where the filter names them, of its data's scheme (or one of its schemes) and host; null when none has one.
+		/// </summary>
+		public static Type Find(Type kind, Intent intent)
+		{
+			var data = intent.Data == null ? null : new System.Uri(intent.Data.ToString());
+			return AppDomain.CurrentDomain.GetAssemblies()
+				.Where(assembly => !assembly.IsDynamic)
+				.SelectMany(assembly =>
+				{
+					try
+					{
+						return assembly.GetTypes();
+					}
+					catch (ReflectionTypeLoadException e)
+					{
+						return e.Types.Where(type => type != null).ToArray();
+					}
+				})
+				.FirstOrDefault(type => kind.IsAssignableFrom(type) && !type.IsAbstract && type.GetCustomAttributes<IntentFilterAttribute>().Any(filter =>
+					filter.Actions.Contains(intent.Action)
+					&& (filter.DataScheme == null || filter.DataScheme == data?.Scheme)
+					&& (filter.DataSchemes == null || filter.DataSchemes.Contains(data?.Scheme))
+					&& (filter.DataHost == null || filter.DataHost == data?.Host)));
+		}
+	}
+
 	public sealed partial class PendingIntent
 	{
 		public static PendingIntent GetActivity(Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent(context, requestCode, intent);
@@ -185,6 +220,19 @@ namespace Android.Content
 		public const string InputMethodService = "input_method";
 
 		public Context BaseContext => this;
+
+		/// <summary>
+		/// Delivers the broadcast, on the main thread, to a new instance of the app's receiver whose intent filter
+		/// answers it.
+		/// </summary>
+		public void SendBroadcast(Intent intent)
+		{
+			var receiver = Android.App.IntentResolver.Find(typeof(BroadcastReceiver), intent);
+			if (receiver != null)
+			{
+				new Android.OS.Handler(Android.OS.Looper.MainLooper).Post(() => ((BroadcastReceiver)Activator.CreateInstance(receiver)).OnReceive(this, intent));
+			}
+		}
 
 		/// <summary>
 		/// Starts the service the intent names.

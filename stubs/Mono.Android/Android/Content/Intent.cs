@@ -28,7 +28,7 @@ namespace Android.Content
 		/// <summary>
 		/// The class of the activity, service or receiver the intent is for.
 		/// </summary>
-		public Type Component { get; }
+		public Type Component { get; internal set; }
 
 		public string Action { get; set; }
 

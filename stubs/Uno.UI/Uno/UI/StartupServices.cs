@@ -81,13 +81,13 @@ namespace Uno.UI.Binding
 	/// </summary>
 	public static class BinderReferenceHolder
 	{
-		private static readonly List<WeakReference<Windows.UI.Xaml.FrameworkElement>> _binders = new List<WeakReference<Windows.UI.Xaml.FrameworkElement>>();
+		private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Windows.UI.Xaml.FrameworkElement, object> _binders = new System.Runtime.CompilerServices.ConditionalWeakTable<Windows.UI.Xaml.FrameworkElement, object>();
 
 		internal static void Add(Windows.UI.Xaml.FrameworkElement element)
 		{
-			lock (_binders)
+			if (element != null)
 			{
-				_binders.Add(new WeakReference<Windows.UI.Xaml.FrameworkElement>(element));
+				_binders.AddOrUpdate(element, null);
 			}
 		}
 
@@ -96,14 +96,7 @@ namespace Uno.UI.Binding
 		/// </summary>
 		public static Windows.UI.Xaml.FrameworkElement[] GetInactiveViewBinders()
 		{
-			lock (_binders)
-			{
-				_binders.RemoveAll(reference => !reference.TryGetTarget(out _));
-				return _binders
-					.Select(reference => reference.TryGetTarget(out var element) ? element : null)
-					.Where(element => element != null && !element.IsLoaded)
-					.ToArray();
-			}
+			return _binders.Select(binder => binder.Key).Where(element => !element.IsLoaded).ToArray();
 		}
 
 		public static void LogReport()

@@ -234,14 +234,11 @@ namespace ValsaLia.Presentation.Activities
         }
 
         /// <summary>
-        /// The Diagnostics page is not available on this platform
+        /// Starts a ViewActivity named Diagnostics
         /// </summary>
-        /// <returns>A task which always fails with <see cref="NotSupportedException"/></returns>
         public static async Task ShowDiagnostics(this IViewActivitiesController controller, CancellationToken ct)
         {
-			// Because the method is async, the exception is stored in the returned task instead of
-			// being thrown at the call. Callers only see it when they await or observe the task.
-			throw new NotSupportedException("No diagnostic page on this platform");
+			await controller.Start(ct, new ViewActivityRequest("Diagnostics", null));
         }
 
         /// <summary>

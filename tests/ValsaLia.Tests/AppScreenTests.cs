@@ -39,16 +39,15 @@ namespace ValsaLia.Tests
 	/// availability follow the machine's), so nothing can take the network away to show it.
 	/// </remarks>
 	[Collection("server")]
-	public class AppScreenTests
+	public class AppScreenTests : IClassFixture<ServerFixture>
 	{
 		private static readonly CancellationToken ct = CancellationToken.None;
 
 		[Fact]
 		public async Task Tutorial_AtFirstStart_StepsToItsLastPageAndCloses_AndDoesNotShowOnTheNextStart()
 		{
-			var dataDir = Path.Combine(Path.GetTempPath(), "valsalia-tests", Guid.NewGuid().ToString("N"));
-			var (container, shell) = await Start(dataDir);
-			_ = Views.Module.ExecuteInitialNavigation(ct, container);
+			var dataDir = App.NewDataDir();
+			var (_, shell, _) = await App.Start(dataDir);
 
 			var tutorial = await Shown<TutorialContent>(shell);
 			await Until(() => Text(tutorial, "txtPageIndex") == "0");
@@ -64,8 +63,7 @@ namespace ValsaLia.Tests
 			var wall = await Shown<LoginWallContent>(shell);
 			await Until(() => !shell.NavigationFrame.GetDescendants<TutorialContent>().Any());
 
-			var (again, _) = App.CreateWithScreens(dataDir);
-			_ = Views.Module.ExecuteInitialNavigation(ct, again);
+			await App.Start(dataDir);
 			await Shown<LoginWallContent>(shell, except: wall);
 			Assert.Empty(shell.NavigationFrame.GetDescendants<TutorialContent>());
 		}
@@ -148,8 +146,7 @@ namespace ValsaLia.Tests
 			Android.OS.Build.Model = model;
 			try
 			{
-				var (container, shell) = await Start();
-				_ = Views.Module.ExecuteInitialNavigation(ct, container);
+				var (_, shell, _) = await App.Start();
 
 				var screen = await Shown<TScreen>(shell);
 				var handed = Activity.HandedToOtherApps.Count;
@@ -165,21 +162,13 @@ namespace ValsaLia.Tests
 		}
 
 		/// <summary>
-		/// A new container with the screens, in a shell cleared of what earlier tests left.
-		/// </summary>
-		private static async Task<(Container Container, Shell Shell)> Start(string dataDir = null)
-		{
-			var (container, shell) = App.CreateWithScreens(dataDir);
-			await OnUiThread(() => shell.NavigationFrame.Children.Clear());
-			return (container, shell);
-		}
-
-		/// <summary>
 		/// A new email user with a complete profile, signed in, past the tutorial, on the home screen.
 		/// </summary>
 		private static async Task<(Container Container, Shell Shell, string Email)> SignedInAtHome(string name)
 		{
-			var (container, shell) = await Start();
+			Shell shell;
+			var dataDir = App.NewDataDir();
+			var (container, _, _) = await App.Start(dataDir);
 			var email = $"{name.ToLowerInvariant()}.{Guid.NewGuid():N}@example.com";
 			var user = new UserDetails
 			{
@@ -200,7 +189,8 @@ namespace ValsaLia.Tests
 			Assert.True(await container.Resolve<IAuthenticationService>().SignIn(ct, AuthenticationSource.Email, email, "secret"));
 			await container.Resolve<ISettingsService<string>>().SetIsTutorialCompleted(ct, true);
 
-			_ = Views.Module.ExecuteInitialNavigation(ct, container);
+			// Started again, the app shows the home.
+			(container, shell, _) = await App.Start(dataDir);
 			await Shown<MainContent>(shell);
 			return (container, shell, email);
 		}

@@ -33,26 +33,26 @@ namespace ValsaLia.Tests
 	/// The app started as the host starts it: the application's OnCreate, then the launcher activity on the main looper.
 	/// </summary>
 	[Collection("server")]
-	public class AppStartTests
+	public class AppStartTests : IClassFixture<ServerFixture>
 	{
 		private static readonly CancellationToken ct = CancellationToken.None;
 
 		[Fact]
 		public async Task Start_LeavesTheSplashForTheTutorial_ThenTheLoginWall_ThenTheHomeOfASignedInUser()
 		{
-			var dataDir = NewDataDir();
-			var (container, shell, root) = await Start(dataDir);
+			var dataDir = App.NewDataDir();
+			var (container, shell, root) = await App.Start(dataDir);
 			await Shown<TutorialContent>(shell);
 			await Until(() => !root.Window.Flags.HasFlag(WindowManagerFlags.Fullscreen));
 			Assert.Equal(Android.Content.PM.ScreenOrientation.Portrait, root.RequestedOrientation);
 			Assert.Equal(Windows.UI.Xaml.Visibility.Collapsed, shell.GetDescendants<Windows.UI.Xaml.Controls.Grid>().Single(g => g.Name == "extendedSplashscreen").Visibility);
 
 			await container.Resolve<ISettingsService<string>>().SetIsTutorialCompleted(ct, true);
-			(container, shell, _) = await Start(dataDir);
+			(container, shell, _) = await App.Start(dataDir);
 			await Shown<LoginWallContent>(shell);
 
 			await SignUpAndSignIn(container, "Hope");
-			(_, shell, _) = await Start(dataDir);
+			(_, shell, _) = await App.Start(dataDir);
 			await Shown<MainContent>(shell);
 		}
 
@@ -64,7 +64,7 @@ namespace ValsaLia.Tests
 			Android.OS.Build.Model = model;
 			try
 			{
-				var (_, shell, _) = await Start(NewDataDir());
+				var (_, shell, _) = await App.Start(App.NewDataDir());
 				await Until(() => shell.NavigationFrame.GetDescendants<View>().Any(screen.IsInstanceOfType));
 			}
 			finally
@@ -76,7 +76,7 @@ namespace ValsaLia.Tests
 		[Fact]
 		public async Task Reminders_SetForTheNextRound_PostTheirNotificationsInTheBackground_AsDoesTheWinnerAnnouncement()
 		{
-			var (container, _, root) = await Start(NewDataDir());
+			var (container, _, root) = await App.Start(App.NewDataDir());
 			await SignUpAndSignIn(container, "Ivy");
 			await OnMainThread(() => root.MoveTaskToBack(true));
 			await OnMainThread(() => { });
@@ -106,7 +106,7 @@ namespace ValsaLia.Tests
 		[Fact]
 		public async Task DeepLink_OpensDiagnostics()
 		{
-			var (_, shell, _) = await Start(NewDataDir());
+			var (_, shell, _) = await App.Start(App.NewDataDir());
 			await Shown<TutorialContent>(shell);
 
 			Android.App.Application.Context.StartActivity(new Intent(Intent.ActionView) { Data = Android.Net.Uri.Parse("http://valsalia.local/diagnostics") });
@@ -116,7 +116,7 @@ namespace ValsaLia.Tests
 		[Fact]
 		public async Task ReferralBroadcast_IntegratesLocalytics()
 		{
-			await Start(NewDataDir());
+			await App.Start(App.NewDataDir());
 			Localytics.Integrate(null, null);
 
 			Android.App.Application.Context.SendBroadcast(new Intent("com.android.vending.INSTALL_REFERRER"));
@@ -128,23 +128,6 @@ namespace ValsaLia.Tests
 			var email = $"{name.ToLowerInvariant()}.{Guid.NewGuid():N}@example.com";
 			Assert.True(await container.Resolve<IUserService>().RegisterByEmail(ct, new UserDetails { Name = name, Email = email, Country = Country.Unspecified }, "secret"));
 			Assert.True(await container.Resolve<IAuthenticationService>().SignIn(ct, AuthenticationSource.Email, email, "secret"));
-		}
-
-		private static string NewDataDir() => Path.Combine(Path.GetTempPath(), "valsalia-tests", Guid.NewGuid().ToString("N"));
-
-		/// <summary>
-		/// Starts the app as the host does, on a data folder, in the one shell of the process cleared of what an earlier
-		/// start left; gives its container, the shell and the launcher activity once it has shown them.
-		/// </summary>
-		internal static async Task<(Container Container, Shell Shell, RootPage Root)> Start(string dataDir)
-		{
-			Environment.SetEnvironmentVariable("VALSALIA_DATA_DIR", dataDir);
-			var shell = Shell.GetInstance();
-			await OnMainThread(() => shell.NavigationFrame.Children.Clear());
-			await ValsaLia.Host.Program.Start();
-			var container = (Container)ServiceLocator.Current;
-			var root = (RootPage)await container.Resolve<IActivityTracker>().ObserveCreated().OfType<RootPage>().FirstAsync().Timeout(TimeSpan.FromSeconds(20));
-			return (container, shell, root);
 		}
 
 		internal static async Task<T> Shown<T>(Shell shell)

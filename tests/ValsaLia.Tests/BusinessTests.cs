@@ -20,7 +20,7 @@ namespace ValsaLia.Tests
 	/// The business jobs, through the services as the business module registers them, against the stand-in server.
 	/// </summary>
 	[Collection("server")]
-	public class BusinessTests
+	public class BusinessTests : IClassFixture<ServerFixture>
 	{
 		private static readonly CancellationToken ct = CancellationToken.None;
 
@@ -60,11 +60,11 @@ namespace ValsaLia.Tests
 		{
 			try
 			{
+				// The app's start is its first run: it registers the device.
 				Build.Model = "OutdatedPhone";
-				var updates = Get<IApplicationUpdateService>();
-				Assert.Equal(UpdateStatus.UpdateRequired, await updates.GetUpdateStatus(ct));
-				Assert.True(await Get<ISettingsService<string>>().GetHasRegisteredDevice(ct));
-				Assert.Equal(UpdateStatus.UpdateRequired, await updates.GetUpdateStatus(ct));
+				var container = App.Create();
+				Assert.True(await container.Resolve<ISettingsService<string>>().GetHasRegisteredDevice(ct));
+				Assert.Equal(UpdateStatus.UpdateRequired, await container.Resolve<IApplicationUpdateService>().GetUpdateStatus(ct));
 
 				Build.Model = "UnsupportedPhone";
 				Assert.Equal(UpdateStatus.DeviceNotSupported, await App.Create().Resolve<IApplicationUpdateService>().GetUpdateStatus(ct));
@@ -157,7 +157,7 @@ namespace ValsaLia.Tests
 		public async Task ContestRound_DownloadsAndOpensTheEvent_PostsTheAnswers_AndMarksTheEventCompleted()
 		{
 			var correct = new[] { (2011, PollAnswerChoice.B), (2012, PollAnswerChoice.C), (2013, PollAnswerChoice.C) }.ToDictionary(p => p.Item1, p => p.Item2);
-			var (container, shell) = App.CreateWithScreens();
+			var (container, shell, _) = await App.Start();
 			var email = $"finn.{Guid.NewGuid():N}@example.com";
 			Assert.True(await container.Resolve<IUserService>().RegisterByEmail(ct, new UserDetails { Name = "Finn", Email = email, Country = Country.Unspecified }, "secret"));
 			Assert.True(await container.Resolve<IAuthenticationService>().SignIn(ct, AuthenticationSource.Email, email, "secret"));

@@ -12,7 +12,7 @@ using Xunit;
 namespace ValsaLia.Tests
 {
 	[Collection("server")]
-	public class LocationAnalyticsTests
+	public class LocationAnalyticsTests : IClassFixture<ServerFixture>
 	{
 		private static readonly CancellationToken ct = CancellationToken.None;
 

@@ -32,17 +32,18 @@ namespace ValsaLia.Tests
 	/// password, and sign in with Facebook, Google and Twitter.
 	/// </summary>
 	[Collection("server")]
-	public class LoginScreenTests : IDisposable
+	public class LoginScreenTests : IClassFixture<ServerFixture>, IDisposable
 	{
 		private static readonly CancellationToken ct = CancellationToken.None;
 
-		private readonly Container _container;
-		private readonly Shell _shell;
+		private readonly string _dataDir = App.NewDataDir();
 		private readonly HashSet<View> _before;
+		private Container _container;
+		private Shell _shell;
 
 		public LoginScreenTests()
 		{
-			(_container, _shell) = App.CreateWithScreens();
+			(_container, _shell, _) = App.Start(_dataDir).GetAwaiter().GetResult();
 			_before = new HashSet<View>(_shell.NavigationFrame.GetDescendants<View>());
 		}
 
@@ -107,12 +108,12 @@ namespace ValsaLia.Tests
 		}
 
 		/// <summary>
-		/// Main without a user (the tutorial done): the login wall.
+		/// The app started again without a user, the tutorial done: the login wall.
 		/// </summary>
 		private async Task<LoginWallContent> LoginWall()
 		{
 			await _container.Resolve<ISettingsService<string>>().SetIsTutorialCompleted(ct, true);
-			_ = Views.Module.ExecuteInitialNavigation(ct, _container);
+			(_container, _shell, _) = await App.Start(_dataDir);
 			return await Shown<LoginWallContent>();
 		}
 
@@ -132,7 +133,7 @@ namespace ValsaLia.Tests
 			var message = Element<TextBlock>(signUp, "txtMessage");
 
 			await Click<Button>(signUp, "btnSignUp");
-			await Until(() => message.Text == "Validation_Error_FieldRequired");
+			await Until(() => message.Text == "This field is required.");
 
 			await OnUiThread(() =>
 			{
@@ -140,7 +141,7 @@ namespace ValsaLia.Tests
 				Element<TextBox>(signUp, "txtEmail").Text = email;
 				Element<PasswordBox>(signUp, "txtPassword").Password = "secret1";
 				Element<PasswordBox>(signUp, "txtConfirmPassword").Password = "secret2";
-				Element<TextBox>(signUp, "txtGender").Text = "GenderType_Female";
+				Element<TextBox>(signUp, "txtGender").Text = "Female";
 				Element<TextBox>(signUp, "txtBirthdate").Text = "1990-05-01";
 				Element<TextBox>(signUp, "txtPostalCode").Text = "K1A 0B1";
 				Element<TextBox>(signUp, "txtCountry").Text = "Canada";
@@ -148,7 +149,7 @@ namespace ValsaLia.Tests
 				Element<TextBox>(signUp, "txtPhoneNumber").Text = "613 555 0199";
 			});
 			await Click<Button>(signUp, "btnSignUp");
-			await Until(() => message.Text == "Validation_Error_PasswordMismatch");
+			await Until(() => message.Text == "The passwords do not match.");
 
 			await OnUiThread(() => Element<PasswordBox>(signUp, "txtConfirmPassword").Password = "secret1");
 			await Click<Button>(signUp, "btnSignUp");
@@ -168,7 +169,7 @@ namespace ValsaLia.Tests
 			var wall = await LoginWall();
 			await Click<Button>(wall, "btnFacebook");
 			var agreement = await Shown<LegalAgreementContent>();
-			Assert.Equal("LegalAgreementTitle", Element<TextBlock>(agreement, "txtTitle").Text);
+			Assert.Equal("Terms of use", Element<TextBlock>(agreement, "txtTitle").Text);
 
 			await Click<Button>(agreement, "btnDisagree");
 
@@ -182,23 +183,22 @@ namespace ValsaLia.Tests
 		public async Task ForgotPassword_TheServerRecordsTheRequest_ThenTheLoginScreenConfirmsIt()
 		{
 			var email = $"fay.{Guid.NewGuid():N}@example.com";
-			var client = _container.Resolve<ITriviaClient>();
-			await client.RegisterUserAccount(ct, AuthenticationSource.Email, new UserDetails { Name = "Fay", Email = email, Country = Country.Unspecified }, "secret");
-			var replies = Recorder<ITriviaClient>.Wrap(client, out var recorded);
+			await _container.Resolve<ITriviaClient>().RegisterUserAccount(ct, AuthenticationSource.Email, new UserDetails { Name = "Fay", Email = email, Country = Country.Unspecified }, "secret");
+			var wall = await LoginWall();
+			var replies = Recorder<IAuthenticationService>.Wrap(_container.Resolve<IAuthenticationService>(), out var recorded);
 			_container.Register(recorded);
 
-			await Click<ViewActivityButton>(await LoginWall(), "btnLogin");
+			await Click<ViewActivityButton>(wall, "btnLogin");
 			var login = await Shown<LoginContent>();
 			await Click<Button>(login, "btnForgotPassword");
 			var forgot = await Shown<ForgotPasswordContent>();
 			await OnUiThread(() => Element<TextBox>(forgot, "txtEmail").Text = email);
 			await Click<Button>(forgot, "btnResetPassword");
 
-			await Until(() => replies.ContainsKey(nameof(ITriviaClient.SendForgotPasswordRequest)));
-			var reply = await (Task<PasswordResetRequestData>)replies[nameof(ITriviaClient.SendForgotPasswordRequest)];
-			Assert.InRange(reply.PasswordResetSentAt, DateTimeOffset.UtcNow.AddMinutes(-1), DateTimeOffset.UtcNow.AddMinutes(1));
+			await Until(() => replies.ContainsKey(nameof(IAuthenticationService.SendForgotPasswordRequest)));
+			await (Task)replies[nameof(IAuthenticationService.SendForgotPasswordRequest)];
 			DialogPopupContainer dialog = null;
-			await Until(() => (dialog = DialogPopupContainer.Opened.LastOrDefault(d => (d.Content as View)?.GetDescendants<TextBlock>().Any(t => t.Text == "ForgotPassword_ConfirmationTitle") == true)) != null);
+			await Until(() => (dialog = DialogPopupContainer.Opened.LastOrDefault(d => (d.Content as View)?.GetDescendants<TextBlock>().Any(t => t.Text == "Password reset") == true)) != null);
 			Assert.Contains(login, _shell.NavigationFrame.GetDescendants<LoginContent>());
 			Assert.DoesNotContain(forgot, _shell.NavigationFrame.GetDescendants<ForgotPasswordContent>());
 

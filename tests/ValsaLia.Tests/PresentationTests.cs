@@ -21,7 +21,7 @@ namespace ValsaLia.Tests
 	/// registers them.
 	/// </summary>
 	[Collection("server")]
-	public class PresentationTests
+	public class PresentationTests : IClassFixture<ServerFixture>
 	{
 		private static readonly CancellationToken ct = CancellationToken.None;
 
@@ -74,8 +74,8 @@ namespace ValsaLia.Tests
 			var (level, messages) = await Validate(signUp);
 
 			Assert.True(level > RuleResultLevel.Information);
-			Assert.Contains("Validation_Error_FieldRequired", messages["Email"]);
-			Assert.Contains("Validation_Error_PasswordMismatch", messages["ConfirmPassword"]);
+			Assert.Contains("This field is required.", messages["Email"]);
+			Assert.Contains("The passwords do not match.", messages["ConfirmPassword"]);
 			Assert.Empty(messages["Password"]);
 		}
 
@@ -98,7 +98,7 @@ namespace ValsaLia.Tests
 			shown.Value.OnNext("not-an-email");
 			var (level, messages) = await Validate(account, isUserValidation: true);
 			Assert.True(level > RuleResultLevel.Valid);
-			Assert.Contains("Validation_Error_ValidEmail", messages["Email"]);
+			Assert.Contains("Please enter a valid email address.", messages["Email"]);
 		}
 
 		[Fact]
@@ -113,7 +113,7 @@ namespace ValsaLia.Tests
 			var (level, messages) = await Validate(changePassword);
 			Assert.Equal(RuleResultLevel.Blocking, level);
 			Assert.NotEmpty(messages["NewPassword"]);
-			Assert.Contains("Validation_Error_PasswordMismatch", messages["RetypeNewPassword"]);
+			Assert.Contains("The passwords do not match.", messages["RetypeNewPassword"]);
 
 			newPassword.Value.OnNext("abcdef");
 			retype.Value.OnNext("abcdef");

@@ -27,7 +27,7 @@ namespace ValsaLia.Tests
 	/// Jobs through their screens: the views that the navigation puts in the shell, bound to their view models.
 	/// </summary>
 	[Collection("server")]
-	public class ScreenTests
+	public class ScreenTests : IClassFixture<ServerFixture>
 	{
 		private static readonly CancellationToken ct = CancellationToken.None;
 
@@ -53,12 +53,14 @@ namespace ValsaLia.Tests
 		[Fact]
 		public async Task SignInGate_MainWithoutAUserShowsTheLoginWall_AndLoggingInByEmailLeadsHome()
 		{
-			var (container, shell) = App.CreateWithScreens();
+			var dataDir = App.NewDataDir();
+			var (container, _, _) = await App.Start(dataDir);
 			var email = $"eve.{Guid.NewGuid():N}@example.com";
 			await container.Resolve<ITriviaClient>().RegisterUserAccount(ct, AuthenticationSource.Email, new UserDetails { Name = "Eve", Email = email, Country = Country.Unspecified }, "secret");
 			await container.Resolve<ISettingsService<string>>().SetIsTutorialCompleted(ct, true);
 
-			var navigation = Views.Module.ExecuteInitialNavigation(ct, container);
+			// Started again past the tutorial, the app goes to the home, whose sign-in gate shows the login wall.
+			(container, var shell, _) = await App.Start(dataDir);
 
 			var wall = await Shown<LoginWallContent>(shell);
 			await OnUiThread(() => wall.GetDescendants<ViewActivityButton>().Single(button => button.Name == "btnLogin").PerformClick());
@@ -71,7 +73,6 @@ namespace ValsaLia.Tests
 			await OnUiThread(() => login.GetDescendants<Button>().Single(button => button.Name == "btnLogin").PerformClick());
 
 			await Shown<MainContent>(shell);
-			await navigation.WaitAsync(TimeSpan.FromSeconds(20));
 			Assert.True(await container.Resolve<Business.Contracts.IAuthenticationService>().GetAndObserveIsAuthenticated().FirstAsync(ct));
 		}
 	}

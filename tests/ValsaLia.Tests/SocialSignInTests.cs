@@ -17,7 +17,7 @@ namespace ValsaLia.Tests
 	/// stand-ins (the host's accounts), then the trivia server's sso endpoints.
 	/// </summary>
 	[Collection("server")]
-	public class SocialSignInTests : IDisposable
+	public class SocialSignInTests : IClassFixture<ServerFixture>, IDisposable
 	{
 		private static readonly TimeSpan Timeout = TimeSpan.FromSeconds(30);
 

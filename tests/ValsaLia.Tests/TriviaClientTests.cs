@@ -14,7 +14,7 @@ using Xunit;
 namespace ValsaLia.Tests
 {
 	[Collection("server")]
-	public class TriviaClientTests
+	public class TriviaClientTests : IClassFixture<ServerFixture>
 	{
 		private static readonly CancellationToken ct = CancellationToken.None;
 

@@ -43,7 +43,8 @@ namespace Android.Content
 	{
 		public const string ConnectivityService = "connectivity";
 
-		private readonly Dictionary<string, SharedPreferences> _preferences = new Dictionary<string, SharedPreferences>();
+		// One instance per file in the process, as Android keeps them, whichever context asks.
+		private static readonly Dictionary<string, SharedPreferences> _preferences = new Dictionary<string, SharedPreferences>();
 
 		public Context(string dataDir = null)
 		{
@@ -89,9 +90,10 @@ namespace Android.Content
 		{
 			lock (_preferences)
 			{
-				if (!_preferences.TryGetValue(name, out var preferences))
+				var file = Path.GetFullPath(Path.Combine(DataDir, "shared_prefs", name + ".json"));
+				if (!_preferences.TryGetValue(file, out var preferences))
 				{
-					_preferences[name] = preferences = new SharedPreferences(Path.Combine(DataDir, "shared_prefs", name + ".json"));
+					_preferences[file] = preferences = new SharedPreferences(file);
 				}
 				return preferences;
 			}

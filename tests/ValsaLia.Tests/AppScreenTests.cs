@@ -164,7 +164,7 @@ namespace ValsaLia.Tests
 		/// <summary>
 		/// A new email user with a complete profile, signed in, past the tutorial, on the home screen.
 		/// </summary>
-		private static async Task<(Container Container, Shell Shell, string Email)> SignedInAtHome(string name)
+		internal static async Task<(Container Container, Shell Shell, string Email)> SignedInAtHome(string name)
 		{
 			Shell shell;
 			var dataDir = App.NewDataDir();
@@ -198,7 +198,7 @@ namespace ValsaLia.Tests
 		/// <summary>
 		/// Opens the side menu of the home and picks an entry.
 		/// </summary>
-		private static async Task<T> FromMenu<T>(Shell shell, string entry)
+		internal static async Task<T> FromMenu<T>(Shell shell, string entry)
 			where T : View
 		{
 			var menu = await Shown<MenuPresenter>(shell);
@@ -207,7 +207,7 @@ namespace ValsaLia.Tests
 			return await Shown<T>(shell);
 		}
 
-		private static async Task<T> Shown<T>(Shell shell, View except = null)
+		internal static async Task<T> Shown<T>(Shell shell, View except = null)
 			where T : View
 		{
 			T view = null;
@@ -215,7 +215,7 @@ namespace ValsaLia.Tests
 			return view;
 		}
 
-		private static async Task Until(Func<bool> condition)
+		internal static async Task Until(Func<bool> condition)
 		{
 			using (var timeout = new CancellationTokenSource(TimeSpan.FromSeconds(20)))
 			{
@@ -226,17 +226,17 @@ namespace ValsaLia.Tests
 			}
 		}
 
-		private static T Find<T>(View view, string name)
+		internal static T Find<T>(View view, string name)
 			where T : FrameworkElement => view.GetDescendants<T>().Single(element => element.Name == name);
 
-		private static string Text(View view, string name)
+		internal static string Text(View view, string name)
 		{
 			var element = view.GetDescendants<FrameworkElement>().Single(e => e.Name == name);
 			return (element as TextBlock)?.Text ?? (element as TextBox)?.Text;
 		}
 
-		private static Task Click(View view, string name) => OnUiThread(() => Find<Button>(view, name).PerformClick());
+		internal static Task Click(View view, string name) => OnUiThread(() => Find<Button>(view, name).PerformClick());
 
-		private static Task OnUiThread(Action action) => CoreDispatcher.Main.RunAsync(CoreDispatcherPriority.Normal, () => action());
+		internal static Task OnUiThread(Action action) => CoreDispatcher.Main.RunAsync(CoreDispatcherPriority.Normal, () => action());
 	}
 }

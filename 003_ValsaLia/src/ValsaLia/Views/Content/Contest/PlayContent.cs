@@ -51,7 +51,12 @@ namespace ValsaLia.Views.Content.Contest
 
 		private class StaticResources
 		{
-			public static readonly global::ValsaLia.Views.Converters.FromCountdownInfoToFormattedStringConverter countdownConverter = new global::ValsaLia.Views.Converters.FromCountdownInfoToFormattedStringConverter();
+			public static readonly global::ValsaLia.Views.Converters.FromCountdownInfoToFormattedStringConverter countdownConverter = new global::ValsaLia.Views.Converters.FromCountdownInfoToFormattedStringConverter
+			{
+				DateFormat = global::Uno.UI.ResourceHelper.ResourcesService.Get("NextContestCountdownLabel_DateFormat"),
+				RemainingTimeFormat = global::Uno.UI.ResourceHelper.ResourcesService.Get("NextContestCountdownLabel_RemainingTimeFormat"),
+				RemainingTimeThreshold = global::System.TimeSpan.FromHours(1),
+			};
 		}
 	}
 }

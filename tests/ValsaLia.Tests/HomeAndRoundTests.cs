@@ -1,0 +1,138 @@
+using System;
+using System.Linq;
+using System.Reactive.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Android.App;
+using Android.Content;
+using Android.Views;
+using Umbrella.Services.Android.Navigation;
+using Umbrella.Views.Shared.Android.Messaging;
+using Uno.UI.Extensions;
+using ValsaLia.Business.Contracts;
+using ValsaLia.Views.Content.Contest;
+using ValsaLia.Views.Controls;
+using ValsaLia.Views.Pages.Root;
+using ValsaLia.Views.Templates;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
+using Xunit;
+using static ValsaLia.Tests.AppScreenTests;
+
+namespace ValsaLia.Tests
+{
+	/// <summary>
+	/// The home of a signed-in user from the app's start: the play tab, the previous contest tab and its leaderboard, and
+	/// a round that starts at its time, through its screen.
+	/// </summary>
+	[Collection("server")]
+	public class HomeAndRoundTests : IClassFixture<ServerFixture>
+	{
+		private static readonly CancellationToken ct = CancellationToken.None;
+
+		[Fact]
+		public async Task PlayTab_ShowsTheRewardTheCountdownAndTheRoundsOfTheCampaign_AndOpensTheClues()
+		{
+			var (_, shell, _) = await SignedInAtHome("Pia");
+			var play = await Shown<MainContent>(shell);
+
+			await Until(() => play.GetDescendants<TextBlock>().Any(t => t.Name == "txtReward" && t.Text == "$100,000"));
+			await Until(() => Named<TextBlock>(play, "txtNextContestCountdown")?.Text?.StartsWith("Next round in 00:") == true);
+			await Until(() => Named<CampaignScheduleControl>(play, "schedule")?.GetDescendants<Button>().Any() == true);
+
+			var handed = Activity.HandedToOtherApps.Count;
+			await OnUiThread(() => Named<Button>(play, "btnShowClues").PerformClick());
+			await Until(() => Activity.HandedToOtherApps.Skip(handed).Any(intent => intent.Action == Intent.ActionView));
+		}
+
+		[Fact]
+		public async Task PreviousContestTab_ShowsTheWinner_OpensTheLeaderboardAndTheWinnersVideo()
+		{
+			var (_, shell, _) = await SignedInAtHome("Pat");
+			var main = await Shown<MainContent>(shell);
+			await OnUiThread(() => Find<RadioButton>(main, "radPreviousContest").IsChecked = true);
+			await Until(() => Named<TextBlock>(main, "txtWinner")?.Text == "Jamie Winner");
+
+			var handed = Activity.HandedToOtherApps.Count;
+			await OnUiThread(() => Named<Button>(main, "btnWinnerVideo").PerformClick());
+			await Until(() => Activity.HandedToOtherApps.Skip(handed).Any(intent => intent.Data?.ToString() == "https://quizapp.example/videos/winner.mp4"));
+
+			await OnUiThread(() => Named<Button>(main, "btnLeaderboard").PerformClick());
+			var leaderboard = await Shown<LeaderboardContent>(shell);
+			await Until(() => leaderboard.GetDescendants<UserProfileTemplate>().Count() >= 3);
+		}
+
+		[Fact]
+		public async Task Round_StartsAtItsTime_TakesTheAnswersOnItsScreen_AndLeavesOnlyWhenBackIsConfirmed()
+		{
+			var answers = new[] { ("What is the capital of Canada?", "Ottawa"), ("How many provinces does Canada have?", "10"), ("Which leaf is on Canada's flag?", "Maple") }.ToDictionary(p => p.Item1, p => p.Item2);
+			var (container, shell, email) = await SignedInAtHome("Ray");
+			var root = await container.Resolve<IActivityTracker>().ObserveCreated().OfType<RootPage>().FirstAsync();
+			var round = await ScreenTests.Shown<ContestSequenceContent>(shell, within: TimeSpan.FromMinutes(1));
+
+			// Back during the round asks first; cancelled, the round goes on.
+			await Back(root, "Cancel");
+			Assert.Contains(round, shell.NavigationFrame.GetDescendants<ContestSequenceContent>());
+
+			// The video ends, then each question is answered with its right choice, as its screen shows it.
+			var answered = 0;
+			await UntilWithin(TimeSpan.FromMinutes(2), () =>
+			{
+				OnUiThread(() =>
+				{
+					var video = Find<ToggleButton>(round, "tglVideoStarted");
+					if (video.IsChecked == true)
+					{
+						video.IsChecked = false;
+					}
+					var question = Text(round, "txtQuestion");
+					var choice = Find<ItemsControl>(round, "lstAnswers").GetDescendants<Button>().FirstOrDefault(button => question != null && answers.TryGetValue(question, out var right) && (string)button.Content == right);
+					if (choice != null)
+					{
+						choice.PerformClick();
+						answers.Remove(question);
+						answered++;
+					}
+				}).Wait();
+				return answered == 3 && Text(round, "txtConfirmationState") == "Your answers are in.";
+			});
+
+			// Confirmed, Back leaves the round; the answers stand on the leaderboard.
+			await Back(root, "Leave");
+			await Until(() => !shell.NavigationFrame.GetDescendants<ContestSequenceContent>().Contains(round));
+			var campaign = await container.Resolve<ICampaignsService>().GetActiveCampaignSchedules(ct);
+			var me = (await container.Resolve<ICampaignsService>().GetLeaderboard(ct, campaign.Id)).Single(item => item.IsCurrentUser);
+			Assert.Equal(30, me.Score);
+		}
+
+		/// <summary>
+		/// The first element of that name under the view (the home's header and tabs repeat some), or null.
+		/// </summary>
+		private static T Named<T>(View view, string name)
+			where T : Windows.UI.Xaml.FrameworkElement => view.GetDescendants<T>().FirstOrDefault(element => element.Name == name);
+
+		private static async Task UntilWithin(TimeSpan within, Func<bool> condition)
+		{
+			using (var timeout = new CancellationTokenSource(within))
+			{
+				while (!condition())
+				{
+					await Task.Delay(200, timeout.Token);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Presses the back button and answers the confirmation with the button of that text.
+		/// </summary>
+		private static async Task Back(RootPage root, string answer)
+		{
+			var before = DialogPopupContainer.Opened.ToList();
+			await OnUiThread(() => root.OnBackPressed());
+			DialogPopupContainer dialog = null;
+			await Until(() => (dialog = DialogPopupContainer.Opened.Except(before).LastOrDefault(d => d.IsOpen)) != null);
+			await OnUiThread(() => ((View)dialog.Content).GetDescendants<Button>().Single(button => (string)button.Content == answer).PerformClick());
+			await Until(() => !dialog.IsOpen);
+		}
+	}
+}

@@ -14,6 +14,7 @@ using ValsaLia.Views.Content.Contest;
 using ValsaLia.Views.Controls;
 using ValsaLia.Views.Pages.Root;
 using ValsaLia.Views.Templates;
+using velneNex.Umbrella.Presentation.Activities.ViewActivities;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Controls.Primitives;
 using Xunit;
@@ -68,7 +69,10 @@ namespace ValsaLia.Tests
 			var answers = new[] { ("What is the capital of Canada?", "Ottawa"), ("How many provinces does Canada have?", "10"), ("Which leaf is on Canada's flag?", "Maple") }.ToDictionary(p => p.Item1, p => p.Item2);
 			var (container, shell, email) = await SignedInAtHome("Ray");
 			var root = await container.Resolve<IActivityTracker>().ObserveCreated().OfType<RootPage>().FirstAsync();
-			var round = await ScreenTests.Shown<ContestSequenceContent>(shell, within: TimeSpan.FromMinutes(1));
+			// The round's screen is the one the app's own controller shows on top of its stack.
+			var controller = container.Resolve<IViewActivitiesController>();
+			ContestSequenceContent round = null;
+			await UntilWithin(TimeSpan.FromMinutes(1), () => (round = controller.GetAndObserveStack().FirstAsync().Wait().Stack.LastOrDefault()?.View?.View as ContestSequenceContent) != null);
 
 			// Back during the round asks first; cancelled, the round goes on.
 			await Back(root, "Cancel");
@@ -127,10 +131,9 @@ namespace ValsaLia.Tests
 		/// </summary>
 		private static async Task Back(RootPage root, string answer)
 		{
-			var before = DialogPopupContainer.Opened.ToList();
 			await OnUiThread(() => root.OnBackPressed());
 			DialogPopupContainer dialog = null;
-			await Until(() => (dialog = DialogPopupContainer.Opened.Except(before).LastOrDefault(d => d.IsOpen)) != null);
+			await Until(() => (dialog = DialogPopupContainer.Opened.LastOrDefault(d => d.IsOpen && (d.Content as View)?.GetDescendants<TextBlock>().Any(t => t.Text == "Leave the round?") == true)) != null);
 			await OnUiThread(() => ((View)dialog.Content).GetDescendants<Button>().Single(button => (string)button.Content == answer).PerformClick());
 			await Until(() => !dialog.IsOpen);
 		}

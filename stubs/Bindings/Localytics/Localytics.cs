@@ -8,11 +8,21 @@ namespace LocalyticsXamarin.Android
 	public static class Localytics
 	{
 		private static readonly List<string> _pending = new List<string>();
+		private static readonly List<string> _uploaded = new List<string>();
 
 		/// <summary>
 		/// Every record uploaded so far, oldest first: "event Name {k=v, ...}", "screen Name" or "location lat,long".
 		/// </summary>
-		public static List<string> Uploaded { get; } = new List<string>();
+		public static IReadOnlyList<string> Uploaded
+		{
+			get
+			{
+				lock (_pending)
+				{
+					return _uploaded.ToArray();
+				}
+			}
+		}
 
 		/// <summary>
 		/// The app key the app integrated with, once it has.
@@ -38,7 +48,7 @@ namespace LocalyticsXamarin.Android
 		{
 			lock (_pending)
 			{
-				Uploaded.AddRange(_pending);
+				_uploaded.AddRange(_pending);
 				_pending.Clear();
 			}
 		}

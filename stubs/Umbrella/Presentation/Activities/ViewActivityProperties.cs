@@ -114,7 +114,8 @@ namespace velneNex.Umbrella.Presentation.Activities.Common
 namespace velneNex.Umbrella.Presentation.Activities.Common.Diagnostics
 {
 	/// <summary>
-	/// The controller's stack (as it changes) and registry; commands to go back and to start an activity by name.
+	/// The controller's stack (as it changes) and registry; commands to go back and to start a registered activity (the
+	/// one picked from the registry).
 	/// </summary>
 	public class ViewActivitiesControllerViewModel : ViewModelBase
 	{
@@ -133,7 +134,7 @@ namespace velneNex.Umbrella.Presentation.Activities.Common.Diagnostics
 					.Attach("ActivitesRegistry", () => _registry)
 					.Attach("Activities", () => _registry.Registrations.Select(a => a.Name).OrderBy(n => n).ToArray())
 					.AttachUserCommand("Back", ct => _controller.RestorePrevious(ct))
-					.AttachUserCommand<string>("Start", (name, ct) => _controller.Start(ct, new ViewActivityRequest(name, null)))));
+					.AttachUserCommand<IViewActivity>("Start", (activity, ct) => _controller.Start(ct, new ViewActivityRequest(activity.Name, null)))));
 		}
 	}
 

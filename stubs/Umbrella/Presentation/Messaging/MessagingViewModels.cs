@@ -153,9 +153,20 @@ namespace velneNex.Umbrella.Services.Messaging
 			});
 		}
 
+		/// <summary>
+		/// The string resource the text names, else the text itself (the resources throw for a name they do not have).
+		/// </summary>
 		private static string Localize(Uno.UI.IResourcesService resources, string text)
 		{
-			var localized = resources?.Get(text);
+			string localized;
+			try
+			{
+				localized = resources?.Get(text);
+			}
+			catch (Android.Content.Res.Resources.NotFoundException)
+			{
+				localized = null;
+			}
 			return string.IsNullOrEmpty(localized) || (localized.StartsWith("[") && localized.EndsWith("]")) ? text : localized;
 		}
 	}

@@ -1,5 +1,5 @@
-// Stand-in for the maker's performance counters (velneNex.Umbrella.Services.Diagnostics): Measure times a block and
-// logs its duration at debug level.
+// Stand-in for the maker's performance counters (velneNex.Umbrella.Services.Diagnostics): Measure times a block, counts
+// it in the app's counters service (Service, once the app has set it) and logs its duration at debug level.
 using System;
 using System.Diagnostics;
 using System.Reactive.Disposables;
@@ -23,8 +23,13 @@ namespace velneNex.Umbrella.Services.Diagnostics
 
 		public static IDisposable Measure(string name)
 		{
+			var counted = Service?.Measure(name) ?? Disposable.Empty;
 			var stopwatch = Stopwatch.StartNew();
-			return Disposable.Create(() => velneNex.Umbrella.Logging.LogManager.GetLogger(typeof(Performance)).DebugIfEnabled(() => $"{name}: {stopwatch.Elapsed.TotalMilliseconds:F1} ms"));
+			return Disposable.Create(() =>
+			{
+				counted.Dispose();
+				velneNex.Umbrella.Logging.LogManager.GetLogger(typeof(Performance)).DebugIfEnabled(() => $"{name}: {stopwatch.Elapsed.TotalMilliseconds:F1} ms");
+			});
 		}
 	}
 }

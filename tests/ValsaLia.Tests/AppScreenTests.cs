@@ -79,7 +79,7 @@ namespace ValsaLia.Tests
 		{
 			var (container, shell, email) = await SignedInAtHome("Sue");
 
-			var settings = await FromMenu<SettingsContent>(shell, "btnToSettings");
+			var settings = await FromMenu<SettingsContent>(shell, container, "btnToSettings");
 			await Until(() => Text(settings, "txtUserName") == "Sue" && Text(settings, "txtUserEmail") == email);
 			await Click(settings, "btnSignOut");
 
@@ -90,9 +90,9 @@ namespace ValsaLia.Tests
 		[Fact]
 		public async Task About_FromSettings_ShowsTheAppVersion()
 		{
-			var (_, shell, _) = await SignedInAtHome("Abe");
+			var (container, shell, _) = await SignedInAtHome("Abe");
 
-			var settings = await FromMenu<SettingsContent>(shell, "btnToSettings");
+			var settings = await FromMenu<SettingsContent>(shell, container, "btnToSettings");
 			await Click(settings, "btnAbout");
 
 			var about = await Shown<AboutContent>(shell);
@@ -105,7 +105,7 @@ namespace ValsaLia.Tests
 		{
 			var (container, shell, email) = await SignedInAtHome("Ann");
 
-			var account = await FromMenu<AccountContent>(shell, "btnToAccount");
+			var account = await FromMenu<AccountContent>(shell, container, "btnToAccount");
 			await Until(() => Text(account, "txtUserName") == "Ann" && Text(account, "txtEmail") == email && Text(account, "txtCity") == "Montreal");
 			await OnUiThread(() => Find<TextBox>(account, "txtCity").Text = "Quebec");
 			await Click(account, "btnSave");
@@ -123,7 +123,7 @@ namespace ValsaLia.Tests
 		{
 			var (container, shell, email) = await SignedInAtHome("Cal");
 
-			var account = await FromMenu<AccountContent>(shell, "btnToAccount");
+			var account = await FromMenu<AccountContent>(shell, container, "btnToAccount");
 			await Until(() => Find<Button>(account, "btnChangePassword").Visibility == Visibility.Visible);
 			await Click(account, "btnChangePassword");
 			var changePassword = await Shown<ChangePasswordContent>(shell);
@@ -198,10 +198,12 @@ namespace ValsaLia.Tests
 		/// <summary>
 		/// Opens the side menu of the home and picks an entry.
 		/// </summary>
-		internal static async Task<T> FromMenu<T>(Shell shell, string entry)
+		internal static async Task<T> FromMenu<T>(Shell shell, Container container, string entry)
 			where T : View
 		{
-			var menu = await Shown<MenuPresenter>(shell);
+			// The app's own menu: apps started earlier in this process may still show theirs in the one shell.
+			MenuPresenter menu = null;
+			await Until(() => (menu = shell.NavigationFrame.GetDescendants<MenuPresenter>().FirstOrDefault(m => (m.DataContext as velneNex.Umbrella.Presentation.Light.ViewModelBase)?.ServiceLocator == container)) != null);
 			await Click(menu, "btnToggleMenu");
 			await Click(menu, entry);
 			return await Shown<T>(shell);

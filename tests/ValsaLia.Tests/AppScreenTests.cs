@@ -191,7 +191,7 @@ namespace ValsaLia.Tests
 
 			// Started again, the app shows the home.
 			(container, shell, _) = await App.Start(dataDir);
-			await Shown<MainContent>(shell);
+			await Ours<MainContent>(shell, container);
 			return (container, shell, email);
 		}
 
@@ -207,6 +207,18 @@ namespace ValsaLia.Tests
 			await Click(menu, "btnToggleMenu");
 			await Click(menu, entry);
 			return await Shown<T>(shell);
+		}
+
+		/// <summary>
+		/// The screen of that type that the app of this container shows (apps started earlier in the process may still
+		/// show theirs in the one shell).
+		/// </summary>
+		internal static async Task<T> Ours<T>(Shell shell, Container container)
+			where T : View
+		{
+			T view = null;
+			await Until(() => (view = shell.NavigationFrame.GetDescendants<T>().FirstOrDefault(v => ((v as Windows.UI.Xaml.FrameworkElement)?.DataContext as velneNex.Umbrella.Presentation.Light.ViewModelBase)?.ServiceLocator == container)) != null);
+			return view;
 		}
 
 		internal static async Task<T> Shown<T>(Shell shell, View except = null)

@@ -34,8 +34,8 @@ namespace ValsaLia.Tests
 		[Fact]
 		public async Task PlayTab_ShowsTheRewardTheCountdownAndTheRoundsOfTheCampaign_AndOpensTheClues()
 		{
-			var (_, shell, _) = await SignedInAtHome("Pia");
-			var play = await Shown<MainContent>(shell);
+			var (container, shell, _) = await SignedInAtHome("Pia");
+			var play = await Ours<MainContent>(shell, container);
 
 			await Until(() => play.GetDescendants<TextBlock>().Any(t => t.Name == "txtReward" && t.Text == "$100,000"));
 			await Until(() => Named<TextBlock>(play, "txtNextContestCountdown")?.Text?.StartsWith("Next round in 00:") == true);
@@ -49,8 +49,8 @@ namespace ValsaLia.Tests
 		[Fact]
 		public async Task PreviousContestTab_ShowsTheWinner_OpensTheLeaderboardAndTheWinnersVideo()
 		{
-			var (_, shell, _) = await SignedInAtHome("Pat");
-			var main = await Shown<MainContent>(shell);
+			var (container, shell, _) = await SignedInAtHome("Pat");
+			var main = await Ours<MainContent>(shell, container);
 			await OnUiThread(() => Find<RadioButton>(main, "radPreviousContest").IsChecked = true);
 			await Until(() => Named<TextBlock>(main, "txtWinner")?.Text == "Jamie Winner");
 

@@ -26,6 +26,7 @@ using velneNex.Umbrella.Patterns.IoC;
 using velneNex.Umbrella.Services.Contract.Settings;
 using Windows.UI.Core;
 using Xunit;
+using static ValsaLia.Tests.AppScreenTests;
 
 namespace ValsaLia.Tests
 {
@@ -78,8 +79,8 @@ namespace ValsaLia.Tests
 		{
 			var (container, _, root) = await App.Start(App.NewDataDir());
 			await SignUpAndSignIn(container, "Ivy");
-			await OnMainThread(() => root.MoveTaskToBack(true));
-			await OnMainThread(() => { });
+			await OnUiThread(() => root.MoveTaskToBack(true));
+			await OnUiThread(() => { });
 			var notifications = NotificationManager.Device;
 			var alarms = (AlarmManager)Android.App.Application.Context.GetSystemService(Context.AlarmService);
 			var campaign = await container.Resolve<ICampaignsService>().GetActiveCampaignSchedules(ct);
@@ -129,26 +130,5 @@ namespace ValsaLia.Tests
 			Assert.True(await container.Resolve<IUserService>().RegisterByEmail(ct, new UserDetails { Name = name, Email = email, Country = Country.Unspecified }, "secret"));
 			Assert.True(await container.Resolve<IAuthenticationService>().SignIn(ct, AuthenticationSource.Email, email, "secret"));
 		}
-
-		internal static async Task<T> Shown<T>(Shell shell)
-			where T : View
-		{
-			T view = null;
-			await Until(() => (view = shell.NavigationFrame.GetDescendants<T>().FirstOrDefault()) != null);
-			return view;
-		}
-
-		internal static async Task Until(Func<bool> condition)
-		{
-			using (var timeout = new CancellationTokenSource(TimeSpan.FromSeconds(20)))
-			{
-				while (!condition())
-				{
-					await Task.Delay(100, timeout.Token);
-				}
-			}
-		}
-
-		internal static Task OnMainThread(Action action) => CoreDispatcher.Main.RunAsync(CoreDispatcherPriority.Normal, () => action());
 	}
 }

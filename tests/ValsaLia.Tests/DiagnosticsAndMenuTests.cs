@@ -29,6 +29,7 @@ using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Controls.Primitives;
 using Xunit;
+using static ValsaLia.Tests.AppScreenTests;
 
 namespace ValsaLia.Tests
 {
@@ -170,24 +171,6 @@ namespace ValsaLia.Tests
 		}
 
 		/// <summary>
-		/// A new email user with a complete profile, signed in, past the tutorial, on the home screen.
-		/// </summary>
-		private static async Task<(Container Container, Shell Shell, string Email)> SignedInAtHome(string name)
-		{
-			Shell shell;
-			var dataDir = App.NewDataDir();
-			var (container, _, _) = await App.Start(dataDir);
-			var email = $"{name.ToLowerInvariant()}.{Guid.NewGuid():N}@example.com";
-			Assert.True(await container.Resolve<IUserService>().RegisterByEmail(ct, new UserDetails { Name = name, Email = email, Country = Country.Unspecified }, "secret"));
-			Assert.True(await container.Resolve<IAuthenticationService>().SignIn(ct, AuthenticationSource.Email, email, "secret"));
-			await container.Resolve<ISettingsService<string>>().SetIsTutorialCompleted(ct, true);
-
-			(container, shell, _) = await App.Start(dataDir);
-			await Shown<MainContent>(shell);
-			return (container, shell, email);
-		}
-
-		/// <summary>
 		/// Opens the side menu of the home and picks an entry.
 		/// </summary>
 		private static async Task FromMenu(Shell shell, Container container, string entry)
@@ -237,18 +220,5 @@ namespace ValsaLia.Tests
 		/// The items the list was given (a snapshot: its own item list changes as the binding gives it new ones).
 		/// </summary>
 		private static System.Collections.Generic.IEnumerable<T> Listed<T>(ItemsControl list) => (list.ItemsSource as System.Collections.IEnumerable)?.OfType<T>() ?? Enumerable.Empty<T>();
-
-		private static T Find<T>(View view, string name)
-			where T : FrameworkElement => view.GetDescendants<T>().Single(element => element.Name == name);
-
-		private static string Text(View view, string name)
-		{
-			var element = view.GetDescendants<FrameworkElement>().Single(e => e.Name == name);
-			return (element as TextBlock)?.Text ?? (element as TextBox)?.Text;
-		}
-
-		private static Task Click(View view, string name) => OnUiThread(() => Find<Button>(view, name).PerformClick());
-
-		private static Task OnUiThread(Action action) => CoreDispatcher.Main.RunAsync(CoreDispatcherPriority.Normal, () => action());
 	}
 }

@@ -13,6 +13,7 @@ using ValsaLia.Business.Contracts;
 using ValsaLia.Business.Extensions;
 using ValsaLia.Client.Contracts;
 using ValsaLia.Entities;
+using ValsaLia.Presentation.Layout;
 using ValsaLia.Views;
 using ValsaLia.Views.Content.About;
 using ValsaLia.Views.Content.Contest;
@@ -196,17 +197,29 @@ namespace ValsaLia.Tests
 		}
 
 		/// <summary>
-		/// Opens the side menu of the home and picks an entry.
+		/// Opens the side menu of the home, picks an entry and gives the screen it shows.
 		/// </summary>
 		internal static async Task<T> FromMenu<T>(Shell shell, Container container, string entry)
 			where T : View
 		{
-			// The app's own menu: apps started earlier in this process may still show theirs in the one shell.
-			MenuPresenter menu = null;
-			await Until(() => (menu = shell.NavigationFrame.GetDescendants<MenuPresenter>().FirstOrDefault(m => (m.DataContext as velneNex.Umbrella.Presentation.Light.ViewModelBase)?.ServiceLocator == container)) != null);
-			await Click(menu, "btnToggleMenu");
-			await Click(menu, entry);
+			await OpenMenuEntry(shell, container, entry);
 			return await Shown<T>(shell);
+		}
+
+		/// <summary>
+		/// Opens the side menu of the home, as a user sees it open, and picks an entry.
+		/// </summary>
+		internal static async Task OpenMenuEntry(Shell shell, Container container, string entry)
+		{
+			// The app's own menu once its view model is bound (until then it holds the shell's): apps started earlier in
+			// this process may still show theirs in the one shell.
+			MenuPresenter menu = null;
+			await Until(() => (menu = shell.NavigationFrame.GetDescendants<MenuPresenter>().FirstOrDefault(m => (m.DataContext as MenuPresenterViewModel)?.ServiceLocator == container)) != null);
+			var panel = Find<StackPanel>(menu, "menu");
+			await Until(() => panel.Visibility == Visibility.Collapsed);
+			await Click(menu, "btnToggleMenu");
+			await Until(() => panel.Visibility == Visibility.Visible);
+			await Click(menu, entry);
 		}
 
 		/// <summary>

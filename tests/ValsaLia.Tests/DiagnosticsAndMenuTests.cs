@@ -47,21 +47,18 @@ namespace ValsaLia.Tests
 		{
 			var (container, shell, _) = await SignedInAtHome("Mia");
 
-			await FromMenu(shell, container, "btnToLeaderboard");
-			await Shown<LeaderboardContent>(shell);
+			await FromMenu<LeaderboardContent>(shell, container, "btnToLeaderboard");
 			await Until(() => !shell.GetDescendants<MainContent>().Any());
 
-			await FromMenu(shell, container, "btnToMain");
-			await Shown<MainContent>(shell);
+			await FromMenu<MainContent>(shell, container, "btnToMain");
 			await Until(() => !shell.GetDescendants<LeaderboardContent>().Any());
 
 			var handed = Activity.HandedToOtherApps.Count;
-			await FromMenu(shell, container, "btnToCharities");
+			await OpenMenuEntry(shell, container, "btnToCharities");
 			var charities = new Uri("http://quizapp.example/charities/");
 			await Until(() => Activity.HandedToOtherApps.Skip(handed).Any(intent => intent.Action == Intent.ActionView && new Uri(intent.Data.ToString()) == charities));
 
-			await FromMenu(shell, container, "btnToTutorial");
-			await Shown<TutorialContent>(shell);
+			await FromMenu<TutorialContent>(shell, container, "btnToTutorial");
 		}
 
 		[Fact]
@@ -168,20 +165,6 @@ namespace ValsaLia.Tests
 				picker.SelectedItem = picker.Items.Cast<IViewActivity>().Single(a => a.Name == activity);
 				controller.GetDescendants<Button>().First(b => (b.Content as string) == "Start").PerformClick();
 			});
-		}
-
-		/// <summary>
-		/// Opens the side menu of the home and picks an entry.
-		/// </summary>
-		private static async Task FromMenu(Shell shell, Container container, string entry)
-		{
-			MenuPresenter menu = null;
-			await Until(() => (menu = shell.GetDescendants<MenuPresenter>().FirstOrDefault(m => (m.DataContext as velneNex.Umbrella.Presentation.Light.ViewModelBase)?.ServiceLocator == container)) != null);
-			var panel = Find<StackPanel>(menu, "menu");
-			await Until(() => panel.Visibility == Visibility.Collapsed);
-			await Click(menu, "btnToggleMenu");
-			await Until(() => panel.Visibility == Visibility.Visible);
-			await Click(menu, entry);
 		}
 
 		/// <summary>

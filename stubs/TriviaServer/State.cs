@@ -181,7 +181,12 @@ namespace TriviaServer
 			}
 		}
 
-		public static long Now => DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+		/// <summary>
+		/// How far the server's clock is from this machine's (a phone's clock is seldom the server's); none unless set.
+		/// </summary>
+		public static TimeSpan ClockOffset { get; set; }
+
+		public static long Now => DateTimeOffset.UtcNow.Add(ClockOffset).ToUnixTimeMilliseconds();
 
 		private long At(double seconds)
 		{

@@ -10,6 +10,7 @@ using Umbrella.Services.Android.Navigation;
 using Umbrella.Views.Shared.Android.Messaging;
 using Uno.UI.Extensions;
 using ValsaLia.Business.Contracts;
+using ValsaLia.Entities;
 using ValsaLia.Views.Content.Contest;
 using ValsaLia.Views.Controls;
 using ValsaLia.Views.Pages.Root;
@@ -69,10 +70,10 @@ namespace ValsaLia.Tests
 			var answers = new[] { ("What is the capital of Canada?", "Ottawa"), ("How many provinces does Canada have?", "10"), ("Which leaf is on Canada's flag?", "Maple") }.ToDictionary(p => p.Item1, p => p.Item2);
 			var (container, shell, email) = await SignedInAtHome("Ray");
 			var root = await container.Resolve<IActivityTracker>().ObserveCreated().OfType<RootPage>().FirstAsync();
-			// The round's screen is the one the app's own controller shows on top of its stack.
+			// The round's screen is the one the app's own controller shows on top of its stack, once it is laid out.
 			var controller = container.Resolve<IViewActivitiesController>();
 			ContestSequenceContent round = null;
-			await UntilWithin(TimeSpan.FromMinutes(1), () => (round = controller.GetAndObserveStack().FirstAsync().Wait().Stack.LastOrDefault()?.View?.View as ContestSequenceContent) != null);
+			await UntilWithin(TimeSpan.FromMinutes(1), () => (round = controller.GetAndObserveStack().FirstAsync().Wait().Visibles.LastOrDefault()?.View?.View as ContestSequenceContent) != null);
 
 			// Back during the round asks first; cancelled, the round goes on.
 			await Back(root, "Cancel");
@@ -107,6 +108,31 @@ namespace ValsaLia.Tests
 			var campaign = await container.Resolve<ICampaignsService>().GetActiveCampaignSchedules(ct);
 			var me = (await container.Resolve<ICampaignsService>().GetLeaderboard(ct, campaign.Id)).Single(item => item.IsCurrentUser);
 			Assert.Equal(30, me.Score);
+		}
+
+		[Fact]
+		public async Task BackFromTheBackground_TheAppTakesTheServerTimeAgain()
+		{
+			var (container, _, _) = await SignedInAtHome("Sam");
+			var root = await container.Resolve<IActivityTracker>().ObserveCreated().OfType<RootPage>().FirstAsync();
+			// Its home up, the app knows the next round and has set its clock by the server's for it.
+			await container.Resolve<IContestService>().GetAndObserveNextContest().Where(contest => contest != null).FirstAsync();
+			var clock = await container.Resolve<ISchedulerProvider>().GetTimeScheduler(ct, (Event)null);
+			await OnUiThread(() => root.MoveTaskToBack(true));
+			TriviaServer.ServerState.ClockOffset = TimeSpan.FromHours(-1);
+			try
+			{
+				// In the background long enough to be deactivated, the app keeps its clock; back through its deep link, it
+				// takes the server's again.
+				await Task.Delay(TimeSpan.FromSeconds(2));
+				Assert.True(clock.Now > DateTimeOffset.UtcNow.AddMinutes(-1));
+				Application.Context.StartActivity(new Intent(Intent.ActionView) { Data = Android.Net.Uri.Parse("http://valsalia.local/diagnostics") });
+				await Until(() => clock.Now < DateTimeOffset.UtcNow.AddMinutes(-59));
+			}
+			finally
+			{
+				TriviaServer.ServerState.ClockOffset = TimeSpan.Zero;
+			}
 		}
 
 		/// <summary>

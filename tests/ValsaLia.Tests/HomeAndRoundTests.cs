@@ -11,6 +11,7 @@ using Umbrella.Views.Shared.Android.Messaging;
 using Uno.UI.Extensions;
 using ValsaLia.Business.Contracts;
 using ValsaLia.Entities;
+using ValsaLia.Entities.Contest;
 using ValsaLia.Views.Content.Contest;
 using ValsaLia.Views.Controls;
 using ValsaLia.Views.Pages.Root;
@@ -111,7 +112,7 @@ namespace ValsaLia.Tests
 		}
 
 		[Fact]
-		public async Task BackFromTheBackground_TheAppTakesTheServerTimeAgain()
+		public async Task BackFromTheBackground_TheAppTakesTheServerTimeAgain_AndAfterALongSuspensionStartsTheCampaignOver()
 		{
 			var (container, _, _) = await SignedInAtHome("Sam");
 			var root = await container.Resolve<IActivityTracker>().ObserveCreated().OfType<RootPage>().FirstAsync();
@@ -132,6 +133,16 @@ namespace ValsaLia.Tests
 			finally
 			{
 				TriviaServer.ServerState.ClockOffset = TimeSpan.Zero;
+			}
+
+			// After a suspension of over ten minutes (a gap the machine's clock alone measures), it also starts the
+			// campaign over: its rounds end, then the next one is known again.
+			var contests = container.Resolve<IContestService>();
+			var next = new System.Collections.Concurrent.ConcurrentQueue<ContestEntry>();
+			using (contests.GetAndObserveNextContest().Subscribe(next.Enqueue))
+			{
+				await contests.SynchronizeCampaign(ct);
+				await Until(() => next.SkipWhile(contest => contest != null).Any(contest => contest != null));
 			}
 		}
 

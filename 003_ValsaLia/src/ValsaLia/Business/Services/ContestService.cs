@@ -101,9 +101,9 @@ namespace ValsaLia.Business.Services
 		{
 			var item = await _currentCampaignSubject.FirstAsync(ct);
 
-			// Update current campaign item, to force the campaign to be considered as 'changed'
-			item.Update();
-			_currentCampaignSubject.OnNext(item);
+			// An updated copy of the current campaign item, to force the campaign to be considered as 'changed' (the item
+			// emitted before keeps its state to be compared with)
+			_currentCampaignSubject.OnNext(item.Update());
 		}
 
 		private void HandleCampaignChanged()
@@ -493,9 +493,9 @@ namespace ValsaLia.Business.Services
 
 			private bool _forceChanged;
 
-			public void Update()
+			public CampaignItem Update()
 			{
-				_forceChanged = !_forceChanged;
+				return new CampaignItem(Campaign) { _forceChanged = !_forceChanged };
 			}
 
 			public override int GetHashCode() => Campaign?.GetHashCode() ?? 0;

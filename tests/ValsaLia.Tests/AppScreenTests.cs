@@ -234,17 +234,17 @@ namespace ValsaLia.Tests
 			return view;
 		}
 
-		internal static async Task<T> Shown<T>(Shell shell, View except = null)
+		internal static async Task<T> Shown<T>(Shell shell, View except = null, TimeSpan? within = null)
 			where T : View
 		{
 			T view = null;
-			await Until(() => (view = shell.NavigationFrame.GetDescendants<T>().FirstOrDefault(v => v != except)) != null);
+			await Until(() => (view = shell.NavigationFrame.GetDescendants<T>().FirstOrDefault(v => v != except)) != null, within);
 			return view;
 		}
 
-		internal static async Task Until(Func<bool> condition)
+		internal static async Task Until(Func<bool> condition, TimeSpan? within = null)
 		{
-			using (var timeout = new CancellationTokenSource(TimeSpan.FromSeconds(20)))
+			using (var timeout = new CancellationTokenSource(within ?? TimeSpan.FromSeconds(20)))
 			{
 				while (!condition())
 				{

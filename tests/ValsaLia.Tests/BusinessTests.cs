@@ -187,7 +187,7 @@ namespace ValsaLia.Tests
 				.Subscribe())
 			{
 				await sequence.StartCampaign(ct, campaign);
-				await ScreenTests.Shown<ValsaLia.Views.Content.Contest.ContestSequenceContent>(shell, within: TimeSpan.FromMinutes(2));
+				await AppScreenTests.Shown<ValsaLia.Views.Content.Contest.ContestSequenceContent>(shell, within: TimeSpan.FromMinutes(2));
 				var userId = await container.Resolve<IAuthenticationService>().GetCurrentUserId(ct);
 				var settings = container.Resolve<ISettingsService<string>>();
 				await WaitFor(async () => (await settings.GetCompletedEventIds(ct, userId, campaign.Id)).Contains(round.Id), TimeSpan.FromMinutes(2));

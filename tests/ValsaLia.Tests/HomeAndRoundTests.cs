@@ -74,7 +74,7 @@ namespace ValsaLia.Tests
 			// The round's screen is the one the app's own controller shows on top of its stack, once it is laid out.
 			var controller = container.Resolve<IViewActivitiesController>();
 			ContestSequenceContent round = null;
-			await UntilWithin(TimeSpan.FromMinutes(1), () => (round = controller.GetAndObserveStack().FirstAsync().Wait().Visibles.LastOrDefault()?.View?.View as ContestSequenceContent) != null);
+			await Until(() => (round = controller.GetAndObserveStack().FirstAsync().Wait().Visibles.LastOrDefault()?.View?.View as ContestSequenceContent) != null, TimeSpan.FromMinutes(1));
 
 			// Back during the round asks first; cancelled, the round goes on.
 			await Back(root, "Cancel");
@@ -82,7 +82,7 @@ namespace ValsaLia.Tests
 
 			// The video ends, then each question is answered with its right choice, as its screen shows it.
 			var answered = 0;
-			await UntilWithin(TimeSpan.FromMinutes(2), () =>
+			await Until(() =>
 			{
 				OnUiThread(() =>
 				{
@@ -101,7 +101,7 @@ namespace ValsaLia.Tests
 					}
 				}).Wait();
 				return answered == 3 && Text(round, "txtConfirmationState") == "Your answers are in.";
-			});
+			}, TimeSpan.FromMinutes(2));
 
 			// Confirmed, Back leaves the round; the answers stand on the leaderboard.
 			await Back(root, "Leave");
@@ -151,17 +151,6 @@ namespace ValsaLia.Tests
 		/// </summary>
 		private static T Named<T>(View view, string name)
 			where T : Windows.UI.Xaml.FrameworkElement => view.GetDescendants<T>().FirstOrDefault(element => element.Name == name);
-
-		private static async Task UntilWithin(TimeSpan within, Func<bool> condition)
-		{
-			using (var timeout = new CancellationTokenSource(within))
-			{
-				while (!condition())
-				{
-					await Task.Delay(200, timeout.Token);
-				}
-			}
-		}
 
 		/// <summary>
 		/// Presses the back button and answers the confirmation with the button of that text.

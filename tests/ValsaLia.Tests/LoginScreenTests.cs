@@ -19,11 +19,10 @@ using ValsaLia.Views.Content.Contest;
 using ValsaLia.Views.Content.Login;
 using velneNex.Umbrella.Patterns.IoC;
 using velneNex.Umbrella.Services.Contract.Settings;
-using velneNex.Umbrella.Views.Controls;
-using Windows.UI.Core;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Xunit;
+using static ValsaLia.Tests.AppScreenTests;
 
 namespace ValsaLia.Tests
 {
@@ -68,43 +67,9 @@ namespace ValsaLia.Tests
 		private async Task<T> Shown<T>()
 			where T : View
 		{
-			using (var timeout = new CancellationTokenSource(TimeSpan.FromSeconds(20)))
-			{
-				while (true)
-				{
-					var view = _shell.NavigationFrame.GetDescendants<T>().FirstOrDefault(v => !_before.Contains(v));
-					if (view != null)
-					{
-						return view;
-					}
-					await Task.Delay(100, timeout.Token);
-				}
-			}
-		}
-
-		private static async Task Until(Func<bool> condition)
-		{
-			using (var timeout = new CancellationTokenSource(TimeSpan.FromSeconds(20)))
-			{
-				while (!condition())
-				{
-					await Task.Delay(100, timeout.Token);
-				}
-			}
-		}
-
-		private static Task OnUiThread(Action action) => CoreDispatcher.Main.RunAsync(CoreDispatcherPriority.Normal, () => action());
-
-		private static Task Click<T>(View view, string name)
-			where T : Button
-		{
-			return OnUiThread(() => view.GetDescendants<T>().Single(button => button.Name == name).PerformClick());
-		}
-
-		private static T Element<T>(View view, string name)
-			where T : FrameworkElement
-		{
-			return view.GetDescendants<T>().Single(element => element.Name == name);
+			T view = null;
+			await Until(() => (view = _shell.NavigationFrame.GetDescendants<T>().FirstOrDefault(v => !_before.Contains(v))) != null);
+			return view;
 		}
 
 		/// <summary>
@@ -128,33 +93,33 @@ namespace ValsaLia.Tests
 		public async Task SignUp_RefusesAnEmptyOrMismatchedField_ThenAcceptedThroughTheLegalAgreement_LeadsHome()
 		{
 			var email = $"sam.{Guid.NewGuid():N}@example.com";
-			await Click<ViewActivityButton>(await LoginWall(), "btnSignUp");
+			await Click(await LoginWall(), "btnSignUp");
 			var signUp = await Shown<SignUpContent>();
-			var message = Element<TextBlock>(signUp, "txtMessage");
+			var message = Find<TextBlock>(signUp, "txtMessage");
 
-			await Click<Button>(signUp, "btnSignUp");
+			await Click(signUp, "btnSignUp");
 			await Until(() => message.Text == "This field is required.");
 
 			await OnUiThread(() =>
 			{
-				Element<TextBox>(signUp, "txtUserName").Text = "Sam";
-				Element<TextBox>(signUp, "txtEmail").Text = email;
-				Element<PasswordBox>(signUp, "txtPassword").Password = "secret1";
-				Element<PasswordBox>(signUp, "txtConfirmPassword").Password = "secret2";
-				Element<TextBox>(signUp, "txtGender").Text = "Female";
-				Element<TextBox>(signUp, "txtBirthdate").Text = "1990-05-01";
-				Element<TextBox>(signUp, "txtPostalCode").Text = "K1A 0B1";
-				Element<TextBox>(signUp, "txtCountry").Text = "Canada";
-				Element<TextBox>(signUp, "txtProvince").Text = "Ontario";
-				Element<TextBox>(signUp, "txtPhoneNumber").Text = "613 555 0199";
+				Find<TextBox>(signUp, "txtUserName").Text = "Sam";
+				Find<TextBox>(signUp, "txtEmail").Text = email;
+				Find<PasswordBox>(signUp, "txtPassword").Password = "secret1";
+				Find<PasswordBox>(signUp, "txtConfirmPassword").Password = "secret2";
+				Find<TextBox>(signUp, "txtGender").Text = "Female";
+				Find<TextBox>(signUp, "txtBirthdate").Text = "1990-05-01";
+				Find<TextBox>(signUp, "txtPostalCode").Text = "K1A 0B1";
+				Find<TextBox>(signUp, "txtCountry").Text = "Canada";
+				Find<TextBox>(signUp, "txtProvince").Text = "Ontario";
+				Find<TextBox>(signUp, "txtPhoneNumber").Text = "613 555 0199";
 			});
-			await Click<Button>(signUp, "btnSignUp");
+			await Click(signUp, "btnSignUp");
 			await Until(() => message.Text == "The passwords do not match.");
 
-			await OnUiThread(() => Element<PasswordBox>(signUp, "txtConfirmPassword").Password = "secret1");
-			await Click<Button>(signUp, "btnSignUp");
+			await OnUiThread(() => Find<PasswordBox>(signUp, "txtConfirmPassword").Password = "secret1");
+			await Click(signUp, "btnSignUp");
 			await Until(() => message.Text == string.Empty);
-			await Click<Button>(await Shown<LegalAgreementContent>(), "btnAgree");
+			await Click(await Shown<LegalAgreementContent>(), "btnAgree");
 
 			var user = (await SignedIn()).User;
 			Assert.Equal(email, user.Email);
@@ -167,11 +132,11 @@ namespace ValsaLia.Tests
 		{
 			SocialAccounts.Set(SocialAccounts.Facebook, new SocialAccount { Id = "fb-" + Guid.NewGuid().ToString("N"), Name = "Ann", Email = "ann@example.com" });
 			var wall = await LoginWall();
-			await Click<Button>(wall, "btnFacebook");
+			await Click(wall, "btnFacebook");
 			var agreement = await Shown<LegalAgreementContent>();
-			Assert.Equal("Terms of use", Element<TextBlock>(agreement, "txtTitle").Text);
+			Assert.Equal("Terms of use", Find<TextBlock>(agreement, "txtTitle").Text);
 
-			await Click<Button>(agreement, "btnDisagree");
+			await Click(agreement, "btnDisagree");
 
 			await Until(() => !_shell.NavigationFrame.GetDescendants<LegalAgreementContent>().Contains(agreement));
 			Assert.Contains(wall, _shell.NavigationFrame.GetDescendants<LoginWallContent>());
@@ -188,12 +153,12 @@ namespace ValsaLia.Tests
 			var replies = Recorder<IAuthenticationService>.Wrap(_container.Resolve<IAuthenticationService>(), out var recorded);
 			_container.Register(recorded);
 
-			await Click<ViewActivityButton>(wall, "btnLogin");
+			await Click(wall, "btnLogin");
 			var login = await Shown<LoginContent>();
-			await Click<Button>(login, "btnForgotPassword");
+			await Click(login, "btnForgotPassword");
 			var forgot = await Shown<ForgotPasswordContent>();
-			await OnUiThread(() => Element<TextBox>(forgot, "txtEmail").Text = email);
-			await Click<Button>(forgot, "btnResetPassword");
+			await OnUiThread(() => Find<TextBox>(forgot, "txtEmail").Text = email);
+			await Click(forgot, "btnResetPassword");
 
 			await Until(() => replies.ContainsKey(nameof(IAuthenticationService.SendForgotPasswordRequest)));
 			await (Task)replies[nameof(IAuthenticationService.SendForgotPasswordRequest)];
@@ -215,8 +180,8 @@ namespace ValsaLia.Tests
 			var id = network + "-" + Guid.NewGuid().ToString("N");
 			SocialAccounts.Set(network, new SocialAccount { Id = id, Name = "Ann", Email = "ann@example.com" });
 
-			await Click<Button>(await LoginWall(), button);
-			await Click<Button>(await Shown<LegalAgreementContent>(), "btnAgree");
+			await Click(await LoginWall(), button);
+			await Click(await Shown<LegalAgreementContent>(), "btnAgree");
 
 			var user = (await SignedIn()).User;
 			Assert.Equal(id, network == SocialAccounts.Facebook ? user.SsoIdFacebook : network == SocialAccounts.Google ? user.SsoIdGoogle : user.SsoIdTwitter);

@@ -17,9 +17,9 @@ using velneNex.Umbrella.Services.Contract.Settings;
 using velneNex.Umbrella.Services.Input;
 using velneNex.Umbrella.Views.Controls;
 using velneNex.Umbrella.Views.Services.ViewPresenters;
-using Windows.UI.Core;
 using Windows.UI.Xaml.Controls;
 using Xunit;
+using static ValsaLia.Tests.AppScreenTests;
 
 namespace ValsaLia.Tests
 {
@@ -30,25 +30,6 @@ namespace ValsaLia.Tests
 	public class ScreenTests : IClassFixture<ServerFixture>
 	{
 		private static readonly CancellationToken ct = CancellationToken.None;
-
-		internal static async Task<T> Shown<T>(Shell shell, string name = null, TimeSpan? within = null)
-			where T : View
-		{
-			using (var timeout = new CancellationTokenSource(within ?? TimeSpan.FromSeconds(20)))
-			{
-				while (true)
-				{
-					var view = shell.NavigationFrame.GetDescendants<T>().FirstOrDefault(v => name == null || (v as Windows.UI.Xaml.FrameworkElement)?.Name == name);
-					if (view != null)
-					{
-						return view;
-					}
-					await Task.Delay(100, timeout.Token);
-				}
-			}
-		}
-
-		private static Task OnUiThread(Action action) => CoreDispatcher.Main.RunAsync(CoreDispatcherPriority.Normal, () => action());
 
 		[Fact]
 		public async Task SignInGate_MainWithoutAUserShowsTheLoginWall_AndLoggingInByEmailLeadsHome()

@@ -171,6 +171,29 @@ namespace ValsaLia.Tests
 			await Until(() => !dialog.IsOpen);
 		}
 
+		[Fact]
+		public async Task LogIn_WithAWrongPassword_ShowsTheErrorUntilOk_AndTheLoginScreenStays()
+		{
+			var email = $"wes.{Guid.NewGuid():N}@example.com";
+			await _container.Resolve<ITriviaClient>().RegisterUserAccount(ct, AuthenticationSource.Email, new UserDetails { Name = "Wes", Email = email, Country = Country.Unspecified }, "secret");
+			await Click(await LoginWall(), "btnLogin");
+			var login = await Shown<LoginContent>();
+			await OnUiThread(() =>
+			{
+				Find<TextBox>(login, "txtEmail").Text = email;
+				Find<PasswordBox>(login, "txtPassword").Password = "wrong-one";
+			});
+			await Click(login, "btnLogin");
+
+			DialogPopupContainer dialog = null;
+			await Until(() => (dialog = DialogPopupContainer.Opened.LastOrDefault(d => d.IsOpen && (d.Content as View)?.GetDescendants<TextBlock>().Any(t => t.Text == "Error") == true)) != null);
+			Assert.Contains(((View)dialog.Content).GetDescendants<TextBlock>(), t => t.Text == "The email or the password is not right.");
+			await OnUiThread(() => ((View)dialog.Content).GetDescendants<Button>().Single().PerformClick());
+			await Until(() => !dialog.IsOpen);
+			Assert.Contains(login, _shell.NavigationFrame.GetDescendants<LoginContent>());
+			Assert.False(await _container.Resolve<IAuthenticationService>().GetAndObserveIsAuthenticated().FirstAsync(ct));
+		}
+
 		[Theory]
 		[InlineData("btnFacebook", SocialAccounts.Facebook)]
 		[InlineData("btnGoogle", SocialAccounts.Google)]

@@ -154,7 +154,7 @@ namespace velneNex.Umbrella.Services.Messaging
 		}
 
 		/// <summary>
-		/// The string resource the text names, else the text itself (the resources throw for a name they do not have).
+		/// The string resource the text names, else the text itself (the resources answer a name they do not have in square brackets).
 		/// </summary>
 		private static string Localize(Uno.UI.IResourcesService resources, string text)
 		{

@@ -19,7 +19,14 @@ namespace Uno.UI.Services
 			_context = context;
 		}
 
-		public string Get(string name) => _context.Resources.GetString(_context.Resources.GetIdentifier(name, "string", null));
+		/// <summary>
+		/// The app's string of that name; a name the app's resources don't hold gives the name in square brackets.
+		/// </summary>
+		public string Get(string name)
+		{
+			var id = _context.Resources.GetIdentifier(name, "string", null);
+			return id == 0 ? "[" + name + "]" : _context.Resources.GetString(id);
+		}
 	}
 }
 

@@ -6,6 +6,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
+using ConnectivityManager = Android.Net.ConnectivityManager;
 using Android.Views;
 using ApplicationFramework.Services;
 using Uno.UI.Extensions;
@@ -18,6 +19,7 @@ using ValsaLia.Views;
 using ValsaLia.Views.Content.About;
 using ValsaLia.Views.Content.Contest;
 using ValsaLia.Views.Content.Login;
+using ValsaLia.Views.Content.OfflineMode;
 using ValsaLia.Views.Content.Settings;
 using ValsaLia.Views.Content.Tutorial;
 using ValsaLia.Views.Content.Update;
@@ -33,12 +35,8 @@ namespace ValsaLia.Tests
 {
 	/// <summary>
 	/// The app's own screens through the shell: the tutorial, the update and device blocks with their store link, and
-	/// the settings, about, account and change-password pages of a signed-in user.
+	/// the settings, about, account and change-password pages of a signed-in user, and the offline screen.
 	/// </summary>
-	/// <remarks>
-	/// The offline screen is not here: the host is always on a connected network (its connectivity and the network
-	/// availability follow the machine's), so nothing can take the network away to show it.
-	/// </remarks>
 	[Collection("server")]
 	public class AppScreenTests : IClassFixture<ServerFixture>
 	{
@@ -67,6 +65,32 @@ namespace ValsaLia.Tests
 			await App.Start(dataDir);
 			await Shown<LoginWallContent>(shell, except: wall);
 			Assert.Empty(shell.NavigationFrame.GetDescendants<TutorialContent>());
+		}
+
+		[Fact]
+		public async Task Offline_AtTheStart_ShowsTheOfflineScreen_UntilRetriedWithTheNetworkBack_ThenTheLoginWall()
+		{
+			var dataDir = App.NewDataDir();
+			var (container, _, _) = await App.Start(dataDir);
+			await container.Resolve<ISettingsService<string>>().SetIsTutorialCompleted(ct, true);
+			ConnectivityManager.SetHostConnected(false);
+			try
+			{
+				var (_, shell, _) = await App.Start(dataDir);
+				var offline = await Shown<OfflineModeContent>(shell);
+				await Click(offline, "btnRetry");
+				await Task.Delay(TimeSpan.FromSeconds(1));
+				Assert.Contains(offline, shell.NavigationFrame.GetDescendants<OfflineModeContent>());
+
+				ConnectivityManager.SetHostConnected(true);
+				await Click(offline, "btnRetry");
+				await Shown<LoginWallContent>(shell);
+				await Until(() => !shell.NavigationFrame.GetDescendants<OfflineModeContent>().Contains(offline));
+			}
+			finally
+			{
+				ConnectivityManager.SetHostConnected(true);
+			}
 		}
 
 		[Fact]

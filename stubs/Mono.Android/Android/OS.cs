@@ -91,16 +91,34 @@ namespace Android.Provider
 namespace Android.Net
 {
 	/// <summary>
-	/// The host is always on one connected network.
+	/// The device's one network: connected unless the host starts it with VALSALIA_NETWORK=off, or switches it off.
 	/// </summary>
 	public class ConnectivityManager : Java.Lang.Object
 	{
+		private static bool _isHostConnected = !string.Equals(Environment.GetEnvironmentVariable("VALSALIA_NETWORK"), "off", StringComparison.OrdinalIgnoreCase);
+
+		public static bool IsHostConnected => _isHostConnected;
+
+		/// <summary>
+		/// Raised with the new state when the host switches the network.
+		/// </summary>
+		public static event EventHandler<bool> HostConnectivityChanged;
+
+		public static void SetHostConnected(bool isConnected)
+		{
+			if (_isHostConnected != isConnected)
+			{
+				_isHostConnected = isConnected;
+				HostConnectivityChanged?.Invoke(null, isConnected);
+			}
+		}
+
 		public NetworkInfo ActiveNetworkInfo { get; } = new NetworkInfo();
 	}
 
 	public class NetworkInfo
 	{
-		public bool IsConnected => System.Net.NetworkInformation.NetworkInterface.GetIsNetworkAvailable();
+		public bool IsConnected => ConnectivityManager.IsHostConnected;
 
 		public string TypeName => "WIFI";
 

@@ -1,8 +1,8 @@
 // Stand-in for the network availability the maker's application-state service reports
-// (velneNex.Umbrella.Services.Contract.ApplicationState): the host's, as System.Net sees it.
+// (velneNex.Umbrella.Services.Contract.ApplicationState): the device's network, as the host sets it.
 using System;
-using System.Net.NetworkInformation;
 using System.Reactive.Linq;
+using Android.Net;
 
 namespace velneNex.Umbrella.Services.Contract.ApplicationState
 {
@@ -14,11 +14,11 @@ namespace velneNex.Umbrella.Services.Contract.ApplicationState
 		public static IObservable<bool> GetAndObserveIsNetworkAvailable(this IApplicationStateService service)
 		{
 			return Observable.Defer(() => Observable
-				.FromEventPattern<NetworkAvailabilityChangedEventHandler, NetworkAvailabilityEventArgs>(
-					handler => NetworkChange.NetworkAvailabilityChanged += handler,
-					handler => NetworkChange.NetworkAvailabilityChanged -= handler)
-				.Select(change => change.EventArgs.IsAvailable)
-				.StartWith(NetworkInterface.GetIsNetworkAvailable())
+				.FromEventPattern<bool>(
+					handler => ConnectivityManager.HostConnectivityChanged += handler,
+					handler => ConnectivityManager.HostConnectivityChanged -= handler)
+				.Select(change => change.EventArgs)
+				.StartWith(ConnectivityManager.IsHostConnected)
 				.DistinctUntilChanged());
 		}
 	}

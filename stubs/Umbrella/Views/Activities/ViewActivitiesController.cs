@@ -623,8 +623,9 @@ namespace velneNex.Umbrella.Views.Activities
 								}
 								continue;
 							}
-							var result = await launcher.AcquirePrerequisites(ct, Activity);
-							if (!result.IsSuccess)
+							// Seen lost, it is acquired as it is (its first value may still say that it holds).
+							var result = await lost.Acquire()(ct, launcher.ServiceLocator);
+							if (result == null || !result.IsSuccess)
 							{
 								await Abort(CancellationToken.None);
 								return;

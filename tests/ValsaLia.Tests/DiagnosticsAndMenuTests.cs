@@ -23,7 +23,6 @@ using velneNex.Umbrella.Patterns.IoC;
 using velneNex.Umbrella.Presentation.Activities.ViewActivities;
 using velneNex.Umbrella.Services.Contract.Diagnostics;
 using velneNex.Umbrella.Services.Contract.Settings;
-using velneNex.Umbrella.Views.Activities.ViewPooling;
 using Windows.UI.Core;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
@@ -96,7 +95,7 @@ namespace ValsaLia.Tests
 			hub = await Back(shell, root, styleGuide);
 			await Click(hub, "btnViewPool");
 			var pool = await Shown<ViewPool>(shell);
-			await Until(() => Text(pool, "txtTitle") == "View pool" && Listed<ActivityData>(Find<ItemsControl>(pool, "lstActivities")).Any(a => a.Activity == "Diagnostics"));
+			await Until(() => Text(pool, "txtTitle") == "View pool" && Find<ItemsControl>(pool, "lstActivities").GetDescendants<TextBlock>().Any(t => t.Name == "txtActivity" && t.Text == "Diagnostics"));
 
 			// The activity controller's page lists the registrations and the running stack, and starts the one picked.
 			hub = await Back(shell, root, pool);

@@ -33,7 +33,11 @@ namespace ValsaLia.Views.Content.Contest
 					new TextBlock() { Name = "txtRoundNumber" }.Apply(c => c.SetBinding("Text", new Binding { Path = new PropertyPath("[RoundNumber]") })),
 					new ToggleButton() { Name = "tglVideoStarted", Content = "VIDEO" }.Apply(c => c.SetBinding("IsChecked", new Binding { Path = new PropertyPath("[IsVideoStarted]"), Mode = BindingMode.TwoWay })),
 					new TextBlock() { Name = "txtPrerollCountdown" }.Apply(c => c.SetBinding("Text", new Binding { Path = new PropertyPath("[PrerollCountdown]") })),
-					new TextBlock() { Name = "txtPrerollInstructions" }.Apply(c => c.SetBinding("Text", new Binding { Path = new PropertyPath("[PrerollInstructions]") })),
+					new ItemsControl()
+					{
+						Name = "lstPrerollInstructions",
+						ItemTemplate = new DataTemplate(() => new TextBlock().Apply(c => c.SetBinding("Text", new Binding { Path = new PropertyPath("Value") }))),
+					}.Apply(c => c.SetBinding("ItemsSource", new Binding { Path = new PropertyPath("[PrerollInstructions]") })),
 					new TextBlock() { Name = "txtQuestion" }.Apply(c => c.SetBinding("Text", new Binding { Path = new PropertyPath("[Question].Question") })),
 					new TextBlock() { Name = "txtQuestionCountdown" }.Apply(c => c.SetBinding("Text", new Binding { Path = new PropertyPath("[QuestionCountdown]") })),
 					new ItemsControl()
@@ -46,7 +50,19 @@ namespace ValsaLia.Views.Content.Contest
 								.Apply(c => c.SetBinding("Command", new Binding { Path = new PropertyPath("DataContext[SelectAnswer]"), ElementName = _rootSubject }))),
 					}.Apply(c => c.SetBinding("ItemsSource", new Binding { Path = new PropertyPath("[Answers]") })),
 					new TextBlock() { Name = "txtConfirmationState" }.Apply(c => c.SetBinding("Text", new Binding { Path = new PropertyPath("[ConfirmationState]") })),
-					new ItemsControl() { Name = "lstResults" }.Apply(c => c.SetBinding("ItemsSource", new Binding { Path = new PropertyPath("[ContestResults]") })),
+					new ItemsControl()
+					{
+						Name = "lstResults",
+						ItemTemplate = new DataTemplate(() => new StackPanel()
+						{
+							Orientation = Orientation.Horizontal,
+							Children =
+							{
+								new TextBlock().Apply(c => c.SetBinding("Text", new Binding { Path = new PropertyPath("PollId") })),
+								new TextBlock().Apply(c => c.SetBinding("Text", new Binding { Path = new PropertyPath("Answer") })),
+							}
+						}),
+					}.Apply(c => c.SetBinding("ItemsSource", new Binding { Path = new PropertyPath("[ContestResults]") })),
 					new Button() { Name = "btnDismissResults", Content = "OK" }.Apply(c => c.SetBinding("Command", new Binding { Path = new PropertyPath("[DismissResults]") })),
 					new Button() { Name = "btnContinue", Content = "CONTINUE" }.Apply(c => c.SetBinding("Command", new Binding { Path = new PropertyPath("[Continue]") })),
 				}

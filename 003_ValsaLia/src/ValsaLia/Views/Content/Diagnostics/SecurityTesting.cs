@@ -16,7 +16,11 @@ namespace ValsaLia.Views.Content.Diagnostics
 			{
 				Children =
 				{
-					new ComboBox() { Name = "cmbEvents" }
+					new ComboBox()
+					{
+						Name = "cmbEvents",
+						ItemTemplate = new DataTemplate(() => new TextBlock().Apply(c => c.SetBinding("Text", new Binding { Path = new PropertyPath("Id") }))),
+					}
 						.Apply(c => c.SetBinding("ItemsSource", new Binding { Path = new PropertyPath("[ActiveCampaign].Data.Events") }))
 						.Apply(c => c.SetBinding("SelectedItem", new Binding { Path = new PropertyPath("[SelectedEvent]"), Mode = BindingMode.TwoWay })),
 					new Button() { Name = "btnDecrypt", Content = "DECRYPT" }.Apply(c => c.SetBinding("Command", new Binding { Path = new PropertyPath("[Decrypt]") })),

@@ -17,7 +17,20 @@ namespace ValsaLia.Views.Content.Diagnostics
 				Children =
 				{
 					new TextBlock() { Name = "txtTitle" }.Apply(c => c.SetBinding("Text", new Binding { Path = new PropertyPath("[Title]") })),
-					new ItemsControl() { Name = "lstActivities" }.Apply(c => c.SetBinding("ItemsSource", new Binding { Path = new PropertyPath("[Activities]") })),
+					new ItemsControl()
+					{
+						Name = "lstActivities",
+						ItemTemplate = new DataTemplate(() => new StackPanel()
+						{
+							Orientation = Orientation.Horizontal,
+							Children =
+							{
+								new TextBlock() { Name = "txtActivity" }.Apply(c => c.SetBinding("Text", new Binding { Path = new PropertyPath("Activity") })),
+								new TextBlock() { Name = "txtScore" }.Apply(c => c.SetBinding("Text", new Binding { Path = new PropertyPath("Score") })),
+								new TextBlock() { Name = "txtMaxAliveCount" }.Apply(c => c.SetBinding("Text", new Binding { Path = new PropertyPath("MaxAliveCount") })),
+							}
+						}),
+					}.Apply(c => c.SetBinding("ItemsSource", new Binding { Path = new PropertyPath("[Activities]") })),
 				}
 			};
 		}

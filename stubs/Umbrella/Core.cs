@@ -72,7 +72,9 @@ namespace velneNex.Umbrella
 	{
 		private readonly IObservable<T> _value;
 
-		public ObservableAsyncValue(IObservable<T> source)
+		/// <param name="endsWithItsSubscriber">Whether the computation stops when its one subscriber leaves before its value
+		/// (a message closes when its caller stops waiting for the answer).</param>
+		public ObservableAsyncValue(IObservable<T> source, bool endsWithItsSubscriber = false)
 		{
 			var subject = new AsyncSubject<T>();
 			var connected = 0;
@@ -81,7 +83,11 @@ namespace velneNex.Umbrella
 			{
 				if (Interlocked.Exchange(ref connected, 1) == 0)
 				{
-					shared.Connect();
+					var connection = shared.Connect();
+					if (endsWithItsSubscriber)
+					{
+						return Observable.Create<T>(observer => new System.Reactive.Disposables.CompositeDisposable(subject.Subscribe(observer), connection));
+					}
 				}
 				return subject;
 			});

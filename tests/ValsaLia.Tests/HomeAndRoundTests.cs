@@ -13,6 +13,7 @@ using ValsaLia.Business.Contracts;
 using ValsaLia.Entities;
 using ValsaLia.Entities.Contest;
 using ValsaLia.Views.Content.Contest;
+using ValsaLia.Views.Content.Login;
 using ValsaLia.Views.Controls;
 using ValsaLia.Views.Pages.Root;
 using ValsaLia.Views.Templates;
@@ -75,6 +76,7 @@ namespace ValsaLia.Tests
 			var controller = container.Resolve<IViewActivitiesController>();
 			ContestSequenceContent round = null;
 			await Until(() => (round = controller.GetAndObserveStack().FirstAsync().Wait().Visibles.LastOrDefault()?.View?.View as ContestSequenceContent) != null, TimeSpan.FromMinutes(1));
+			await Until(() => Find<ItemsControl>(round, "lstPrerollInstructions").GetDescendants<TextBlock>().Any(t => t.Text == "Get ready: the round starts soon."));
 
 			// Back during the round asks first; cancelled, the round goes on.
 			await Back(root, "Cancel");
@@ -143,6 +145,13 @@ namespace ValsaLia.Tests
 			{
 				await contests.SynchronizeCampaign(ct);
 				await Until(() => next.SkipWhile(contest => contest != null).Any(contest => contest != null));
+
+				// Then it keeps to it: the same campaign registered again by the home is no change, so it is not started
+				// over and over.
+				await Task.Delay(TimeSpan.FromSeconds(3));
+				var settled = next.Count;
+				await Task.Delay(TimeSpan.FromSeconds(2));
+				Assert.Equal(settled, next.Count);
 			}
 		}
 
@@ -162,6 +171,62 @@ namespace ValsaLia.Tests
 			await Until(() => (dialog = DialogPopupContainer.Opened.LastOrDefault(d => d.IsOpen && (d.Content as View)?.GetDescendants<TextBlock>().Any(t => t.Text == "Leave the round?") == true)) != null);
 			await OnUiThread(() => ((View)dialog.Content).GetDescendants<Button>().Single(button => (string)button.Content == answer).PerformClick());
 			await Until(() => !dialog.IsOpen);
+		}
+	}
+	/// <summary>
+	/// Storage refused: the round cannot be downloaded. Its own server, so that its first round is as near as the clock
+	/// offset makes it.
+	/// </summary>
+	[Collection("server")]
+	public class StorageRefusedTests : IClassFixture<ServerFixture>
+	{
+		[Fact]
+		public async Task StorageRefused_AndItsMessageLeftOpenPastTheRound_OneMessageStays_ThenOkSignsOut()
+		{
+			Environment.SetEnvironmentVariable("VALSALIA_DENIED_PERMISSIONS", Android.Manifest.Permission.WriteExternalStorage);
+			// The first round, 45 s after the server's start, comes 10 s from now.
+			TriviaServer.ServerState.ClockOffset = TimeSpan.FromSeconds(35);
+			try
+			{
+				var (container, shell, _) = await SignedInAtHome("Sol");
+				var root = await container.Resolve<IActivityTracker>().ObserveCreated().OfType<RootPage>().FirstAsync();
+				var storage = new System.Collections.Concurrent.ConcurrentDictionary<DialogPopupContainer, bool>();
+				void Track(object sender, EventArgs e)
+				{
+					if (sender is DialogPopupContainer { IsOpen: true } dialog && dialog.Owner == root && (dialog.Content as View)?.GetDescendants<TextBlock>().Any(t => t.Text == "Storage") == true)
+					{
+						storage[dialog] = true;
+					}
+				}
+				DialogPopupContainer.OpenedChanged += Track;
+				try
+				{
+					foreach (var open in DialogPopupContainer.Opened)
+					{
+						Track(open, EventArgs.Empty);
+					}
+					await Until(() => storage.Keys.Any(d => d.IsOpen));
+
+					// Past the round's time, its message closes with it and the next round's alone stays open.
+					await Task.Delay(TimeSpan.FromSeconds(20));
+					var opened = storage.Keys.ToList();
+					Assert.InRange(opened.Count, 1, 2);
+					var last = Assert.Single(opened, d => d.IsOpen);
+
+					await OnUiThread(() => ((View)last.Content).GetDescendants<Button>().Single().PerformClick());
+					await Shown<LoginWallContent>(shell);
+					Assert.False(await container.Resolve<IAuthenticationService>().GetAndObserveIsAuthenticated().FirstAsync());
+				}
+				finally
+				{
+					DialogPopupContainer.OpenedChanged -= Track;
+				}
+			}
+			finally
+			{
+				Environment.SetEnvironmentVariable("VALSALIA_DENIED_PERMISSIONS", null);
+				TriviaServer.ServerState.ClockOffset = TimeSpan.Zero;
+			}
 		}
 	}
 }

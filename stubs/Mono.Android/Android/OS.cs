@@ -38,9 +38,12 @@ namespace Android.OS
 	{
 		public const string DirectoryDownloads = "Download";
 
+		/// <summary>
+		/// The external storage's public folder of that type, which the device always holds.
+		/// </summary>
 		public static Java.IO.File GetExternalStoragePublicDirectory(string type)
 		{
-			return new Java.IO.File(Path.Combine(Android.App.Application.Context.DataDir, "external", type));
+			return new Java.IO.File(Directory.CreateDirectory(Path.Combine(Android.App.Application.Context.DataDir, "external", type)).FullName);
 		}
 	}
 

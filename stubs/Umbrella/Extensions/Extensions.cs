@@ -43,7 +43,8 @@ namespace velneNex.Umbrella.Extensions
 		}
 
 		/// <summary>
-		/// True when other is a T whose fields, as the selector lists them, equal this instance's.
+		/// True when other is a T whose fields, as the selector lists them, equal this instance's; a field that is a
+		/// collection (not a string) equals another that holds equal items in the same order.
 		/// </summary>
 		public bool Equal(object other, Func<T, object[]> fields)
 		{
@@ -51,8 +52,22 @@ namespace velneNex.Umbrella.Extensions
 			{
 				return true;
 			}
-			return other is T typed && fields(_instance).SequenceEqual(fields(typed));
+			return other is T typed && fields(_instance).SequenceEqual(fields(typed), FieldComparer.Instance);
 		}
+	}
+
+	internal sealed class FieldComparer : IEqualityComparer<object>
+	{
+		public static readonly FieldComparer Instance = new FieldComparer();
+
+		public new bool Equals(object x, object y)
+		{
+			return x is System.Collections.IEnumerable items && !(x is string) && y is System.Collections.IEnumerable others && !(y is string)
+				? items.Cast<object>().SequenceEqual(others.Cast<object>(), this)
+				: object.Equals(x, y);
+		}
+
+		public int GetHashCode(object obj) => obj?.GetHashCode() ?? 0;
 	}
 
 	public static class ObjectExtensions

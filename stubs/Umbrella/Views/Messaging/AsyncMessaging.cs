@@ -96,10 +96,9 @@ namespace velneNex.Umbrella.Views.Messaging
 			{
 				throw new ArgumentNullException(nameof(viewModel));
 			}
-			return Observable
+			return new ObservableAsyncValue<MessagingResult>(Observable
 				.FromAsync(ct => Show(ct, viewModel))
-				.ObserveOn(_background)
-				.AsAsyncValue();
+				.ObserveOn(_background), endsWithItsSubscriber: true);
 		}
 
 		private async Task<MessagingResult> Show(CancellationToken ct, IMessagingViewModel viewModel)

@@ -262,7 +262,7 @@ namespace ValsaLia.Tests
 			where T : View
 		{
 			T view = null;
-			await Until(() => (view = shell.NavigationFrame.GetDescendants<T>().FirstOrDefault(v => v != except)) != null, within);
+			await Until(() => (view = shell.NavigationFrame.GetDescendants<T>().FirstOrDefault(v => v != except)) != null && (view as Windows.UI.Xaml.FrameworkElement)?.DataContext != null, within);
 			return view;
 		}
 

@@ -173,6 +173,7 @@ namespace ValsaLia.Tests
 			await Until(() => !dialog.IsOpen);
 		}
 	}
+
 	/// <summary>
 	/// Storage refused: the round cannot be downloaded. Its own server, so that its first round is as near as the clock
 	/// offset makes it.

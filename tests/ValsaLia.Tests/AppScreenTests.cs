@@ -100,7 +100,7 @@ namespace ValsaLia.Tests
 		public Task DeviceNotSupported_OnAnUnsupportedPhone_OpensTheStorePage() => OpensTheStorePage<DeviceNotSupported>("UnsupportedPhone");
 
 		[Fact]
-		public async Task Settings_ShowsTheCurrentUser_AndSigningOutReturnsToTheLoginWall()
+		public async Task Settings_ShowsTheCurrentUser_AndSigningOutReturnsToTheLoginWall_WhereLoggingInAgainBringsBackThePlayTab()
 		{
 			var (container, shell, email) = await SignedInAtHome("Sue");
 
@@ -108,8 +108,20 @@ namespace ValsaLia.Tests
 			await Until(() => Text(settings, "txtUserName") == "Sue" && Text(settings, "txtUserEmail") == email);
 			await Click(settings, "btnSignOut");
 
-			await Shown<LoginWallContent>(shell);
+			var wall = await Shown<LoginWallContent>(shell);
 			Assert.False(await container.Resolve<IAuthenticationService>().GetAndObserveIsAuthenticated().FirstAsync(ct));
+
+			// Logged in again, the home's play tab loads the campaign once more.
+			await Click(wall, "btnLogin");
+			var login = await Shown<LoginContent>(shell);
+			await OnUiThread(() =>
+			{
+				Find<TextBox>(login, "txtEmail").Text = email;
+				Find<PasswordBox>(login, "txtPassword").Password = "secret";
+			});
+			await Click(login, "btnLogin");
+			var main = await Ours<MainContent>(shell, container);
+			await Until(() => main.GetDescendants<TextBlock>().Any(t => t.Name == "txtNextContestCountdown" && t.Text?.StartsWith("Next round in 00:") == true));
 		}
 
 		[Fact]

@@ -25,9 +25,10 @@ namespace velneNex.Umbrella.Presentation.Activities
 		Task<PrerequisiteResult> AcquirePrerequisites(CancellationToken ct, IViewActivity activity);
 
 		/// <summary>
-		/// Gives the first condition of the activity that is lost (its sequence gives false or ends), then ends.
+		/// Gives the first condition of the activity that is lost (its sequence gives false or ends), and whether its
+		/// sequence ended, then ends.
 		/// </summary>
-		IObservable<IConditionDefinition> ObserveLostPrerequisites(IViewActivity activity);
+		IObservable<(IConditionDefinition Condition, bool HasEnded)> ObserveLostPrerequisites(IViewActivity activity);
 	}
 
 	public class ActivityLauncher : IActivityLauncher
@@ -62,7 +63,7 @@ namespace velneNex.Umbrella.Presentation.Activities
 			return PrerequisiteResult.Success;
 		}
 
-		public IObservable<IConditionDefinition> ObserveLostPrerequisites(IViewActivity activity)
+		public IObservable<(IConditionDefinition Condition, bool HasEnded)> ObserveLostPrerequisites(IViewActivity activity)
 		{
 			return activity
 				.Conditions
@@ -73,7 +74,7 @@ namespace velneNex.Umbrella.Presentation.Activities
 					// The first false, or the end of the sequence, is the loss.
 					.Where(n => (n.Kind == global::System.Reactive.NotificationKind.OnNext && !n.Value) || n.Kind == global::System.Reactive.NotificationKind.OnCompleted)
 					.Take(1)
-					.Select(_ => condition))
+					.Select(n => (condition, n.Kind == global::System.Reactive.NotificationKind.OnCompleted)))
 				.Merge()
 				.Take(1);
 		}

@@ -1,7 +1,8 @@
 // Stand-in for the maker's view-activities controller (velneNex.Umbrella.Views.Activities): the navigation of the
 // app. It keeps the stack of running activity instances; a start acquires the activity's conditions, builds its view
 // model (and its view, through the view provider, where the layout registry gives it one) and pushes it; while an
-// instance runs, a lost condition is acquired again, by the lowest instance that has it; ending an instance pops it
+// instance runs, a lost condition is acquired again, by the lowest instance that has it (one whose sequence ended
+// starts that instance over); ending an instance pops it
 // (with the flow steps above it), and plugins decide what a top activity clears and what shows when the stack empties.
 using System;
 using System.Collections.Generic;
@@ -316,6 +317,39 @@ namespace velneNex.Umbrella.Views.Activities
 		}
 
 		/// <summary>
+		/// Ends the instance, with those stacked on it, and starts its activity again (the stack this leaves empty does
+		/// not fall back to the home).
+		/// </summary>
+		internal async Task StartOver(Instance instance)
+		{
+			Instance[] ended;
+			lock (_gate)
+			{
+				var index = _stack.IndexOf(instance);
+				if (index < 0)
+				{
+					return;
+				}
+				ended = _stack.Skip(index).Reverse().ToArray();
+				_stack.RemoveRange(index, ended.Length);
+				Interlocked.Increment(ref _pendingStarts);
+			}
+			try
+			{
+				PublishStack();
+				foreach (var i in ended)
+				{
+					await Finish(i, null, false);
+				}
+				await Start(CancellationToken.None, new ViewActivityRequest(instance.Activity.Name, instance.Parameters.ToDictionary(p => p.Key, p => p.Value)));
+			}
+			finally
+			{
+				Interlocked.Decrement(ref _pendingStarts);
+			}
+		}
+
+		/// <summary>
 		/// Pops the instance, and the steps of its flow stacked above it, and ends them.
 		/// </summary>
 		internal async Task End(Instance instance, object result, bool completed, bool keepState)
@@ -607,7 +641,7 @@ namespace velneNex.Umbrella.Views.Activities
 					{
 						while (!ct.IsCancellationRequested)
 						{
-							var lost = await launcher.ObserveLostPrerequisites(Activity).FirstOrDefaultAsync().ToTask(ct);
+							var (lost, hasEnded) = await launcher.ObserveLostPrerequisites(Activity).FirstOrDefaultAsync().ToTask(ct);
 							if (lost == null)
 							{
 								return;
@@ -622,6 +656,13 @@ namespace velneNex.Umbrella.Views.Activities
 									await System.Threading.Tasks.Task.Delay(100, ct);
 								}
 								continue;
+							}
+							if (hasEnded)
+							{
+								// Its sequence ended: the condition is gone for this instance, which ends with those on it,
+								// and its activity starts over through its conditions, as at its first start.
+								await _owner.StartOver(this);
+								return;
 							}
 							// Seen lost, it is acquired as it is (its first value may still say that it holds).
 							var result = await lost.Acquire()(ct, launcher.ServiceLocator);

@@ -103,6 +103,7 @@ namespace ValsaLia.Tests
 		public async Task Settings_ShowsTheCurrentUser_AndSigningOutReturnsToTheLoginWall_WhereLoggingInAgainBringsBackThePlayTab()
 		{
 			var (container, shell, email) = await SignedInAtHome("Sue");
+			var home = (await Ours<MainContent>(shell, container)).DataContext;
 
 			var settings = await FromMenu<SettingsContent>(shell, container, "btnToSettings");
 			await Until(() => Text(settings, "txtUserName") == "Sue" && Text(settings, "txtUserEmail") == email);
@@ -111,7 +112,7 @@ namespace ValsaLia.Tests
 			var wall = await Shown<LoginWallContent>(shell);
 			Assert.False(await container.Resolve<IAuthenticationService>().GetAndObserveIsAuthenticated().FirstAsync(ct));
 
-			// Logged in again, the home's play tab loads the campaign once more.
+			// Logged in again.
 			await Click(wall, "btnLogin");
 			var login = await Shown<LoginContent>(shell);
 			await OnUiThread(() =>
@@ -120,8 +121,9 @@ namespace ValsaLia.Tests
 				Find<PasswordBox>(login, "txtPassword").Password = "secret";
 			});
 			await Click(login, "btnLogin");
-			var main = await Ours<MainContent>(shell, container);
-			await Until(() => main.GetDescendants<TextBlock>().Any(t => t.Name == "txtNextContestCountdown" && t.Text?.StartsWith("Next round in 00:") == true));
+
+			// A new home shows the next round.
+			await Until(() => shell.NavigationFrame.GetDescendants<MainContent>().Any(v => v.DataContext != home && v.GetDescendants<TextBlock>().Any(t => t.Name == "txtNextContestCountdown" && t.Text?.StartsWith("Next round in 00:") == true)));
 		}
 
 		[Fact]

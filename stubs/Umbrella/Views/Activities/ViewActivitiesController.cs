@@ -2,7 +2,7 @@
 // app. It keeps the stack of running activity instances; a start acquires the activity's conditions, builds its view
 // model (and its view, through the view provider, where the layout registry gives it one) and pushes it; while an
 // instance runs, a lost condition is acquired again, by the lowest instance that has it (one whose sequence ended
-// starts that instance over); ending an instance pops it
+// is acquired over the stack, then starts that instance over); ending an instance pops it
 // (with the flow steps above it), and plugins decide what a top activity clears and what shows when the stack empties.
 using System;
 using System.Collections.Generic;
@@ -58,6 +58,7 @@ namespace velneNex.Umbrella.Views.Activities
 		private readonly BehaviorSubject<IViewActivityStack> _stackSubject = new BehaviorSubject<IViewActivityStack>(new StackSnapshot(new Instance[0]));
 		private readonly Dictionary<Type, IViewActivitiesControllerPlugin> _plugins = new Dictionary<Type, IViewActivitiesControllerPlugin>();
 		private readonly Dictionary<IViewActivity, ViewModelBase> _storedViewModels = new Dictionary<IViewActivity, ViewModelBase>();
+		private readonly AsyncLocal<bool> _keepsStack = new AsyncLocal<bool>();
 		private int _pendingStarts;
 		private long _lastInstanceId;
 		private long _lastViewId;
@@ -116,6 +117,9 @@ namespace velneNex.Umbrella.Views.Activities
 				}
 			}
 
+			// A start made while a condition whose sequence ended is acquired comes over the stack and ends nothing.
+			var keepsStack = _keepsStack.Value;
+			_keepsStack.Value = false;
 			Interlocked.Increment(ref _pendingStarts);
 			try
 			{
@@ -153,6 +157,7 @@ namespace velneNex.Umbrella.Views.Activities
 				lock (_gate)
 				{
 					toEnd = _plugins.Values
+						.Where(p => !keepsStack)
 						.SelectMany(p => p.GetInstancesToEnd(_stack.ToArray(), instance))
 						.Cast<Instance>()
 						.Distinct()
@@ -659,8 +664,11 @@ namespace velneNex.Umbrella.Views.Activities
 							}
 							if (hasEnded)
 							{
-								// Its sequence ended: the condition is gone for this instance, which ends with those on it,
+								// Its sequence ended: what acquiring it shows comes over the stack, whose instances stay (the
+								// page that ended it still runs); once it holds again, this instance ends with those on it,
 								// and its activity starts over through its conditions, as at its first start.
+								_owner._keepsStack.Value = true;
+								await lost.Acquire()(ct, launcher.ServiceLocator);
 								await _owner.StartOver(this);
 								return;
 							}

@@ -122,8 +122,12 @@ namespace ValsaLia.Tests
 			});
 			await Click(login, "btnLogin");
 
-			// A new home shows the next round.
-			await Until(() => shell.NavigationFrame.GetDescendants<MainContent>().Any(v => v.DataContext != home && v.GetDescendants<TextBlock>().Any(t => t.Name == "txtNextContestCountdown" && t.Text?.StartsWith("Next round in 00:") == true)));
+			// A new home shows the next round, and its countdown goes down.
+			string Countdown(MainContent view) => view.GetDescendants<TextBlock>().FirstOrDefault(t => t.Name == "txtNextContestCountdown" && t.Text?.StartsWith("Next round in 00:") == true)?.Text;
+			MainContent main = null;
+			await Until(() => (main = shell.NavigationFrame.GetDescendants<MainContent>().FirstOrDefault(v => v.DataContext != home && Countdown(v) != null)) != null);
+			var first = Countdown(main);
+			await Until(() => Countdown(main) != first, TimeSpan.FromSeconds(5));
 		}
 
 		[Fact]

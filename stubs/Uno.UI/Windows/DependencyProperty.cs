@@ -251,7 +251,9 @@ namespace Windows.UI.Xaml
 		public void RaiseIfChanged(DependencyProperty property, object old)
 		{
 			var value = GetValue(property);
-			if (Equals(old, value))
+			// As in the framework, an object is a change unless it is the same instance (a view model equal to the
+			// one shown is still taken); values and strings compare by value.
+			if (ReferenceEquals(old, value) || (old is ValueType || old is string) && Equals(old, value))
 			{
 				return;
 			}

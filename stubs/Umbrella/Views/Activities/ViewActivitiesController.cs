@@ -740,7 +740,7 @@ namespace velneNex.Umbrella.Views.Activities.Plugins
 	}
 
 	/// <summary>
-	/// When the stack empties and no start is under way, the home activity is started.
+	/// When the stack empties, and is still empty once no start is under way, the home activity is started.
 	/// </summary>
 	public class FallbackToHome : IViewActivitiesControllerPlugin
 	{
@@ -757,7 +757,7 @@ namespace velneNex.Umbrella.Views.Activities.Plugins
 			var home = controller.Registry.Home;
 			// Only a stack that has just emptied; a start that failed on an empty stack is not retried.
 			var hasEmptied = Interlocked.Exchange(ref _lastCount, stack.Stack.Count) > 0 && stack.Stack.Count == 0;
-			if (!hasEmptied || controller.IsStarting || home == null || Interlocked.Exchange(ref _isStarting, 1) != 0)
+			if (!hasEmptied || home == null || Interlocked.Exchange(ref _isStarting, 1) != 0)
 			{
 				return;
 			}
@@ -765,7 +765,15 @@ namespace velneNex.Umbrella.Views.Activities.Plugins
 			{
 				try
 				{
-					await controller.Start(CancellationToken.None, new ViewActivityRequest(home.Name, null));
+					// A start under way may still put an instance on the stack; the home starts only if none did.
+					while (controller.IsStarting)
+					{
+						await Task.Delay(50);
+					}
+					if ((await controller.GetAndObserveStack().FirstAsync()).Stack.Count == 0)
+					{
+						await controller.Start(CancellationToken.None, new ViewActivityRequest(home.Name, null));
+					}
 				}
 				catch (Exception e)
 				{

@@ -99,14 +99,19 @@ namespace ValsaLia.Metadata {
 	internal static partial class MetadataBuilder_276
 	{
 		/// <summary>
-		/// Line chains straight to Shape and adds the four endpoint coordinates. No factory is
-		/// registered in this method.
+		/// Line chains straight to Shape and adds the four endpoint coordinates. A factory is
+		/// registered only when this builder is the entry point.
 		/// </summary>
 		[global::Android.Runtime.PreserveAttribute(AllMembers = true, Conditional = true)]
 		internal static global::Uno.Presentation.Binding.IBindableType Build(global::Uno.Presentation.Binding.BindableType parent = null)
 		{
 			// Line is created with id 218 only when this builder is the entry point.
 			var type = parent ?? new global::Uno.Presentation.Binding.BindableType(218, typeof(global::Windows.UI.Xaml.Shapes.Line));
+
+			if (parent == null)
+			{
+				type.AddActivator(() => new global::Windows.UI.Xaml.Shapes.Line());
+			}
 
 			// Parent
 			MetadataBuilder_271.Build(type);

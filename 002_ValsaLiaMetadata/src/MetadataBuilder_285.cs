@@ -44,8 +44,7 @@ namespace ValsaLia.Metadata
 				, (instance, value, precedence) => ((global::Windows.UI.Xaml.Controls.ItemsControl)instance).ItemTemplateSelector = (global::Windows.UI.Xaml.Controls.DataTemplateSelector)value);
 			type.AddProperty("Items"
 				, typeof(global::Windows.UI.Xaml.Controls.ItemCollection)
-				, (instance, precedence) => ((global::Windows.UI.Xaml.Controls.ItemsControl)instance).Items
-				, (instance, value, precedence) => ((global::Windows.UI.Xaml.Controls.ItemsControl)instance).Items = (global::Windows.UI.Xaml.Controls.ItemCollection)value);
+				, (instance, precedence) => ((global::Windows.UI.Xaml.Controls.ItemsControl)instance).Items);
 			// Dependency properties go through GetValue and SetValue so the binding precedence is
 			// kept instead of overwritten.
 			type.AddProperty("DisplayMemberPath"

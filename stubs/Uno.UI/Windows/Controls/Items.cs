@@ -64,11 +64,7 @@ namespace Windows.UI.Xaml.Controls
 		/// <summary>
 		/// The items shown (those of ItemsSource).
 		/// </summary>
-		public IReadOnlyList<object> Items
-		{
-			get => _items;
-			set => ItemsSource = value;
-		}
+		public IReadOnlyList<object> Items => _items;
 
 		/// <summary>
 		/// The element built for the item at that index.

@@ -18,13 +18,13 @@ namespace ValsaLia.Metadata
 				consts.AddActivator(() => new ToggleButton());
 			}
 			#region IsChecked
-			consts.AddProperty("IsChecked", typeof(global::System.Boolean),
+			consts.AddProperty("IsChecked", typeof(global::System.Boolean?),
 				(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
 				{
 					var reader = (ToggleButton)instance;
-					// The getter unboxes straight to Boolean, so a null stored value would make
-					// the cast throw.
-					return (global::System.Boolean) reader.GetValue( ToggleButton.IsCheckedProperty, precedence);
+					// The getter unboxes to a nullable Boolean, so a null stored value (the
+					// indeterminate state) is returned as is.
+					return (global::System.Boolean?) reader.GetValue( ToggleButton.IsCheckedProperty, precedence);
 				}, 
 				(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
 				{

@@ -58,7 +58,7 @@ namespace Android.OS
 
 		public long BlockSizeLong => 4096;
 
-		public long BlockCountLong => _drive.TotalSize / BlockSizeLong;
+		public long AvailableBlocksLong => _drive.AvailableFreeSpace / BlockSizeLong;
 	}
 }
 

@@ -63,7 +63,7 @@ namespace ApplicationFramework.Helpers
 					//if the major version is lower than 5, it is a low end device.
 					var androidRelease = Build.VERSION.Release;
 					//only the major version is kept
-					var featuredString = new string(androidRelease[0], 1);
+					var featuredString = androidRelease.Split('.')[0];
 
 					IsLowEndDevice = int.Parse(featuredString, CultureInfo.InvariantCulture) < 5;
 					IsJellybeanOrLower = (int)Build.VERSION.SdkInt <= 18;
@@ -238,7 +238,7 @@ namespace ApplicationFramework.Helpers
 				if ((int)Build.VERSION.SdkInt >= 18)
 				{
 					var stat = new Android.OS.StatFs(path);
-					folderFreeSpace = ((long)stat.BlockSizeLong * (long)stat.BlockCountLong) / 2097152L;
+					folderFreeSpace = ((long)stat.BlockSizeLong * (long)stat.AvailableBlocksLong) / 1048576L;
 				}
 				else
 				{

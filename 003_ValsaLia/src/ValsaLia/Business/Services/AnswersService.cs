@@ -157,32 +157,51 @@ namespace ValsaLia.Business.Services
 				return;
 			}
 
-			//Append the user id to each entry
-			var currentUserId = await _authenticationService.GetCurrentUserId(ct);
-			foreach (var pollAnswer in pollAnswers)
+			var secured = false;
+			try
 			{
-				// Every answer gets the signed-in user id before serialization, so it is included
-				// in both the plain and secured payloads.
-				pollAnswer.UserId = currentUserId;
+				//Append the user id to each entry
+				var currentUserId = await _authenticationService.GetCurrentUserId(ct);
+				foreach (var pollAnswer in pollAnswers)
+				{
+					// Every answer gets the signed-in user id before serialization, so it is included
+					// in both the plain and secured payloads.
+					pollAnswer.UserId = currentUserId;
+				}
+
+				// The serialized text is sent as is and is also the input that gets compressed and
+				// encrypted.
+				var plainAnswers = _serializer.ToString(pollAnswers.ToArray(), typeof(PollAnswer[]));
+				var securedAnswers = await SecureAnswers(ct, plainAnswers);
+				secured = true;
+
+				//TEMPORARY Fast track if all the answers are empty.
+				//Handles the case where the participant did not received the catch phrase at the opening ceremony
+				if (pollAnswers.All(pollAnswer => pollAnswer.Answer == string.Empty))
+				{
+					_postingStateSubject.OnNext(new AnswersPostingStep(AnswersPostingState.Sending));
+					// The one-second wait lets the Sending state show before Confirmed.
+					await Observable.Timer(TimeSpan.FromSeconds(1), _scheduler).ToTask(ct);
+					_postingStateSubject.OnNext(new AnswersPostingStep(AnswersPostingState.Confirmed));
+					return;
+				}
+
+				await TryPostAnswer(ct, @event, ct2 => _triviaClient.PostAnswers(ct2, @event, securedAnswers, plainAnswers, activationMsgTimeLapse, currentUserId));
 			}
-
-			// The serialized text is sent as is and is also the input that gets compressed and
-			// encrypted.
-			var plainAnswers = _serializer.ToString(pollAnswers.ToArray(), typeof(PollAnswer[]));
-			var securedAnswers = await SecureAnswers(ct, plainAnswers);
-
-			//TEMPORARY Fast track if all the answers are empty.
-			//Handles the case where the participant did not received the catch phrase at the opening ceremony
-			if (pollAnswers.All(pollAnswer => pollAnswer.Answer == string.Empty))
+			catch (Exception e)
 			{
-				_postingStateSubject.OnNext(new AnswersPostingStep(AnswersPostingState.Sending));
-				// The one-second wait lets the Sending state show before Confirmed.
-				await Observable.Timer(TimeSpan.FromSeconds(1), _scheduler).ToTask(ct);
-				_postingStateSubject.OnNext(new AnswersPostingStep(AnswersPostingState.Confirmed));
-				return;
-			}
+				if (secured)
+				{
+					throw;
+				}
 
-			await TryPostAnswer(ct, @event, ct2 => _triviaClient.PostAnswers(ct2, @event, securedAnswers, plainAnswers, activationMsgTimeLapse, currentUserId));
+				// Puts the answers back so they can be posted again later.
+				_pollAnswers
+					.FindOrCreate(@event, () => new HashSet<PollAnswer>())
+					.UnionWith(pollAnswers);
+				_postingStateSubject.OnNext(new AnswersPostingStep(AnswersPostingState.Error));
+				this.Log().Error("An error occurred while preparing answers", e);
+			}
 		}
 
 		/// <summary>

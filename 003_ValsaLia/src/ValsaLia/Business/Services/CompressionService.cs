@@ -76,7 +76,8 @@ namespace ValsaLia.Business.Services
 				using (var stream = new MemoryStream())
 				{
 					// Add all the files
-					using (IWriter tarWriter = WriterFactory.Open(stream, ArchiveType.Tar, CompressionType.None))
+					var tarStream = new MemoryStream();
+					using (IWriter tarWriter = WriterFactory.Open(tarStream, ArchiveType.Tar, CompressionType.None))
 					{
 						// Fill the tar file
 						foreach (var entry in entries)
@@ -86,18 +87,19 @@ namespace ValsaLia.Business.Services
 								tarWriter.Write(entry.Key, entryStream);
 							}
 						}
-
-						// Gzip the result
-						using (IWriter gzipWriter = WriterFactory.Open(stream, ArchiveType.GZip, CompressionType.GZip))
-						{
-							gzipWriter.Write(string.Empty, stream);
-						}
-
-						// Rewinds so the read starts at the beginning of the written archive
-						// rather than at the end.
-						stream.Seek(0, SeekOrigin.Begin);
-						bytes = await stream.ReadBytesAsync();
 					}
+
+					// Gzip the result
+					using (var tarContent = new MemoryStream(tarStream.ToArray()))
+					using (IWriter gzipWriter = WriterFactory.Open(stream, ArchiveType.GZip, CompressionType.GZip))
+					{
+						gzipWriter.Write(string.Empty, tarContent);
+					}
+
+					// Rewinds so the read starts at the beginning of the written archive
+					// rather than at the end.
+					stream.Seek(0, SeekOrigin.Begin);
+					bytes = await stream.ReadBytesAsync();
 				}
 			}
 			catch (Exception ex)

@@ -99,6 +99,7 @@ namespace ValsaLia.Business.Services
 
                                 await swEncrypt.WriteAsync(value);
                                 await swEncrypt.FlushAsync();
+                                encryptStream.FlushFinalBlock();
 
                                 memOutput.Seek(0, SeekOrigin.Begin); // Reset the position to start reading the stream
                                 encryptedData = await memOutput.ReadBytesAsync();

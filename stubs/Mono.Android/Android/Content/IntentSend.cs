@@ -48,6 +48,12 @@ namespace Android.Content
 		/// The address of the data the intent is about.
 		/// </summary>
 		public Android.Net.Uri Data { get; set; }
+
+		public Intent SetData(Android.Net.Uri data)
+		{
+			Data = data;
+			return this;
+		}
 	}
 }
 

@@ -25,6 +25,7 @@ namespace ValsaLia.Core.Pages.Root
             if (Intent.Data != null)
             {
                 System.Console.WriteLine(Intent.Data?.ToString());
+                Intent.SetData(null);
                 // Scheduled as a task, so OnResume returns without waiting for the diagnostics
                 // page.
                 Schedulers.Default.ScheduleTask((ct,s) => ServiceLocator.Current.GetInstance<IViewActivitiesController>().ShowDiagnostics(ct));

@@ -36,9 +36,9 @@ namespace ValsaLia.Presentation.Content.Contest
                     {
                         return CampaignItemState.Next;
                     }
-                    // It is Future only if a next contest exists and starts after this event's
+                    // It is Future only if a next contest exists and starts before this event's
                     // publish time. Any other result, including no next contest, gives Past.
-                    return contest.SelectOrDefault(c => c.StartDate > Event.PublishAt) == true ? CampaignItemState.Future : CampaignItemState.Past;
+                    return contest.SelectOrDefault(c => c.StartDate < Event.PublishAt) == true ? CampaignItemState.Future : CampaignItemState.Past;
                 });
         }
 

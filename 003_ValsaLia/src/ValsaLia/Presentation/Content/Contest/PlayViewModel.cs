@@ -97,13 +97,12 @@ namespace ValsaLia.Presentation.Content.Contest
 
 		/// <summary>
 		/// Emits null instead of the contest while signed out, so bound properties fall back to
-		/// their empty state; Trim then drops what it filters out of the stream.
+		/// their empty state.
 		/// </summary>
 		private IObservable<ContestEntry> ObserveNextContest()
 			=> _contestService
 				.GetAndObserveNextContest()
-				.SelectMany(async (c, ct) => await IsAuthenticated(ct) ? c : null)
-				.Trim();
+				.SelectMany(async (c, ct) => await IsAuthenticated(ct) ? c : null);
 
 		private Task<bool> IsAuthenticated(CancellationToken ct)
 			=> _authenticationService

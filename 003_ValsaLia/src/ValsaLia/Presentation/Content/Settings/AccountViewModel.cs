@@ -285,11 +285,11 @@ namespace ValsaLia.Presentation.Content.Settings
 					Email = (await Email).Trim(),
 					Gender = ((string)await Gender).GetGenderValueFor(() => _resources),
 					Birthdate = (await Birthdate)?.Date ?? DateTimeOffset.Now,
-					Address = (await Address).Trim(),
+					Address = (await Address)?.Trim(),
 					PostalCode = (await PostalCode).Trim(),
 					Country = country,
 					Province = await Province,
-					City = (await City).Trim(),
+					City = (await City)?.Trim(),
 					PhoneNumber = FormValuesHelper.TrimPhoneNumber(await PhoneNumber),
 					MaritalStatus = ((string)await MaritalStatus).GetMaritalStatusValueFor(() => _resources),
 					Employment = ((string)await Employment).GetEmploymentValueFor(() => _resources)

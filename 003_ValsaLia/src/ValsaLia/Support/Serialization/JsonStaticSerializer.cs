@@ -1754,7 +1754,7 @@ namespace ValsaLia.Support.Serialization
 					// MoveToNextProperty reads each key into tmpKey and stops at the closing
 					// brace, so "{}" gives an empty dictionary.
 					while (global::Umbrella.Web.Serialization.Json.JsonReaderExtension.MoveToNextProperty(reader, ref overChar, ref tmpKey, false))
-						tmp[tmpKey] = _serializer.Deserialize(reader, firstChar, out overChar);
+						tmp[tmpKey] = _serializer.Deserialize(reader, overChar ?? global::Umbrella.Web.Serialization.Json.JsonReaderExtension.ReadNonWhiteSpaceChar(reader), out overChar);
 					instance = tmp;
 				}
 				return instance;

@@ -46,6 +46,10 @@ namespace ValsaLia.Support.Serialization
 			{
 				writer.WriteStringValue(value.Value.ToString());
 			}
+			else
+			{
+				writer.WriteNullValue();
+			}
 		}
 
 	}

@@ -20,7 +20,7 @@ namespace ValsaLia.Views.Controls
 				name: "CornerRadius",
 				propertyType: typeof(CornerRadius),
 				ownerType: typeof(UserProfilePictureControl),
-				typeMetadata: new PropertyMetadata(null));
+				typeMetadata: new PropertyMetadata(default(CornerRadius)));
 		
 		public UserProfilePictureControl(System.IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
 		{

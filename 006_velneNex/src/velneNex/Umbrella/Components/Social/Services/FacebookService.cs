@@ -104,23 +104,23 @@ namespace velneNex.Umbrella.Components.Social.Services
 
 			Intent intent = new Intent(context, typeof(FacebookLoginActivity));
 
-			// The task completes only through the login callbacks below; if the activity never
-			// resumes, it stays pending.
+			// The task completes through the login callbacks below or when ct is cancelled; if the
+			// activity never resumes and ct is not cancelled, it stays pending.
 			var tcs = new TaskCompletionSource<AuthenticationResponse>();
 
 			Action<LoginResult> OnFacebookLoginResultAvailable =
 				result =>
 				{
 					if (result == null)
-						tcs.SetResult(null);
+						tcs.TrySetResult(null);
 					else
-						tcs.SetResult(new AuthenticationResponse(ProviderName, "",
+						tcs.TrySetResult(new AuthenticationResponse(ProviderName, "",
 							result.AccessToken.Token));
 				};
 
 			// The watcher is scheduled before the activity is started, so the resume of the login
 			// activity cannot be missed.
-			Scheduler.ScheduleAsync(Schedulers.Default, async(s, ct2) =>
+			var watcher = Scheduler.ScheduleAsync(_dispatcherScheduler, async(s, ct2) =>
 			{
 				var ProxyFacebookResultActivity = await
 					((IServiceLocatorProvider)_repository).ServiceLocator
@@ -139,13 +139,13 @@ namespace velneNex.Umbrella.Components.Social.Services
 					{
 						// Cancel completes with null, so callers cannot tell a cancelled login
 						// from an empty result.
-						tcs.SetResult(null);
+						tcs.TrySetResult(null);
 
 						activityWeakRef.GetTarget()?.Finish();
 					},
 					e =>
 					{
-						tcs.SetException(e);
+						tcs.TrySetException(e);
 
 						activityWeakRef.GetTarget()?.Finish();
 					})
@@ -154,6 +154,12 @@ namespace velneNex.Umbrella.Components.Social.Services
 				// The login screen is launched only once the callback is registered, so the result
 				// reaches the task.
 				ProxyFacebookResultActivity.LaunchFacebookActivity(_scopes);
+			});
+
+			ct.Register(() =>
+			{
+				watcher.Dispose();
+				tcs.TrySetCanceled();
 			});
 
 			context.StartActivity(intent);

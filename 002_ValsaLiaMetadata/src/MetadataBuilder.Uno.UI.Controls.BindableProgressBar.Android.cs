@@ -2,7 +2,7 @@ namespace ValsaLia.Metadata
 {
 	using velneNex.Umbrella.Extensions;
 	using Uno.UI;
-	using ElementStub = Uno.UI.Controls.BindableProgressBar; 
+	using UnoBindableProgressBar = Uno.UI.Controls.BindableProgressBar; 
 
 	/// <summary>
 	/// Adds the BindableProgressBar members on top of everything ProgressBar registers.
@@ -11,7 +11,7 @@ namespace ValsaLia.Metadata
 	{
 		internal static global::Uno.Presentation.Binding.IBindableType Build(global::Uno.Presentation.Binding.BindableType parent = null)
 		{
-			var bindableType = parent ?? new global::Uno.Presentation.Binding.BindableType(170, typeof(ElementStub));
+			var bindableType = parent ?? new global::Uno.Presentation.Binding.BindableType(170, typeof(UnoBindableProgressBar));
 
 			// Runs the ProgressBar builder on the same instance, so this type also exposes every
 			// property registered there.
@@ -22,29 +22,29 @@ namespace ValsaLia.Metadata
 			if (parent == null)
 			{
 				bindableType
-					.AddActivator(() => new ElementStub());
+					.AddActivator(() => new UnoBindableProgressBar());
 			}
 			// IsBinderInitialized and Dispatcher are registered with a getter only, so bindings
 			// can read them but not set them.
 			bindableType.AddProperty("IsBinderInitialized", typeof(bool),
-				(instance, precedence) => ((ElementStub)instance).IsBinderInitialized);
+				(instance, precedence) => ((UnoBindableProgressBar)instance).IsBinderInitialized);
 			bindableType.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher),
-				(instance, precedence) => ((ElementStub)instance).Dispatcher);
+				(instance, precedence) => ((UnoBindableProgressBar)instance).Dispatcher);
 			// DataContext takes any object, including null, without a cast.
 			bindableType.AddProperty("DataContext", typeof(object),
-				(instance, precedence) => ((ElementStub)instance).DataContext,
-				(instance, value, precedence) => ((ElementStub)instance).DataContext = value
+				(instance, precedence) => ((UnoBindableProgressBar)instance).DataContext,
+				(instance, value, precedence) => ((UnoBindableProgressBar)instance).DataContext = value
 			);
 			bindableType.AddProperty("TemplatedParent", typeof(global::Windows.UI.Xaml.IFrameworkElement),
-				(instance, precedence) => ((ElementStub)instance).TemplatedParent,
-				(instance, value, precedence) => ((ElementStub)instance).TemplatedParent = (global::Windows.UI.Xaml.IFrameworkElement)value);
+				(instance, precedence) => ((UnoBindableProgressBar)instance).TemplatedParent,
+				(instance, value, precedence) => ((UnoBindableProgressBar)instance).TemplatedParent = (global::Windows.UI.Xaml.IFrameworkElement)value);
 			// The Propagate flags are bools, so their setters skip a missing value through Maybe.
 			bindableType.AddProperty("PropagateDataContext", typeof(bool),
-				(instance, precedence) => ((ElementStub)instance).PropagateDataContext,
-				(instance, value, precedence) => value.Maybe(v => ((ElementStub)instance).PropagateDataContext = (bool)v));
+				(instance, precedence) => ((UnoBindableProgressBar)instance).PropagateDataContext,
+				(instance, value, precedence) => value.Maybe(v => ((UnoBindableProgressBar)instance).PropagateDataContext = (bool)v));
 			bindableType.AddProperty("PropagateTemplatedParent", typeof(bool),
-				(instance, precedence) => ((ElementStub)instance).PropagateTemplatedParent,
-				(instance, value, precedence) => value.Maybe(v => ((ElementStub)instance).PropagateTemplatedParent = (bool)v));
+				(instance, precedence) => ((UnoBindableProgressBar)instance).PropagateTemplatedParent,
+				(instance, value, precedence) => value.Maybe(v => ((UnoBindableProgressBar)instance).PropagateTemplatedParent = (bool)v));
 
 			return bindableType;
 		}

@@ -15,20 +15,20 @@ namespace ValsaLia.Metadata
 		{
 			// Only a top-level call creates the BindableType; a call from a derived builder reuses
 			// the caller's instance so all levels share one property table.
-			var consts = parent ?? new Uno.Presentation.Binding.BindableType(214, typeof(ContentPresenter));
+			var bindableType = parent ?? new Uno.Presentation.Binding.BindableType(214, typeof(ContentPresenter));
 			// The base builder runs first, so properties it registers are in place before this
 			// type's own are added after it.
-			MetadataBuilder_205.Build(consts);
+			MetadataBuilder_205.Build(bindableType);
 			// The activator is added only when this type is being built for itself; otherwise a
 			// derived type would be given an activator that creates the base control.
 			if (parent == null)
 			{
-				consts.AddActivator(() => new ContentPresenter());
+				bindableType.AddActivator(() => new ContentPresenter());
 			}
 			#region ContentTemplateRoot
 			// This is registered with a null setter, so ContentTemplateRoot is read-only through
 			// this table. It reads the plain CLR property and ignores the precedence argument.
-			consts.AddProperty("ContentTemplateRoot", typeof(global::Android.Views.View),
+			bindableType.AddProperty("ContentTemplateRoot", typeof(global::Android.Views.View),
 				(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
 				{
 					var reader = (ContentPresenter)instance;
@@ -38,7 +38,7 @@ namespace ValsaLia.Metadata
 			);
 			#endregion
 			#region Content
-			consts.AddProperty("Content", typeof(global::System.Object),
+			bindableType.AddProperty("Content", typeof(global::System.Object),
 				(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
 				{
 					var reader = (ContentPresenter)instance;
@@ -56,7 +56,7 @@ namespace ValsaLia.Metadata
 			);
 			#endregion
 			#region ContentTemplate
-			consts.AddProperty("ContentTemplate", typeof(global::Windows.UI.Xaml.DataTemplate),
+			bindableType.AddProperty("ContentTemplate", typeof(global::Windows.UI.Xaml.DataTemplate),
 				(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
 				{
 					var reader = (ContentPresenter)instance;
@@ -70,7 +70,7 @@ namespace ValsaLia.Metadata
 			);
 			#endregion
 			#region ContentTemplateSelector
-			consts.AddProperty("ContentTemplateSelector", typeof(global::Windows.UI.Xaml.Controls.DataTemplateSelector),
+			bindableType.AddProperty("ContentTemplateSelector", typeof(global::Windows.UI.Xaml.Controls.DataTemplateSelector),
 				(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
 				{
 					var reader = (ContentPresenter)instance;
@@ -84,7 +84,7 @@ namespace ValsaLia.Metadata
 			);
 			#endregion
 			#region ContentTransitions
-			consts.AddProperty("ContentTransitions", typeof(global::Windows.UI.Xaml.Media.Animation.TransitionCollection),
+			bindableType.AddProperty("ContentTransitions", typeof(global::Windows.UI.Xaml.Media.Animation.TransitionCollection),
 				(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
 				{
 					var reader = (ContentPresenter)instance;
@@ -98,7 +98,7 @@ namespace ValsaLia.Metadata
 			);
 			#endregion
 			#region Foreground
-			consts.AddProperty("Foreground", typeof(global::Windows.UI.Xaml.Brush),
+			bindableType.AddProperty("Foreground", typeof(global::Windows.UI.Xaml.Brush),
 				(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
 				{
 					var reader = (ContentPresenter)instance;
@@ -114,7 +114,7 @@ namespace ValsaLia.Metadata
 			#region FontWeight
 			// FontWeight is a value type, so the unboxing cast in the getter throws if the stored
 			// value is null or of another type.
-			consts.AddProperty("FontWeight", typeof(global::Windows.UI.Xaml.FontWeight),
+			bindableType.AddProperty("FontWeight", typeof(global::Windows.UI.Xaml.FontWeight),
 				(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
 				{
 					var reader = (ContentPresenter)instance;
@@ -129,7 +129,7 @@ namespace ValsaLia.Metadata
 			#endregion
 			#region FontSize
 			// The getter unboxes to Double, so a stored Int32 or null would make the cast throw.
-			consts.AddProperty("FontSize", typeof(global::System.Double),
+			bindableType.AddProperty("FontSize", typeof(global::System.Double),
 				(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
 				{
 					var reader = (ContentPresenter)instance;
@@ -143,7 +143,7 @@ namespace ValsaLia.Metadata
 			);
 			#endregion
 			#region FontFamily
-			consts.AddProperty("FontFamily", typeof(global::Windows.UI.Xaml.FontFamily),
+			bindableType.AddProperty("FontFamily", typeof(global::Windows.UI.Xaml.FontFamily),
 				(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
 				{
 					var reader = (ContentPresenter)instance;
@@ -157,7 +157,7 @@ namespace ValsaLia.Metadata
 			);
 			#endregion
 			#region FontStyle
-			consts.AddProperty("FontStyle", typeof(global::Windows.UI.Xaml.FontStyle),
+			bindableType.AddProperty("FontStyle", typeof(global::Windows.UI.Xaml.FontStyle),
 				(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
 				{
 					var reader = (ContentPresenter)instance;
@@ -173,7 +173,7 @@ namespace ValsaLia.Metadata
 			#region HorizontalContentAlignment
 			// The getter casts the boxed value to the alignment enum; the setter passes the value
 			// through unchanged without any check.
-			consts.AddProperty("HorizontalContentAlignment", typeof(global::Windows.UI.Xaml.HorizontalAlignment),
+			bindableType.AddProperty("HorizontalContentAlignment", typeof(global::Windows.UI.Xaml.HorizontalAlignment),
 				(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
 				{
 					var reader = (ContentPresenter)instance;
@@ -187,7 +187,7 @@ namespace ValsaLia.Metadata
 			);
 			#endregion
 			#region VerticalContentAlignment
-			consts.AddProperty("VerticalContentAlignment", typeof(global::Windows.UI.Xaml.VerticalAlignment),
+			bindableType.AddProperty("VerticalContentAlignment", typeof(global::Windows.UI.Xaml.VerticalAlignment),
 				(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
 				{
 					var reader = (ContentPresenter)instance;
@@ -204,7 +204,7 @@ namespace ValsaLia.Metadata
 			// Padding and BorderThickness share the Thickness type but each maps to its own
 			// dependency property, so copying one block to make the other must also change the
 			// property field.
-			consts.AddProperty("Padding", typeof(global::Windows.UI.Xaml.Thickness),
+			bindableType.AddProperty("Padding", typeof(global::Windows.UI.Xaml.Thickness),
 				(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
 				{
 					var reader = (ContentPresenter)instance;
@@ -218,7 +218,7 @@ namespace ValsaLia.Metadata
 			);
 			#endregion
 			#region BorderThickness
-			consts.AddProperty("BorderThickness", typeof(global::Windows.UI.Xaml.Thickness),
+			bindableType.AddProperty("BorderThickness", typeof(global::Windows.UI.Xaml.Thickness),
 				(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
 				{
 					var reader = (ContentPresenter)instance;
@@ -232,7 +232,7 @@ namespace ValsaLia.Metadata
 			);
 			#endregion
 			#region BorderBrush
-			consts.AddProperty("BorderBrush", typeof(global::Windows.UI.Xaml.Brush),
+			bindableType.AddProperty("BorderBrush", typeof(global::Windows.UI.Xaml.Brush),
 				(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
 				{
 					var reader = (ContentPresenter)instance;
@@ -246,7 +246,7 @@ namespace ValsaLia.Metadata
 			);
 			#endregion
 			#region CornerRadius
-			consts.AddProperty("CornerRadius", typeof(global::Windows.UI.Xaml.CornerRadius),
+			bindableType.AddProperty("CornerRadius", typeof(global::Windows.UI.Xaml.CornerRadius),
 				(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
 				{
 					var reader = (ContentPresenter)instance;
@@ -260,7 +260,7 @@ namespace ValsaLia.Metadata
 			);
 			#endregion
 			// The same instance is returned whether it was created here or passed in by a caller.
-			return consts;
+			return bindableType;
 		}
 	}
 }

@@ -12,15 +12,15 @@ namespace ValsaLia.Metadata
 		/// </summary>
 		internal static Uno.Presentation.Binding.IBindableType Build(Uno.Presentation.Binding.BindableType parent = null)
 		{
-			var consts = parent ?? new Uno.Presentation.Binding.BindableType(214, typeof(UserControl));
-			MetadataBuilder_280.Build(consts);
+			var bindableType = parent ?? new Uno.Presentation.Binding.BindableType(214, typeof(UserControl));
+			MetadataBuilder_280.Build(bindableType);
 			if (parent == null)
 			{
 				// Registered only for a top-level build, so derived types keep their own
 				// activator.
-				consts.AddActivator(() => new UserControl());
+				bindableType.AddActivator(() => new UserControl());
 			}
-			return consts;
+			return bindableType;
 		}
 	}
 }

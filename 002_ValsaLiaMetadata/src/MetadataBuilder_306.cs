@@ -11,14 +11,14 @@ namespace ValsaLia.Metadata
 		/// </summary>
 		internal static Uno.Presentation.Binding.IBindableType Build(Uno.Presentation.Binding.BindableType parent = null)
 		{
-			var consts = parent ?? new Uno.Presentation.Binding.BindableType(219, typeof(FlipView));
-			MetadataBuilder_307.Build(consts);
+			var bindableType = parent ?? new Uno.Presentation.Binding.BindableType(219, typeof(FlipView));
+			MetadataBuilder_307.Build(bindableType);
 			if (parent == null)
 			{
 				// Added only when FlipView is the type being built, not when it serves as a base.
-				consts.AddActivator(() => new FlipView());
+				bindableType.AddActivator(() => new FlipView());
 			}
-			return consts;
+			return bindableType;
 		}
 	}
 }

@@ -12,16 +12,16 @@ namespace ValsaLia.Metadata
 		/// </summary>
 		internal static Uno.Presentation.Binding.IBindableType Build(Uno.Presentation.Binding.BindableType parent = null)
 		{
-			var consts = parent ?? new Uno.Presentation.Binding.BindableType(219, typeof(Selector));
-			MetadataBuilder_285.Build(consts);
+			var bindableType = parent ?? new Uno.Presentation.Binding.BindableType(219, typeof(Selector));
+			MetadataBuilder_285.Build(bindableType);
 			if (parent == null)
 			{
 				// Skipped when a derived builder passes a parent, so FlipView creates FlipView
 				// instances and not Selector instances.
-				consts.AddActivator(() => new Selector());
+				bindableType.AddActivator(() => new Selector());
 			}
 			#region SelectedItem
-			consts.AddProperty("SelectedItem", typeof(global::System.Object),
+			bindableType.AddProperty("SelectedItem", typeof(global::System.Object),
 				(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
 				{
 					var reader = (Selector)instance;
@@ -37,7 +37,7 @@ namespace ValsaLia.Metadata
 			#region SelectedIndex
 			// SelectedIndex is read by unboxing to Int32, so a null or non-integer stored value
 			// makes the cast throw.
-			consts.AddProperty("SelectedIndex", typeof(global::System.Int32),
+			bindableType.AddProperty("SelectedIndex", typeof(global::System.Int32),
 				(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
 				{
 					var reader = (Selector)instance;
@@ -50,7 +50,7 @@ namespace ValsaLia.Metadata
 				}
 			);
 			#endregion
-			return consts;
+			return bindableType;
 		}
 	}
 }

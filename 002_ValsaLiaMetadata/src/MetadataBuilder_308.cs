@@ -11,14 +11,14 @@ namespace ValsaLia.Metadata
 		/// </summary>
 		internal static Uno.Presentation.Binding.IBindableType Build(Uno.Presentation.Binding.BindableType parent = null)
 		{
-			var consts = parent ?? new Uno.Presentation.Binding.BindableType(217, typeof(Button));
-			MetadataBuilder_309.Build(consts);
+			var bindableType = parent ?? new Uno.Presentation.Binding.BindableType(217, typeof(Button));
+			MetadataBuilder_309.Build(bindableType);
 			if (parent == null)
 			{
-				consts.AddActivator(() => new Button());
+				bindableType.AddActivator(() => new Button());
 			}
 			#region Flyout
-			consts.AddProperty("Flyout", typeof(global::Windows.UI.Xaml.Controls.FlyoutBase),
+			bindableType.AddProperty("Flyout", typeof(global::Windows.UI.Xaml.Controls.FlyoutBase),
 				(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
 				{
 					var reader = (Button)instance;
@@ -33,7 +33,7 @@ namespace ValsaLia.Metadata
 				}
 			);
 			#endregion
-			return consts;
+			return bindableType;
 		}
 	}
 }

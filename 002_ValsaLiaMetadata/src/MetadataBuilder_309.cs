@@ -12,14 +12,14 @@ namespace ValsaLia.Metadata
 		/// </summary>
 		internal static Uno.Presentation.Binding.IBindableType Build(Uno.Presentation.Binding.BindableType parent = null)
 		{
-			var consts = parent ?? new Uno.Presentation.Binding.BindableType(216, typeof(ButtonBase));
-			MetadataBuilder_280.Build(consts);
+			var bindableType = parent ?? new Uno.Presentation.Binding.BindableType(216, typeof(ButtonBase));
+			MetadataBuilder_280.Build(bindableType);
 			if (parent == null)
 			{
-				consts.AddActivator(() => new ButtonBase());
+				bindableType.AddActivator(() => new ButtonBase());
 			}
 			#region CommandParameter
-			consts.AddProperty("CommandParameter", typeof(global::System.Object),
+			bindableType.AddProperty("CommandParameter", typeof(global::System.Object),
 				(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
 				{
 					var reader = (ButtonBase)instance;
@@ -35,7 +35,7 @@ namespace ValsaLia.Metadata
 			);
 			#endregion
 			#region Command
-			consts.AddProperty("Command", typeof(global::System.Windows.Input.ICommand),
+			bindableType.AddProperty("Command", typeof(global::System.Windows.Input.ICommand),
 				(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
 				{
 					var reader = (ButtonBase)instance;
@@ -50,7 +50,7 @@ namespace ValsaLia.Metadata
 				}
 			);
 			#endregion
-			return consts;
+			return bindableType;
 		}
 	}
 }

@@ -11,14 +11,14 @@ namespace ValsaLia.Metadata
 		/// </summary>
 		internal static Uno.Presentation.Binding.IBindableType Build(Uno.Presentation.Binding.BindableType parent = null)
 		{
-			var consts = parent ?? new Uno.Presentation.Binding.BindableType(217, typeof(ToggleButton));
-			MetadataBuilder_309.Build(consts);
+			var bindableType = parent ?? new Uno.Presentation.Binding.BindableType(217, typeof(ToggleButton));
+			MetadataBuilder_309.Build(bindableType);
 			if (parent == null)
 			{
-				consts.AddActivator(() => new ToggleButton());
+				bindableType.AddActivator(() => new ToggleButton());
 			}
 			#region IsChecked
-			consts.AddProperty("IsChecked", typeof(global::System.Boolean?),
+			bindableType.AddProperty("IsChecked", typeof(global::System.Boolean?),
 				(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
 				{
 					var reader = (ToggleButton)instance;
@@ -33,7 +33,7 @@ namespace ValsaLia.Metadata
 				}
 			);
 			#endregion
-			return consts;
+			return bindableType;
 		}
 	}
 }

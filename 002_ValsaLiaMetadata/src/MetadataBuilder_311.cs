@@ -11,14 +11,14 @@ namespace ValsaLia.Metadata
 		/// </summary>
 		internal static Uno.Presentation.Binding.IBindableType Build(Uno.Presentation.Binding.BindableType parent = null)
 		{
-			var consts = parent ?? new Uno.Presentation.Binding.BindableType(217, typeof(CheckBox));
-			MetadataBuilder_310.Build(consts);
+			var bindableType = parent ?? new Uno.Presentation.Binding.BindableType(217, typeof(CheckBox));
+			MetadataBuilder_310.Build(bindableType);
 			if (parent == null)
 			{
 				// Added only when CheckBox is the type being built.
-				consts.AddActivator(() => new CheckBox());
+				bindableType.AddActivator(() => new CheckBox());
 			}
-			return consts;
+			return bindableType;
 		}
 	}
 }

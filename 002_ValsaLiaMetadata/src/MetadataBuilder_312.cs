@@ -11,14 +11,14 @@ namespace ValsaLia.Metadata
 		/// </summary>
 		internal static Uno.Presentation.Binding.IBindableType Build(Uno.Presentation.Binding.BindableType parent = null)
 		{
-			var consts = parent ?? new Uno.Presentation.Binding.BindableType(214, typeof(FlyoutPresenter));
-			MetadataBuilder_280.Build(consts);
+			var bindableType = parent ?? new Uno.Presentation.Binding.BindableType(214, typeof(FlyoutPresenter));
+			MetadataBuilder_280.Build(bindableType);
 			if (parent == null)
 			{
 				// Added only when FlyoutPresenter is the type being built.
-				consts.AddActivator(() => new FlyoutPresenter());
+				bindableType.AddActivator(() => new FlyoutPresenter());
 			}
-			return consts;
+			return bindableType;
 		}
 	}
 }

@@ -11,14 +11,14 @@ namespace ValsaLia.Metadata
 		/// </summary>
 		internal static Uno.Presentation.Binding.IBindableType Build(Uno.Presentation.Binding.BindableType parent = null)
 		{
-			var consts = parent ?? new Uno.Presentation.Binding.BindableType(218, typeof(RadioButton));
-			MetadataBuilder_310.Build(consts);
+			var bindableType = parent ?? new Uno.Presentation.Binding.BindableType(218, typeof(RadioButton));
+			MetadataBuilder_310.Build(bindableType);
 			if (parent == null)
 			{
-				consts.AddActivator(() => new RadioButton());
+				bindableType.AddActivator(() => new RadioButton());
 			}
 			#region GroupName
-			consts.AddProperty("GroupName", typeof(global::System.String),
+			bindableType.AddProperty("GroupName", typeof(global::System.String),
 				(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
 				{
 					var reader = (RadioButton)instance;
@@ -32,7 +32,7 @@ namespace ValsaLia.Metadata
 				}
 			);
 			#endregion
-			return consts;
+			return bindableType;
 		}
 	}
 }

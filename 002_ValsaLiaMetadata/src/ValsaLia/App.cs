@@ -139,7 +139,7 @@ namespace ValsaLia
 
 			#region Methods
 
-			#region IActivityLifecyleCallbacks
+			#region IActivityLifecycleCallbacks
 
 			public void OnActivityCreated(Activity activity, Android.OS.Bundle savedInstanceState)
 			{

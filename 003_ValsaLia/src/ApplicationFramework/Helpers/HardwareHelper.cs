@@ -63,9 +63,9 @@ namespace ApplicationFramework.Helpers
 					//if the major version is lower than 5, it is a low end device.
 					var androidRelease = Build.VERSION.Release;
 					//only the major version is kept
-					var featuredString = androidRelease.Split('.')[0];
+					var majorVersion = androidRelease.Split('.')[0];
 
-					IsLowEndDevice = int.Parse(featuredString, CultureInfo.InvariantCulture) < 5;
+					IsLowEndDevice = int.Parse(majorVersion, CultureInfo.InvariantCulture) < 5;
 					IsJellybeanOrLower = (int)Build.VERSION.SdkInt <= 18;
 
 				}
@@ -78,7 +78,7 @@ namespace ApplicationFramework.Helpers
 				{
 					//if the device is not low end, we are going to read the memory file to understand more about the device
 					//memory.
-					//memory info file is a limux operating system file which has the memory info.
+					//memory info file is a Linux operating system file which has the memory info.
 					using (var reader = new RandomAccessFile("/proc/meminfo", "r"))
 					{
 						try
@@ -128,9 +128,9 @@ namespace ApplicationFramework.Helpers
 			var isNeworkAvailable = NetworkInterface.GetIsNetworkAvailable();
 
 			var connectivityManager = Application.Context.GetSystemService(Application.ConnectivityService).JavaCast<ConnectivityManager>();
-			var f = connectivityManager.ActiveNetworkInfo;
+			var networkInfo = connectivityManager.ActiveNetworkInfo;
 
-			return f != null && f.IsConnected;
+			return networkInfo != null && networkInfo.IsConnected;
 		}
 
 		public static bool IsIpad { get; private set; }

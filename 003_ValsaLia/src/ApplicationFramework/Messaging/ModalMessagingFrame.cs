@@ -18,12 +18,12 @@ namespace ApplicationFramework.Messaging
 
 		private class MessagingPresenter : IMessagingPresenter
 		{
-			private readonly Panel _host;
+			private readonly Panel _dialogBox;
 			private readonly IDisposable _hostVisibleSubscription;
 
-			public MessagingPresenter(Panel host, IDisposable hostVisibleSubscription)
+			public MessagingPresenter(Panel dialogBox, IDisposable hostVisibleSubscription)
 			{
-				_host = host;
+				_dialogBox = dialogBox;
 				_hostVisibleSubscription = hostVisibleSubscription;
 			}
 
@@ -31,12 +31,12 @@ namespace ApplicationFramework.Messaging
 			{
 				// Views go into the centered dialog box, not into the dimmed host, so they stay
 				// centered over the dim layer.
-				_host.Children.Add(view);
+				_dialogBox.Children.Add(view);
 			}
 
 			public async Task Remove(CancellationToken ct, View view)
 			{
-				_host.Children.Remove(view);
+				_dialogBox.Children.Remove(view);
 			}
 
 			public void Dispose()

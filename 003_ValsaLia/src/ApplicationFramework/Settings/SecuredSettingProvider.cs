@@ -97,10 +97,10 @@ namespace ApplicationFramework.Settings
 			Array.Copy(keyArray, keyToUse, count);
 			rijndaelManaged.Key = keyToUse;
 			rijndaelManaged.IV = keyToUse;
-			using (var task = rijndaelManaged.CreateEncryptor())
+			using (var encryptor = rijndaelManaged.CreateEncryptor())
 			{
 				var dataToEncrypt = Encoding.UTF8.GetBytes(data);
-				return Convert.ToBase64String(task.TransformFinalBlock(dataToEncrypt, 0, dataToEncrypt.Length));
+				return Convert.ToBase64String(encryptor.TransformFinalBlock(dataToEncrypt, 0, dataToEncrypt.Length));
 			}
 		}
 
@@ -125,9 +125,9 @@ namespace ApplicationFramework.Settings
 			Array.Copy(keyArray, keyToUse, count);
 			rijndaelManaged.Key = keyToUse;
 			rijndaelManaged.IV = keyToUse;
-			using (var task = rijndaelManaged.CreateDecryptor())
+			using (var decryptor = rijndaelManaged.CreateDecryptor())
 			{
-				byte[] decryptedData = task.TransformFinalBlock(dataToDecrypt, 0, dataToDecrypt.Length);
+				byte[] decryptedData = decryptor.TransformFinalBlock(dataToDecrypt, 0, dataToDecrypt.Length);
 				return Encoding.UTF8.GetString(decryptedData);
 			}
 		}

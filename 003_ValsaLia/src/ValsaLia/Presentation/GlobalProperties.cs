@@ -37,7 +37,7 @@ namespace ValsaLia.Presentation
 						{
 							var builder = pb
 								.WithDefaultBehavior(DynamicPropertyBehavior.AttachViewActivityCommands);
-							BuildPropertiesRevoler(builder);
+							BuildPropertiesResolver(builder);
 							PageProperties(builder);
 							PageAndContentProperties(builder);
 							return pb;
@@ -47,7 +47,7 @@ namespace ValsaLia.Presentation
 								  cvmbVmb.Properties(pb =>
 								  {
 									  var builder2 = pb.WithDefaultBehavior(DynamicPropertyBehavior.AttachViewActivityCommands);
-									  BuildPropertiesRevoler(builder2);
+									  BuildPropertiesResolver(builder2);
 									  PageAndContentProperties(builder2);
 									  return pb;
 								  })))
@@ -56,7 +56,7 @@ namespace ValsaLia.Presentation
 			return factory;
 		}
 
-        private static void BuildPropertiesRevoler(global::velneNex.Umbrella.Presentation.Light.Extensions.DynamicProperties.IDynamicPropertiesViewModelBuilder pb)
+        private static void BuildPropertiesResolver(global::velneNex.Umbrella.Presentation.Light.Extensions.DynamicProperties.IDynamicPropertiesViewModelBuilder pb)
 		{
 			// Navigation errors from view activities are shown under the "Navigation" resource key
 			// prefix.

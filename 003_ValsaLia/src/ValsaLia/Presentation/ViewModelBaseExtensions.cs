@@ -37,7 +37,7 @@ namespace ValsaLia.Presentation
 		public const string ErrorBodyResourceKeySuffix = "_Error_Body";
 		public const string DefaultErrorTitleResourceKeySuffix = "Default_Error_Title";
 		public const string DefaultErrorBodyResourceKeySuffix = "Default_Error_Body";
-		public const string ErrorLogMessageResourceKeySufix = "_Error_LogMessage";
+		public const string ErrorLogMessageResourceKeySuffix = "_Error_LogMessage";
 		public const string NoNetworkTitleResourceKey = "NoNetwork_Title";
 		public const string NoNetworkBodyResourceKey = "NoNetwork_Body";
 
@@ -196,7 +196,7 @@ namespace ValsaLia.Presentation
 
 			// The log message is resolved before the network check so the no-network prefix can be
 			// prepended to it.
-			var logMessage = await getString(ct, resourceKey + ErrorLogMessageResourceKeySufix);
+			var logMessage = await getString(ct, resourceKey + ErrorLogMessageResourceKeySuffix);
 			string title, body;
 
 
@@ -253,7 +253,7 @@ namespace ValsaLia.Presentation
 		public static void ValidateResources(this ViewModelBase vm, bool isGlobalResources,params string[] resourceKeys)
 		{
 			var stringGetter = GetStringGetter(vm, isGlobalResources);
-			var unfoundresouces = resourceKeys
+			var missingResources = resourceKeys
 				.Select<string, KeyValuePair<string, string>>(id =>
 																		{
 																			try { return new KeyValuePair<string, string>(id, stringGetter(id)); }
@@ -263,11 +263,11 @@ namespace ValsaLia.Presentation
 				.Select(kvp => kvp.Key)
 				.ToArray();
 
-			if (!unfoundresouces.Any())
+			if (!missingResources.Any())
 				return;
 
 			if (vm.GetType().Log().IsWarnEnabled)
-				vm.Log().Warn("Localization resources not found : " + string.Join(";", unfoundresouces), null);
+				vm.Log().Warn("Localization resources not found : " + string.Join(";", missingResources), null);
 		}
 
 		private static Func<string, string> GetStringGetter(ViewModelBase vm,

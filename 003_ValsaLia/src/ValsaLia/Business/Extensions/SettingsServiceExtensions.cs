@@ -178,12 +178,12 @@ namespace ValsaLia.Business.Extensions
 			// The filter only checks that the key contains the campaign id as a substring. Any
 			// other key containing that text also matches, and so does a longer id that contains
 			// this one.
-			foreach (var completedEventsUser in allKeys.Where(k => k.Contains(campaignId)))
+			foreach (var completedEventsKey in allKeys.Where(k => k.Contains(campaignId)))
 			{
 				// The user id is taken as the second dot-separated part of the key. This relies on
 				// the layout of Settings.CompletedEventIds. A matching key with no dot throws
 				// IndexOutOfRangeException, and a user id containing a dot is cut short.
-				var userId = completedEventsUser.Split('.')[1];
+				var userId = completedEventsKey.Split('.')[1];
 				// Each value is read again through the key helper instead of from the listed key.
 				// Two keys that give the same user id leave only the last value.
 				userCompletedEvents[userId] = await settingsService.GetCompletedEventIds(ct, userId, campaignId);

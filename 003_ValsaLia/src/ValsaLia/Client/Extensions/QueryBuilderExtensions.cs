@@ -99,17 +99,17 @@ namespace ValsaLia.Client.Extensions
 
 		private static byte[] GetSha256Hash(string data)
 		{
-			using (var encriptor = new SHA256Managed())
-				return encriptor.ComputeHash(Encoding.UTF8.GetBytes(data));
+			using (var sha256 = new SHA256Managed())
+				return sha256.ComputeHash(Encoding.UTF8.GetBytes(data));
 		}
 
 		private static string SignData(string data, string privateKey)
 		{
-			using (var necesaryLibrary = PemKeyUtils.GetRSAProviderFromKey(privateKey))
+			using (var rsa = PemKeyUtils.GetRSAProviderFromKey(privateKey))
 			{
 				var hash = QueryBuilderExtensions.GetSha256Hash(data);
 				var hashAlgorithmOid = CryptoConfig.MapNameToOID("SHA256");
-				return Convert.ToBase64String(necesaryLibrary.SignHash(hash, hashAlgorithmOid));
+				return Convert.ToBase64String(rsa.SignHash(hash, hashAlgorithmOid));
 			}
 		}
 		public static IQueryBuilder PayloadParam(this IQueryBuilder query, string name, byte[] bytes)

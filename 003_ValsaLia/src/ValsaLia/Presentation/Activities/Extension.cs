@@ -36,13 +36,13 @@ namespace ValsaLia.Presentation.Activities
 			return controller
 				.GetAndObserveLastActiveActivity(presenter)
 				.DistinctUntilChanged()
-				.SelectManyDisposePrevious(async (lastStack, ct) =>
+				.SelectManyDisposePrevious(async (lastActivity, ct) =>
 				{
 					// A null instance means no visible activity matches the presenter. Every
 					// visible activity may have closed, or none ever used it.
-					if (lastStack != null)
+					if (lastActivity != null)
 					{
-						var viewModel = await lastStack.GetViewModel(ct);
+						var viewModel = await lastActivity.GetViewModel(ct);
 						// Only the view model lookup can be cancelled. The wait for the first
 						// Title value uses CancellationToken.None, so it runs until the property
 						// produces a value.

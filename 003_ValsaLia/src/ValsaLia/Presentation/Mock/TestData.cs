@@ -37,7 +37,7 @@ namespace ValsaLia.Presentation.Mock
 
 			var nowEvent = new DateTime(startOfWeek.Year, startOfWeek.Month, startOfWeek.Day, 11, 55, 0);
 			// Monday plus 6 days gives the Sunday of that week at 10:00.
-			var startDate = new DateTime(startOfWeek.Year, startOfWeek.Month, startOfWeek.Day, 10, 0, 0).AddDays(6); // sunday
+			var endDate = new DateTime(startOfWeek.Year, startOfWeek.Month, startOfWeek.Day, 10, 0, 0).AddDays(6); // sunday
 
 			var campaign = new Campaign
 			{
@@ -45,7 +45,7 @@ namespace ValsaLia.Presentation.Mock
 				Name = "Current campaign",
 				Reward = 100000,
 				StartDate = nowEvent,
-				EndDate = startDate,
+				EndDate = endDate,
 			};
 
 			// Three events per day for the first three days, one hour apart from 11:55.

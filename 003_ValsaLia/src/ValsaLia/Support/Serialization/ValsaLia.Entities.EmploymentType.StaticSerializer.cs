@@ -25,8 +25,8 @@ namespace ValsaLia.Support.Serialization
 		
 		public static global::ValsaLia.Entities.EmploymentType FromString(string value)
 		{
-			global::ValsaLia.Entities.EmploymentType temporary_at_location_1;
-			if (value != null && _reversedValues.TryGetValue(value, out temporary_at_location_1)) return temporary_at_location_1;
+			global::ValsaLia.Entities.EmploymentType resultValue;
+			if (value != null && _reversedValues.TryGetValue(value, out resultValue)) return resultValue;
 			else return global::ValsaLia.Entities.EmploymentType.Unspecified;
 		}
 		static ValsaLiaEntities_EmploymentType_StaticConverter()
@@ -120,8 +120,8 @@ namespace ValsaLia.Support.Serialization
 
 		public global::ValsaLia.Entities.EmploymentType? Deserialize(global::Umbrella.Web.Serialization.Json.JsonReader reader, char firstChar, out char ? overChar)
 		{
-			var temporary_at_location_6 = global::Umbrella.Web.Serialization.Json.JsonReaderExtension.ReadString(reader, firstChar, out overChar);
-			if (!string.IsNullOrWhiteSpace(temporary_at_location_6)) return global::ValsaLia.Support.Serialization.ValsaLiaEntities_EmploymentType_StaticConverter.FromString(temporary_at_location_6);
+			var text = global::Umbrella.Web.Serialization.Json.JsonReaderExtension.ReadString(reader, firstChar, out overChar);
+			if (!string.IsNullOrWhiteSpace(text)) return global::ValsaLia.Support.Serialization.ValsaLiaEntities_EmploymentType_StaticConverter.FromString(text);
 			else return null;
 		}
 	}

@@ -26,8 +26,8 @@ namespace ValsaLia.Support.Serialization
 		
 		public static global::ValsaLia.Entities.MaritalStatusType FromString(string value)
 		{
-			global::ValsaLia.Entities.MaritalStatusType temporary_at_location_1;
-			if (value != null && _reversedValues.TryGetValue(value, out temporary_at_location_1)) return temporary_at_location_1;
+			global::ValsaLia.Entities.MaritalStatusType resultValue;
+			if (value != null && _reversedValues.TryGetValue(value, out resultValue)) return resultValue;
 			else return global::ValsaLia.Entities.MaritalStatusType.Unspecified;
 		}
 		static ValsaLiaEntities_MaritalStatusType_StaticConverter()
@@ -121,8 +121,8 @@ namespace ValsaLia.Support.Serialization
 
 		public global::ValsaLia.Entities.MaritalStatusType? Deserialize(global::Umbrella.Web.Serialization.Json.JsonReader reader, char firstChar, out char ? overChar)
 		{
-			var temporary_at_location_6 = global::Umbrella.Web.Serialization.Json.JsonReaderExtension.ReadString(reader, firstChar, out overChar);
-			if (!string.IsNullOrWhiteSpace(temporary_at_location_6)) return global::ValsaLia.Support.Serialization.ValsaLiaEntities_MaritalStatusType_StaticConverter.FromString(temporary_at_location_6);
+			var text = global::Umbrella.Web.Serialization.Json.JsonReaderExtension.ReadString(reader, firstChar, out overChar);
+			if (!string.IsNullOrWhiteSpace(text)) return global::ValsaLia.Support.Serialization.ValsaLiaEntities_MaritalStatusType_StaticConverter.FromString(text);
 			else return null;
 		}
 	}

@@ -27,7 +27,7 @@ namespace ValsaLia.Views.Activities
 		public static TransitionAnimationFactory<FrameworkElement> SlidePageTransition { get; } =
 			new TransitionAnimationFactory<FrameworkElement>((presenter, container, oldView, newView, direction) =>
 			{
-				const int newViewTranslationFrom = 0;
+				const int oldViewTranslationFrom = 0;
 				// Exit slides the old page right by one container width, and entry slides it left.
 				// For a 400-wide container, Exit gives exitTo = 400 and entranceFrom = -400, and
 				// any other direction gives -400 and 400.
@@ -56,7 +56,7 @@ namespace ValsaLia.Views.Activities
 				{
 					oldFrameworkElement.RenderTransform = oldViewTranslation = new  TranslateTransform
 					{
-						X = newViewTranslationFrom
+						X = oldViewTranslationFrom
 					};
 				}
 
@@ -118,7 +118,7 @@ namespace ValsaLia.Views.Activities
 
 
 		public static TransitionAnimationFactory<FrameworkElement> PageTransition { get; } =
-			new TransitionAnimationFactory<FrameworkElement>((menu, container, oldView, newView, direction) =>
+			new TransitionAnimationFactory<FrameworkElement>((presenter, container, oldView, newView, direction) =>
 			{
 				var newFrameworkElement = ((FrameworkElement)newView);
 				// Sets both the XAML Opacity and the native Android Alpha to 0, so the new page is

@@ -57,8 +57,8 @@ namespace ValsaLia.Views.Controls
 
 		private static void OnSourceChanged(object dependencyObject, DependencyPropertyChangedEventArgs args)
 		{
-			var model = (CampaignScheduleControl)dependencyObject;
-			model?.OnSourceChanged();
+			var control = (CampaignScheduleControl)dependencyObject;
+			control?.OnSourceChanged();
 		}
 
 		public DataTemplate EventTemplate

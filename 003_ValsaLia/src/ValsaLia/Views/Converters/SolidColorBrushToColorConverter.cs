@@ -9,11 +9,11 @@ namespace ValsaLia.Views.Converters
 	{
 		protected override object Convert(object value, Type targetType, object parameter)
 		{
-			var color = value as SolidColorBrush;
-			if (color != null)
+			var brush = value as SolidColorBrush;
+			if (brush != null)
 			{
 				// Returns the colour as text rather than a Color object.
-				return color.Color.ToString();
+				return brush.Color.ToString();
 			}
 
 			// Anything that is not a SolidColorBrush, including null, shows this literal text.

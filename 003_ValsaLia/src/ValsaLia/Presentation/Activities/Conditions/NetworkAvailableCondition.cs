@@ -84,9 +84,9 @@ namespace ValsaLia.Presentation.Activities.Conditions
 
 		private async Task MinimizeApp(CancellationToken ct)
 		{
-			var activityA = ContextHelper.Current as Activity;
+			var activity = ContextHelper.Current as Activity;
 
-			activityA?.MoveTaskToBack(true);
+			activity?.MoveTaskToBack(true);
 		}
 
 		/// <summary>

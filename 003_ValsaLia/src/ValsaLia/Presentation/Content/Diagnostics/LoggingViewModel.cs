@@ -146,10 +146,10 @@ namespace ValsaLia.Presentation.Content.Diagnostics
 		/// Loggers are looked up on every access, so each getter sees the current repository
 		/// contents.
 		/// </summary>
-		private ILoggerRepository LoggerReposity => ServiceLocator.GetInstance<ILoggerRepository>();
+		private ILoggerRepository LoggerRepository => ServiceLocator.GetInstance<ILoggerRepository>();
 
-		private UdpLogger UdpLogger => LoggerReposity.Loggers.FirstOrDefault(l => l is UdpLogger) as UdpLogger;
+		private UdpLogger UdpLogger => LoggerRepository.Loggers.FirstOrDefault(l => l is UdpLogger) as UdpLogger;
 
-		private FileLogger FileLogger => LoggerReposity.Loggers.FirstOrDefault(l => l is FileLogger) as FileLogger;
+		private FileLogger FileLogger => LoggerRepository.Loggers.FirstOrDefault(l => l is FileLogger) as FileLogger;
 	}
 }

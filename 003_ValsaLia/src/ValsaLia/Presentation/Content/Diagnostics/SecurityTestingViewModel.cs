@@ -45,7 +45,7 @@ namespace ValsaLia.Presentation.Content.Diagnostics
                             )
                             .Properties(pb => pb
 
-                                  .AttachAvvm<Campaign>(ActiveCampaign.Name, avvmb => avvmb.Execute(GetActiveSchedules).NoCache())
+                                  .AttachAvvm<Campaign>(ActiveCampaign.Name, avvmb => avvmb.Execute(GetDemoCampaign).NoCache())
                                   .Attach<Event>(SelectedEvent, () => null)
                                   .Attach<EventKey>(SelectedEventKey, () => null)
                                   .AttachUserCommand("Decrypt", () => Observable.Return(true, Schedulers.Default), Decrypt)
@@ -59,10 +59,9 @@ namespace ValsaLia.Presentation.Content.Diagnostics
         private IDynamicProperty<EventKey> SelectedEventKey => this.GetProperty<EventKey>();
 
         /// <summary>
-        /// The name says active schedules, but this only ever returns the demo campaign from the
-        /// demo service.
+        /// The demo campaign from the demo service.
         /// </summary>
-        private Task<Campaign> GetActiveSchedules(CancellationToken ct)
+        private Task<Campaign> GetDemoCampaign(CancellationToken ct)
         {
             return _demoService.GetDemoCampaign(ct);
         }

@@ -123,11 +123,9 @@ namespace ValsaLia.Presentation.Content.Login
 
 		private IObservable<bool> ObserveCanLogin()
 		{
-			// The lambda parameters are named in reverse of their sources (the first is the
-			// password), but the check is symmetric, so the result is unaffected.
 			return Password.Value.CombineLatest(
 				Email.Value,
-				(email, password) => email.HasValue() && password.HasValue()
+				(password, email) => email.HasValue() && password.HasValue()
 			);
 		}
 	}

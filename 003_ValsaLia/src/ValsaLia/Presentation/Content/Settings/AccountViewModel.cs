@@ -269,10 +269,10 @@ namespace ValsaLia.Presentation.Content.Settings
 
 		private async Task ExecuteUpdateUserInformation(CancellationToken ct)
 		{
-			var structuedContent = await Form;
+			var structuredContent = await Form;
 			// Passing true makes every field run its rules. Nothing is saved unless the worst
 			// result is at most Valid, so a single Error blocks the update.
-			if (await structuedContent.ContentRoot.ValidateRules(ct, true) <= RuleResultLevel.Valid)
+			if (await structuredContent.ContentRoot.ValidateRules(ct, true) <= RuleResultLevel.Valid)
 			{
 				var countries = await _userService.GetAllowableCountries(ct);
 				var selectedCountryName = await Country;

@@ -91,10 +91,10 @@ namespace velneNex.Umbrella.Components.Social.Services
             return await GetUser(ct, response);
         }
 
-		private Task<GoogleUser> GetUserInfo(CancellationToken ct, string authenticationCode)
+		private Task<GoogleUser> GetUserInfo(CancellationToken ct, string accessToken)
 		{
 			return _repository.Get().AppendPath("plus/v1/people/me")
-				.Header("Authorization", "Bearer " + authenticationCode)
+				.Header("Authorization", "Bearer " + accessToken)
 				.ToQuery()
 				.ToEntity<GoogleUser>()
 				.FirstAsync(ct);

@@ -13,7 +13,7 @@ namespace ApplicationFramework.Converters
 
 			if (inputScopeNameValue.HasValue)
 			{
-				return (InputScopeNameValue)inputScopeNameValue.Value;
+				return inputScopeNameValue.Value;
 			}
 
 			return null;

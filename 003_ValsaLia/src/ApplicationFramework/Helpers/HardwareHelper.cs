@@ -34,9 +34,9 @@ namespace ApplicationFramework.Helpers
 				//and then divided by the DPI to get the width and height in inches.
 				var dm = Uno.UI.ContextHelper.Current.Resources.DisplayMetrics;
 				//below formulae gets the WidthInches
-				var wi = (float)dm.WidthPixels / (float)dm.Xdpi;
+				var wi = (float)dm.WidthPixels / dm.Xdpi;
 				//below formulaes gets the height in inches
-				var hi = (float)dm.HeightPixels / (float)dm.Ydpi;
+				var hi = (float)dm.HeightPixels / dm.Ydpi;
 
 				//here both wi and hi are in inches. So the formulae is as follows:
 
@@ -238,7 +238,7 @@ namespace ApplicationFramework.Helpers
 				if ((int)Build.VERSION.SdkInt >= 18)
 				{
 					var stat = new Android.OS.StatFs(path);
-					folderFreeSpace = ((long)stat.BlockSizeLong * (long)stat.AvailableBlocksLong) / 1048576L;
+					folderFreeSpace = (stat.BlockSizeLong * stat.AvailableBlocksLong) / 1048576L;
 				}
 				else
 				{

@@ -59,9 +59,7 @@ namespace ApplicationFramework.Services
 
 		private void LogEvent(IAnalyticsEntry entry)
 		{
-			var values = entry.Parameters;
-
-			Localytics.TagEvent(entry.Name, values);
+			Localytics.TagEvent(entry.Name, entry.Parameters);
 		}
 
 		public string Name

@@ -19,8 +19,7 @@ namespace ValsaLia.Business.Extensions
 			var previousCampaigns = await service.GetInactiveCampaigns(ct);
 			// Takes the campaign with the latest EndDate. A null or empty result from the service
 			// gives null.
-			var previousCampaign = previousCampaigns?.OrderByDescending(campaign => campaign.EndDate).FirstOrDefault();
-			return previousCampaign;
+			return previousCampaigns?.OrderByDescending(campaign => campaign.EndDate).FirstOrDefault();
 		}
 
 		public static async Task<LeaderboardItem[]> GetMostRecentLeaderboard(this ICampaignsService service, CancellationToken ct)

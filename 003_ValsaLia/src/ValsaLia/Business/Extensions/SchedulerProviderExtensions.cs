@@ -23,8 +23,7 @@ namespace ValsaLia.Business.Extensions
 			// with it. Passing a null campaign asks for the default time scheduler.
 			return Observable.DeferAsync(async ct =>
 			{
-				var schedulerSource = await schedulerProvider.GetTimeScheduler(ct, null);
-				var scheduler = schedulerSource;
+				var scheduler = await schedulerProvider.GetTimeScheduler(ct, null);
 
 				return selector(scheduler);
 			});
@@ -39,8 +38,7 @@ namespace ValsaLia.Business.Extensions
 		{
 			return Observable.DeferAsync(async ct =>
 			{
-				var schedulerSource = await schedulerProvider.GetTimeScheduler(ct, null);
-				var scheduler = schedulerSource;
+				var scheduler = await schedulerProvider.GetTimeScheduler(ct, null);
 
 				return await selector(ct, scheduler);
 			});
@@ -54,9 +52,7 @@ namespace ValsaLia.Business.Extensions
 		{
 			// Uses the campaign's earliest event to pick the time. A null campaign, or one with no
 			// events, passes a null event.
-			var scheduler = await schedulerProvider.GetTimeScheduler(ct, campaign?.GetFirstEvent());
-
-			return scheduler;
+			return await schedulerProvider.GetTimeScheduler(ct, campaign?.GetFirstEvent());
 		}
 
 		public async static Task TryRefreshTime(this ISchedulerProvider schedulerProvider, CancellationToken ct, Campaign campaign)

@@ -222,8 +222,7 @@ namespace ValsaLia.Business.Services
 			// Compression takes named entries; the answers are stored under the single entry
 			// "answers".
 			var compressedAnswers = await _compressionService.Compress(ct, new Dictionary<string, byte[]>() { { "answers", serializedAnswers } });
-			var securedAnswers = await _securityService.EncryptAnswers(ct, compressedAnswers);
-			return securedAnswers;
+			return await _securityService.EncryptAnswers(ct, compressedAnswers);
 		}
 
 		private async Task TryPostAnswer(CancellationToken ct, Event @event, FuncAsync<AnswersConfirmationData> postAnswers)

@@ -41,9 +41,7 @@ namespace ValsaLia.Business.Services
 
 			// Only the first active campaign is used. A missing response, missing list or empty
 			// list all give null.
-			var campaign = data?.Active?.FirstOrDefault().SelectOrDefault(c => c.ToCampaign());
-
-			return campaign;
+			return data?.Active?.FirstOrDefault().SelectOrDefault(c => c.ToCampaign());
 		}
 
 		/// <summary>

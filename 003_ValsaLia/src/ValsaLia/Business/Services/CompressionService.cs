@@ -62,9 +62,7 @@ namespace ValsaLia.Business.Services
 			}
 
 			// With no selector, the raw entries are returned unchanged.
-			var result = selector.SelectOrDefault(s => s(entries), entries);
-
-			return result;
+			return selector.SelectOrDefault(s => s(entries), entries);
 		}
 
 		public async Task<byte[]> Compress(CancellationToken ct, IDictionary<string, byte[]> entries)

@@ -161,7 +161,7 @@ namespace ValsaLia.Business.Services
         /// <returns>The file path.</returns>
         public async Task<string> Store(CancellationToken ct, Stream inputStream, string filename)
         {
-            var outputfile = await HardwareHelper.GetInternalFilePath(ct, filename, true, async (ct2, outputStream) =>
+            return await HardwareHelper.GetInternalFilePath(ct, filename, true, async (ct2, outputStream) =>
 			{
 				const int bufferSize = 1048576; // 1MB
 				byte[] buffer = new byte[bufferSize]; ; // 1MB
@@ -175,8 +175,6 @@ namespace ValsaLia.Business.Services
 					await outputStream.WriteAsync(buffer, 0, bytesRead, ct2);
 				}
             });
-
-            return outputfile;
         }
     }
 }

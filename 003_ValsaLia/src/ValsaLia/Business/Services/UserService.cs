@@ -89,10 +89,9 @@ namespace ValsaLia.Business.Services
 
 					}
 
-					var userIdAsObject = data.User.UserId;
 					// The cancellation token is triggered when newer authentication data arrives,
 					// which abandons this lookup.
-					var info = await _client.GetUserDetails(ct, userIdAsObject);
+					var info = await _client.GetUserDetails(ct, data.User.UserId);
 
 					_currentUser.OnNext(info.ToUserDetails());
 				})

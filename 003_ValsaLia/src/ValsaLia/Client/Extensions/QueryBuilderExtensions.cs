@@ -66,8 +66,8 @@ namespace ValsaLia.Client.Extensions
 			}
 
 			var ts = Schedulers.Default.Now.ToUnixTimeMilliseconds().ToStringInvariant();
-			var userKey = string.Join("\n", authData.PrivateKey).ToString();
-			var userDeviceKey = string.Join("\n", authData.Device.PrivateKey).ToString();
+			var userKey = string.Join("\n", authData.PrivateKey);
+			var userDeviceKey = string.Join("\n", authData.Device.PrivateKey);
 
 			var stringToHash = "";
 

@@ -93,12 +93,10 @@ namespace ValsaLia.Client.Services
 				.AppendPath("campaign")
 				.Param("systime", GetSystime(systimeOverride), () => systimeOverride.HasValue);
 
-			var response = await builder
+			return await builder
 				.ToValsaLiaEntityWithNoCache<CampaignsData>(repo.HasValidCertificate)
 				.Select(response => response?.Data)
 				.ToTask(ct);
-
-			return response;
 		}
 
 		/// <summary>
@@ -122,12 +120,10 @@ namespace ValsaLia.Client.Services
 				.AppendPath($"campaign/{campaignId}/schedule")
 				.Param("systime", GetSystime(systimeOverride), () => systimeOverride.HasValue);
 
-			var response = await builder
+			return await builder
 				.ToValsaLiaEntityWithNoCache<CampaignData>(repo.HasValidCertificate)
 				.Select(response => response?.Data)
 				.ToTask(ct);
-
-			return response;
 		}
 
 		public async Task<EventKeyData> GetEventKey(CancellationToken ct, Event @event)
@@ -151,12 +147,10 @@ namespace ValsaLia.Client.Services
 				.Param("systime", GetSystime(systimeOverride), () => systimeOverride.HasValue)
 				.Param("scheduleDate", @event.ScheduleDate.ToUnixTimeMilliseconds().ToStringInvariant());
 
-			var response = await builder
+			return await builder
 				.ToValsaLiaEntityWithNoCache<EventKeyData>(repo.HasValidCertificate)
 				.Select(response => response?.Data)
 				.ToTask(ct);
-
-			return response;
 		}
 
 		public async Task<SponsorData[]> GetSponsors(CancellationToken ct)
@@ -170,12 +164,10 @@ namespace ValsaLia.Client.Services
 				.AppendPath("sponsor")
 				.Param("systime", GetSystime(systimeOverride), () => systimeOverride.HasValue);
 
-			var response = await builder
+			return await builder
 				.ToValsaLiaEntity<SponsorData[]>(repo.HasValidCertificate)
 				.Select(response => response?.Data)
 				.ToTask(ct);
-
-			return response;
 		}
 
 		public async Task<SponsorData> GetSponsor(CancellationToken ct, string sponsorId)
@@ -189,12 +181,10 @@ namespace ValsaLia.Client.Services
 				.AppendPath($"sponsor/{sponsorId}")
 				.Param("systime", GetSystime(systimeOverride), () => systimeOverride.HasValue);
 
-			var response = await builder
+			return await builder
 				.ToValsaLiaEntity<SponsorData>(repo.HasValidCertificate)
 				.Select(response => response?.Data)
 				.ToTask(ct);
-
-			return response;
 		}
 
 		public async Task<RemoteTimeData> GetServerTime(CancellationToken ct, string campaignId = null, string eventId = null)
@@ -208,12 +198,10 @@ namespace ValsaLia.Client.Services
 				.AppendPath($"campaign/{campaignId ?? "0"}/event/{eventId ?? "0"}/answer/remote-time")
 				.Param("systime", GetSystime(systimeOverride), () => systimeOverride.HasValue);
 
-			var response = await builder
+			return await builder
 				.ToValsaLiaEntityWithNoCache<RemoteTimeData>(repo.HasValidCertificate)
 				.Select(response => response?.Data)
 				.ToTask(ct);
-
-			return response;
 		}
 
 		public async Task<AnswersConfirmationData> PostAnswers(CancellationToken ct, Event @event, EncryptedAnswers encryptedAnswers, string plainAnswers, TimeSpan activationMsgTimeLapse, string userId)
@@ -231,12 +219,10 @@ namespace ValsaLia.Client.Services
 				.PayloadParam("activationMsgTimeLapse", ((int)activationMsgTimeLapse.TotalMilliseconds).ToStringInvariant())
 				.PayloadParam("scheduleDate", @event.ScheduleDate.ToUnixTimeMilliseconds().ToStringInvariant());
 
-			var response = await builder
+			return await builder
 				.ToValsaLiaEntityWithNoCache<AnswersConfirmationData>(repo.HasValidCertificate)
 				.Select(response => response?.Data)
 				.ToTask(ct);
-
-			return response;
 		}
 
 		public async Task<RegisteredData> RegisterUserAccount(CancellationToken ct, AuthenticationSource source, UserDetails user, string password = null)

@@ -110,8 +110,7 @@ namespace ValsaLia.Presentation.Extensions
         {
             // Null or empty input counts as valid here. Leading and trailing whitespace is removed
             // only for the check, and the field value itself is not changed.
-            var result = string.IsNullOrEmpty(email) || _emailRegex.IsMatch(email.Trim());
-            return result;
+            return string.IsNullOrEmpty(email) || _emailRegex.IsMatch(email.Trim());
         }
 
         /// <summary>

@@ -235,8 +235,7 @@ namespace ValsaLia.Presentation.Services
 
 		private IObservable<IViewActivityInstance> GetAndObserveLastActiveContestSequenceActivity()
 		{
-			var instances = _viewActivitiesController.GetAndObserveLastActiveActivity(ContestSequencePresenterName);
-			return instances;
+			return _viewActivitiesController.GetAndObserveLastActiveActivity(ContestSequencePresenterName);
 		}
 
 		private static bool IsContestSequenceActivity(IViewActivityInstance activityInstance)

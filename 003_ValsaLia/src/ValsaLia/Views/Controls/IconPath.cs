@@ -28,13 +28,11 @@ namespace ValsaLia.Views.Controls
 
 		private void OnLoaded(object sender, RoutedEventArgs e)
 		{
-			var me = this;
-
 			// When StopAnimation is set before load, the stopped state was already entered in the
 			// change callback, so the loop is not started.
 			if (!StopAnimation)
 			{
-				VisualStateManager.GoToState(me, "LoadingStoryboard", true);
+				VisualStateManager.GoToState(this, "LoadingStoryboard", true);
 			}
 		}
 

@@ -283,7 +283,7 @@ namespace ValsaLia.Presentation.Content.Settings
 				{
 					Name = (await UserName).Trim(),
 					Email = (await Email).Trim(),
-					Gender = ((string)await Gender).GetGenderValueFor(() => _resources),
+					Gender = (await Gender).GetGenderValueFor(() => _resources),
 					Birthdate = (await Birthdate)?.Date ?? DateTimeOffset.Now,
 					Address = (await Address)?.Trim(),
 					PostalCode = (await PostalCode).Trim(),
@@ -291,8 +291,8 @@ namespace ValsaLia.Presentation.Content.Settings
 					Province = await Province,
 					City = (await City)?.Trim(),
 					PhoneNumber = FormValuesHelper.TrimPhoneNumber(await PhoneNumber),
-					MaritalStatus = ((string)await MaritalStatus).GetMaritalStatusValueFor(() => _resources),
-					Employment = ((string)await Employment).GetEmploymentValueFor(() => _resources)
+					MaritalStatus = (await MaritalStatus).GetMaritalStatusValueFor(() => _resources),
+					Employment = (await Employment).GetEmploymentValueFor(() => _resources)
 				};
 
 				await _userService.EditAccountDetails(ct, userDetails);

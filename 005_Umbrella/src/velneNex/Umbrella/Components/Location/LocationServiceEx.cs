@@ -257,9 +257,8 @@ namespace velneNex.Umbrella.Components.Location
             // carries the configured rounding.
             var geoLocation = geoPosition.Location.WithPrecision(desiredLocationPrecision);
 
-            var convertedLocation = new GeoPosition<GeoCoordinate>(geoPosition.Timestamp,
+            return new GeoPosition<GeoCoordinate>(geoPosition.Timestamp,
                 geoLocation);
-            return convertedLocation;
         }
 
         private GeoPosition<GeoCoordinate> ToGeoPosition(Android.Locations.Location loc)

@@ -17,7 +17,7 @@ namespace ValsaLia.Business.Extensions
 				Id = source.CampaignId,
 				StartDate = source.PublishAt,
 				EndDate = source.ExpiresAt.AddDays(3),
-				Reward = 100000,
+				Reward = CampaignReward,
 				Events = source.Events?.Select(@event => @event.ToEvent(source.CampaignId)).ToArray() ?? new Event[0]
 			};
 		}

@@ -82,7 +82,7 @@ namespace ValsaLia.Presentation.Extensions
             // towards the minimum.
             fieldBuilder.CustomRule(
                 async (s, ct) => string.IsNullOrEmpty(s)
-                    || Helpers.FormValuesHelper.PhoneNumberDigits(s) >= 10,
+                    || Helpers.FormValuesHelper.PhoneNumberDigits(s) >= Constants.LoginPresentation.PhoneNumberMinLength,
                 () => res().Get("Validation_Error_PhoneNumberMinLength"));
             return fieldBuilder;
         }

@@ -95,7 +95,7 @@ namespace ValsaLia.Presentation.Content.Contest
                             )
                             .IsEmptySelector(vm => vm.Leaderboard.Length == 0)
                         )
-                        .Attach("CampaignReward", () => 100000m)
+                        .Attach("CampaignReward", () => CampaignReward)
                         .Attach("MainContestSelected", () => true)
                         .AttachUserCommand("ShowClues",
                              ct => _browser.NavigateToAsync(ct, ExternalBrowserDestinations.Clues))

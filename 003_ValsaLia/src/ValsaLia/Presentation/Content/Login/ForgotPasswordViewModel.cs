@@ -64,7 +64,7 @@ namespace ValsaLia.Presentation.Content.Login
 						.Field<string>(Email)
 						.Template("DefaultTextBoxTemplate")
 						.Data("InputScope", InputScopeNameValue.EmailSmtpAddress)
-						.FieldDefaults(() => _resources, this.Resources().GetString(null, "Label_Email"), 250)
+						.FieldDefaults(() => _resources, this.Resources().GetString(null, "Label_Email"), Constants.LoginPresentation.EmailMaxLength)
 						.FormatEmailAfterTrim(() => _resources, RuleOperationMode.OnTextChanged)
 						.ContextualCommand(async ct => await ResetPasswordCommand)
 						.Field<ICommand>(ResetPasswordCommand)

@@ -66,23 +66,23 @@ namespace ValsaLia.Presentation.Content.Login
 					sc.Template("DefaultContainerTemplate")
 						.Field(UserName)
 						.Template("DefaultTextBoxTemplate")
-						.FieldDefaults(() => _resources, this.Resources().GetString(null, "Label_Name"), 100)
-						.MinLength(() => _resources, 3)
+						.FieldDefaults(() => _resources, this.Resources().GetString(null, "Label_Name"), Constants.LoginPresentation.NameMaxLength)
+						.MinLength(() => _resources, Constants.LoginPresentation.NameMinLength)
 
 						.Field(Email)
 						.Template("DefaultTextBoxTemplate")
 						.Data("InputScope", InputScopeNameValue.EmailSmtpAddress)
-						.FieldDefaults(() => _resources, this.Resources().GetString(null, "Label_Email"), 250)
+						.FieldDefaults(() => _resources, this.Resources().GetString(null, "Label_Email"), Constants.LoginPresentation.EmailMaxLength)
 						.FormatEmailAfterTrim(() => _resources)
 
 						.Field(Password)
 						.Template("DefaultPasswordBoxTemplate")
-						.FieldDefaults(() => _resources, this.Resources().GetString(null, "Label_Password"), 32)
-						.MinLength(() => _resources, 6)
+						.FieldDefaults(() => _resources, this.Resources().GetString(null, "Label_Password"), Constants.LoginPresentation.PasswordMaxLength)
+						.MinLength(() => _resources, Constants.LoginPresentation.PasswordMinLength)
 
 						.Field(ConfirmPassword)
 						.Template("DefaultPasswordBoxTemplate")
-						.FieldDefaults(() => _resources, this.Resources().GetString(null, "Label_ConfirmPassword"), 32)
+						.FieldDefaults(() => _resources, this.Resources().GetString(null, "Label_ConfirmPassword"), Constants.LoginPresentation.PasswordMaxLength)
 						.CustomRule(Password, async (p1, p2, ct) => p1 == p2, () => _resources.Get("Validation_Error_PasswordMismatch"))
 
 						.Field(Gender)
@@ -101,8 +101,8 @@ namespace ValsaLia.Presentation.Content.Login
 
 						.Field(PostalCode)
 						.Template("DefaultTextBoxTemplate")
-						.FieldDefaults(() => _resources, this.Resources().GetString(null, "Label_PostalCode"), 20)
-						.MinLength(() => _resources, 2)
+						.FieldDefaults(() => _resources, this.Resources().GetString(null, "Label_PostalCode"), Constants.LoginPresentation.PostalCodeMaxLength)
+						.MinLength(() => _resources, Constants.LoginPresentation.PostalCodeMinLength)
 
 						.Field(Country)
 						.Template("DefaultComboBoxTemplate")
@@ -116,12 +116,12 @@ namespace ValsaLia.Presentation.Content.Login
 
 						.Field(Province)
 						.Template("DefaultTextBoxTemplate")
-						.FieldDefaults(() => _resources, this.Resources().GetString(null, "Label_Province"), 32)
-						.MinLength(() => _resources, 2)
+						.FieldDefaults(() => _resources, this.Resources().GetString(null, "Label_Province"), Constants.LoginPresentation.ProvinceMaxLength)
+						.MinLength(() => _resources, Constants.LoginPresentation.ProvinceMinLength)
 
 						.Field(PhoneNumber)
 						.Template("DefaultTextBoxTemplate")
-						.FieldDefaults(() => _resources, this.Resources().GetString(null, "Label_PhoneNumber"), 15)
+						.FieldDefaults(() => _resources, this.Resources().GetString(null, "Label_PhoneNumber"), Constants.LoginPresentation.PhoneNumberMaxLength)
 						.ValidatePhoneNumber(() => _resources)
 
 						.Field(SignUp)

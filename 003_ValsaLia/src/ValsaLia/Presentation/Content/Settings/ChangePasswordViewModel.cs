@@ -56,12 +56,12 @@ namespace ValsaLia.Presentation.Content.Settings
 
 						.Field(this.NewPassword)
 						.Template("DefaultDarkPasswordBoxTemplate")
-						.FieldDefaults(() => _resources, this.Resources().GetString(null, "Label_NewPassword"), 32)
-						.MinLength(() => _resources, 6)
+						.FieldDefaults(() => _resources, this.Resources().GetString(null, "Label_NewPassword"), Constants.LoginPresentation.PasswordMaxLength)
+						.MinLength(() => _resources, Constants.LoginPresentation.PasswordMinLength)
 
 						.Field(this.RetypeNewPassword)
 						.Template("DefaultDarkPasswordBoxTemplate")
-						.FieldDefaults(() => _resources, this.Resources().GetString(null, "Label_RetypeNewPassword"), 32)
+						.FieldDefaults(() => _resources, this.Resources().GetString(null, "Label_RetypeNewPassword"), Constants.LoginPresentation.PasswordMaxLength)
 						.CustomRule(
 							otherValue: this.NewPassword,
 							isValid: async (p1, p2, ct) => p1 == p2,

@@ -3,7 +3,7 @@ using System;
 namespace ApplicationFramework.Concurrency
 {
 	/// <summary>
-	/// Interface for an item that may be added to a specific <see cref="IQueueTimeScheduler"/>.
+	/// Interface for an item that may be added to a specific <see cref="TimeScheduler"/>.
 	/// </summary>
 	internal interface ITimeSchedulerQueueItem : IDisposable
 	{

@@ -51,8 +51,7 @@ namespace ApplicationFramework.Concurrency
                     _execution.Dispose();
 
                     // Removing the item from the owner's queue keeps a cancelled item from holding
-                    // its place. Because the comparer uses due time only, this may remove another
-                    // item with an equal due time.
+                    // its place.
                     _owner.RemoveQueueItem(this);
                 }
                 _isDisposed = true;

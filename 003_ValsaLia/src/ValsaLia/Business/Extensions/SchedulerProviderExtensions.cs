@@ -20,7 +20,7 @@ namespace ValsaLia.Business.Extensions
 		public static IObservable<TResult> Defer<TResult>(this ISchedulerProvider schedulerProvider, Func<IScheduler, IObservable<TResult>> selector)
 		{
 			// Waits for the scheduler asynchronously on each subscription, then builds the stream
-			// with it. Passing a null campaign asks for the default time scheduler.
+			// with it. Passing a null event asks for the default time scheduler.
 			return Observable.DeferAsync(async ct =>
 			{
 				var scheduler = await schedulerProvider.GetTimeScheduler(ct, null);

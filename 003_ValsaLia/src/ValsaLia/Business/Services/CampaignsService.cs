@@ -46,7 +46,7 @@ namespace ValsaLia.Business.Services
 
 		/// <summary>
 		/// Get the active campaign information with schedules.
-		/// 1. Calls GetActiveCampaigns.
+		/// 1. Calls GetActiveCampaign.
 		/// 2. If not null, will get the campaign schedule information.
 		/// </summary>
 		/// <param name="ct">A cancellation token.</param>

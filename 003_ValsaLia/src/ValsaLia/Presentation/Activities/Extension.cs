@@ -463,8 +463,8 @@ namespace ValsaLia.Presentation.Activities
         /// <returns>The activity which was started</returns>
         public Task<IViewActivityInstance> ShowDiagnostics(CancellationToken ct)
         {
-            // Unlike the controller extension of the same name, this starts an activity named
-            // Diagnostics instead of failing.
+            // Unlike the controller extension of the same name, this returns the started
+            // activity instance.
             return Controller.Start(ct, new ViewActivityRequest("Diagnostics", null));
         }
 

@@ -95,8 +95,9 @@ namespace ValsaLia.Views.Activities
 			this.FullscreenPresenter = fullscreenPresenter;
 			this.OfflineModePresenter = offlineModePresenter;
 
-			// Diagnostics pages go straight onto the root presenter. They get no view model
-			// behavior, no animation and no black cover from this class.
+			// The view-activities and view-pool diagnostics pages go straight onto the root
+			// presenter. They get no view model behavior, no animation and no black cover from
+			// this class.
 			this.DiagnosticsPresenter = this.VisualRoot;
 		}
 

@@ -140,8 +140,8 @@ namespace ValsaLia.Views.Controls
 			if (groupedEvents != null)
 			{
 				// Rows are added in enum order (Sunday first), but GetRowIndex places Sunday at
-				// row 7, so the visual order is Monday to Sunday. With no events only the header
-				// row is built.
+				// row 7, so the visual order is Monday to Sunday. With no source or no event list
+				// only the header row is built.
 				Enum.GetValues(typeof(DayOfWeek)).ForEach(v => AddRow((DayOfWeek)v, groupedEvents));
 			}
 		}

@@ -152,7 +152,7 @@ namespace velneNex.Umbrella.Components.Location
                     if (validLocation == null)
                     {
                         // Wait until Getting a valid location or Task Timeout
-                        var validLocationTask = _getValidLocationCore(_getValidLocationToken.Token); // We need to pass the _token here because it is captured when we create the task
+                        var validLocationTask = _getValidLocationCore(_getValidLocationToken.Token); // We need to pass _getValidLocationToken here because it is captured when we create the task
 
                         await Task.WhenAny(validLocationTask, timeoutTask);
 
@@ -208,7 +208,7 @@ namespace velneNex.Umbrella.Components.Location
         }
 
         /// <summary>
-        /// Gets the current location as SerializableGeoPosition.
+        /// Observes the current location together with the location status.
         /// </summary>
         /// <remarks>Will be deprecated when geolocation plugins allows to serialize GeoCoordinates: Distance, HorizontalAccuracy and VerticalAccuracy </remarks>
         public IObservable<LocationAndStatus> CurrentLocationAndStatus

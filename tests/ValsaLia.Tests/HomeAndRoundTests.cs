@@ -111,6 +111,22 @@ namespace ValsaLia.Tests
 			var campaign = await container.Resolve<ICampaignsService>().GetActiveCampaignSchedules(ct);
 			var me = (await container.Resolve<ICampaignsService>().GetLeaderboard(ct, campaign.Id)).Single(item => item.IsCurrentUser);
 			Assert.Equal(30, me.Score);
+
+			// The next round, brought near by the server's clock, is left in its preroll: the app goes on to the one after.
+			var contests = container.Resolve<IContestService>();
+			var next = await contests.GetAndObserveNextContest().Where(contest => contest?.Event?.Id == "202").FirstAsync().Timeout(TimeSpan.FromSeconds(20));
+			TriviaServer.ServerState.ClockOffset = next.StartDate.Value.AddSeconds(-15) - DateTimeOffset.UtcNow;
+			try
+			{
+				await contests.SynchronizeTime(ct);
+				await Until(() => (round = controller.GetAndObserveStack().FirstAsync().Wait().Visibles.LastOrDefault()?.View?.View as ContestSequenceContent) != null, TimeSpan.FromSeconds(30));
+				await Back(root, "Leave");
+				await contests.GetAndObserveNextContest().Where(contest => contest?.Event?.Id == "203").FirstAsync().Timeout(TimeSpan.FromSeconds(20));
+			}
+			finally
+			{
+				TriviaServer.ServerState.ClockOffset = TimeSpan.Zero;
+			}
 		}
 
 		[Fact]

@@ -154,8 +154,10 @@ namespace ValsaLia.Business.Services
 					{
 						this.Log().Error($"Contest {contest.Event.Id} has been interrupted", new ContestException(contest.Event, ex.Message, ex));
 
-						// Retry the contest if it hasn't expired yet
-						if (contest.Event.PublishAt > timeScheduler.Now)
+						// Retry the contest if it hasn't expired yet, unless the user left it once its preroll had begun (a cancel
+						// before that comes from the previous round's screen, still shown)
+						var isLeftByUser = ex is OperationCanceledException && !ct.IsCancellationRequested && timeScheduler.Now >= contest.StartDate - PrerollDuration;
+						if (contest.Event.PublishAt > timeScheduler.Now && !isLeftByUser)
 						{
 							continue;
 						}

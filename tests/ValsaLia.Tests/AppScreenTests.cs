@@ -181,6 +181,19 @@ namespace ValsaLia.Tests
 			await Until(() => !shell.NavigationFrame.GetDescendants<ChangePasswordContent>().Any());
 			var auth = await container.Resolve<ITriviaClient>().LoginUser(ct, email, "brand-new");
 			Assert.Equal(email, auth.User.Email);
+
+			// Refused by the server (the session has ended there), the change shows the server's error and the page stays.
+			await container.Resolve<ITriviaClient>().LogoutUser(ct);
+			await Click(account, "btnChangePassword");
+			changePassword = await Shown<ChangePasswordContent>(shell);
+			await OnUiThread(() =>
+			{
+				Find<PasswordBox>(changePassword, "txtNewPassword").Password = "newer-still";
+				Find<PasswordBox>(changePassword, "txtRetypeNewPassword").Password = "newer-still";
+			});
+			await Click(changePassword, "btnChangePassword");
+			await Until(() => Text(changePassword, "txtServerError") == "unknown or ended access token");
+			Assert.Contains(changePassword, shell.NavigationFrame.GetDescendants<ChangePasswordContent>());
 		}
 
 		private static async Task OpensTheStorePage<TScreen>(string model)

@@ -138,6 +138,7 @@ namespace ValsaLia.Presentation.Content.Settings
 				catch (Exception e)
 				{
 					this.Log().Error("An error occurred while changing password", e);
+					ServerError.Value.OnNext(e.Message);
 				}
 			}
 		}

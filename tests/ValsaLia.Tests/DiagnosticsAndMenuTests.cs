@@ -112,7 +112,7 @@ namespace ValsaLia.Tests
 		[Fact]
 		public async Task TriviaSettings_KeepsTheSimulatedTime_AndSwitchingTheEnvironmentSignsOut()
 		{
-			var (container, shell, _) = await SignedInAtHome("Tia");
+			var (container, shell, email) = await SignedInAtHome("Tia");
 			var hub = await OpenDiagnostics(shell);
 			await Click(hub, "btnViewActivitiesController");
 			var controller = await Shown<ViewActivitiesController>(shell);
@@ -136,6 +136,13 @@ namespace ValsaLia.Tests
 			await Until(() => (warning = DialogPopupContainer.Opened.Except(dialogs).LastOrDefault(d => (d.Content as View)?.GetDescendants<TextBlock>().Any(t => t.Text == "Warning") == true)) != null);
 			await OnUiThread(() => ((View)warning.Content).GetDescendants<Button>().Single().PerformClick());
 			await Until(() => !warning.IsOpen);
+
+			// Restarted, the app signs in on the development server, whose certificate alone is taken without the checks.
+			(container, _, _) = await App.Start(Environment.GetEnvironmentVariable("VALSALIA_DATA_DIR"));
+			Assert.True(await container.Resolve<IAuthenticationService>().SignIn(ct, AuthenticationSource.Email, email, "secret"));
+			Assert.Equal("2", (await container.Resolve<ICampaignsService>().GetActiveCampaignSchedules(ct)).Id);
+			var check = Assert.Single(System.Net.ServicePointManager.ServerCertificateValidationCallback.GetInvocationList());
+			Assert.False((bool)check.DynamicInvoke(new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Get, "https://quizapp.example/"), null, null, System.Net.Security.SslPolicyErrors.RemoteCertificateChainErrors));
 		}
 
 		private static async Task<Diagnostics> OpenDiagnostics(Shell shell)

@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
 using System.Net;
+using System.Net.Http;
+using System.Net.Security;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
@@ -53,8 +55,16 @@ namespace ValsaLia.Client.Extensions
 
 		public static IQuery ToUnsecuredQuery(this IQueryBuilder query)
 		{
-			ServicePointManager.ServerCertificateValidationCallback += (useless, useless2, useless3, useless4) => true;
+			// Added once, and only the development server's certificate is taken without the system's checks
+			ServicePointManager.ServerCertificateValidationCallback -= AcceptDevelopmentServerCertificate;
+			ServicePointManager.ServerCertificateValidationCallback += AcceptDevelopmentServerCertificate;
 			return query.ToQuery();
+		}
+
+		private static bool AcceptDevelopmentServerCertificate(object request, X509Certificate certificate, X509Chain chain, SslPolicyErrors errors)
+		{
+			var uri = (request as HttpWebRequest)?.RequestUri ?? (request as HttpRequestMessage)?.RequestUri;
+			return errors == SslPolicyErrors.None || uri?.Host == Constants.Environments.ApiDev.ApiEndpointUrl.Host;
 		}
 
 		public static IQueryBuilder ApplySecurity(this IQueryBuilder query, string deviceId, AuthenticationData authData, string payload = "")
